@@ -1,0 +1,23 @@
+using System;
+
+namespace RalnoTia.Dominio.Entidade
+{
+
+    /// <summary>
+    /// Entidade denominada "IndicesGALTENEX".
+    /// </summary>
+    public class IndicesGALTENEX : BaseClass
+    {
+        /// <summary>Propriedade definida para a entidade: IndicesGALTENEXVariaveis variavel</summary>
+        public virtual IndicesGALTENEXVariaveis variavel { get; set; }
+        /// <summary>Propriedade definida para a entidade: DateTime dataHora</summary>
+        public DateTime dataHora { get; set; }
+        /// <summary>Propriedade definida para a entidade: string data</summary>
+        public string data { get; set; }
+        /// <summary>Propriedade definida para a entidade: int forno</summary>
+        public int forno { get; set; }
+        /// <summary>Propriedade definida para a entidade: double valor</summary>
+        public double valor { get; set; }
+
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using RalnoTia.InfraEstrutura.Data;
+
+namespace RalnoTia.Servico
+{
+    /// <summary>
+    /// Every call builds a new ContextoSQL. Only eTipoConexao.SQLServer is handled, and any other
+    /// value throws ArgumentException.
+    /// </summary>
+    public class ConnectionFactory
+    {
+        private readonly eTipoConexao _tipo;
+        public ConnectionFactory(eTipoConexao tipo)
+        {
+            _tipo = tipo;
+        }
+        public BaseContext CriaContexto()
+        {
+            switch (_tipo)
+            {
+                case eTipoConexao.SQLServer:
+                    return new ContextoSQL();
+                default:
+                    throw new ArgumentException("Tipo de Banco Inválido!");
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using RalnoTia.Dominio.Entidade;
+using RalnoTia.InfraEstrutura.Data;
+using RalnoTia.Servico.Validacao;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace RalnoTia.Servico.Servicos
+{
+    public class BoletimLeitoService : ServiceBase<BoletimLeito>
+    {
+        public BoletimLeitoService(BaseContext contexto) : base(contexto, new BoletimLeitoValidacao(contexto)) { }
+
+        public IEnumerable<BoletimLeito> ListaBoletimByData(string data, int forno)
+        {
+            // All of the day's rows are loaded before the newest 10 by Id are kept in memory.
+            var retorno = _db.Set<BoletimLeito>().Where(p => p.data == data && p.forno == forno)
+                                .ToList()
+                                .OrderByDescending(p => p.Id).Take(10);
+            return retorno;
+        }
+        public BoletimLeito ListaBoletimByForno(int forno, int top)
+        {
+            // Take(top) is applied before the furnace filter and without ordering, so the result
+            // depends on which rows the database returns first.
+            var retorno = _db.Set<BoletimLeito>().Take(top).Where(p => p.forno == forno).OrderByDescending(p => p.Id).FirstOrDefault();
+            return retorno;
+        }
+
+    }
+}

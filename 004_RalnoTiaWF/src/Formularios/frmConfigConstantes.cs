@@ -1,0 +1,318 @@
+using DevExpress.Utils;
+using DevExpress.Utils.Extensions;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using RalnoTia.InfraEstrutura.Data;
+using RalnoTia.Servico.Servicos;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace RalnoTia.WF.Formularios
+{
+    public partial class frmConfigConstantes : Form
+    {
+        readonly ConstantesServices _servicosConstantes;
+        readonly BaseContext _db;
+        readonly ConfigCargaService _serviceConfigCarga;
+        readonly MatrizLeitoService _serviceMatrizLeito;
+        readonly ResiduoService _serviceAnaliseResiduo;
+        readonly AjustesService _serviceAjustes;
+        readonly PadraoGALTENEXService _servicePadraoGALTENEX;
+        readonly AlarmesService _alarmesService;
+        readonly VariaveisService _variaveisService;
+        readonly IndicesGALTENEXVariaveisService _indicesGALTENEXVariaveisService;
+        readonly IndicesGALTENEXAlarmesService _indicesGALTENEXAlarmesService;
+        private System.Windows.Forms.TabControl tabControl2;
+        private System.Windows.Forms.TabPage tbConfiguracao;
+        private SimpleButton btnSalvar;
+        private System.Windows.Forms.GroupBox groupBox15;
+        private GridControl gridControl1;
+        private GridView gridView2;
+        private GridColumn bandedGridColumn1;
+        private GridColumn bandedGridColumn2;
+        private GridColumn bandedGridColumn3;
+        private RepositoryItemSpinEdit repNumero;
+        private RepositoryItemTextEdit repTxtMinAlarme;
+        private RepositoryItemTextEdit repositoryItemTextEdit1;
+        private RepositoryItemColorEdit repositoryItemColorEdit1;
+        private AdvBandedGridView advBandedGridView1;
+        private GridBand Descricao;
+        private GridBand Min;
+        private GridView gridView1;
+        private GridColumn colVariavel;
+        private GridColumn colMinimoGRF;
+        private GridColumn colMaximoGRF;
+        private GridColumn colMinimoALR;
+        private GridColumn colMaximoALR;
+        private GridColumn colMinProtecao;
+        private GridColumn colMaxProtecao;
+        private System.Windows.Forms.BindingSource bdsConstantes;
+        private GridColumn Forno;
+        private System.Windows.Forms.TabPage tabPage1;
+        private GridControl gcConfigCarga;
+        private GridView viewConfigCarga;
+        private GridColumn nomeTipoCarga;
+        private GridColumn nomeMPCarga;
+        private GridColumn habilitado;
+        private RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel1;
+        private SimpleButton btSalvarCargas;
+        private System.Windows.Forms.Panel panel3;
+        private GridColumn nomeMaterial;
+        private System.Windows.Forms.TabPage constantesLeito;
+        private GridControl gridLeito;
+        private AdvBandedGridView advMatrizLeito;
+        private BandedGridColumn bandedGridColumn22;
+        private BandedGridColumn leitoMateriasPrimas;
+        private BandedGridColumn bandedGridColumn23;
+        private BandedGridColumn leitoNomeMateriaPrima;
+        private BandedGridColumn leitoSIO2;
+        private BandedGridColumn leitoAL2O3;
+        private BandedGridColumn leitoCAO;
+        private BandedGridColumn leitoMGO;
+        private BandedGridColumn leitoFET;
+        private BandedGridColumn leitoFEO;
+        private BandedGridColumn leitoC;
+        private BandedGridColumn leitoMN;
+        private BandedGridColumn leitoSI;
+        private BandedGridColumn leitoP;
+        private BandedGridColumn leitoS;
+        private BandedGridColumn leitoH2O;
+        private BandedGridColumn leitoPilha;
+        private System.Windows.Forms.BindingSource bdsAnaliseResiduos;
+        private System.Windows.Forms.Panel panel4;
+        private SimpleButton btSalvarAnaliseResiduos;
+        private System.Windows.Forms.Panel panel5;
+        private GridBand gridBand1;
+        private GridBand gridBand2;
+        private GridBand gridBand3;
+        private GridBand gridBand4;
+        private GridBand gridBand5;
+        private GridBand gridBand6;
+        private GridBand gridBand7;
+        private GridBand gridBand8;
+        private GridBand gridBand9;
+        private GridBand gridBand11;
+        private GridBand gridBand13;
+        private GridBand gridBand14;
+        private GridBand gridBand10;
+        private GridBand gridBand12;
+        private GridBand gridBand16;
+        private BandedGridColumn leitoO2;
+        private GridBand gridBand17;
+        private BandedGridColumn leitoH2;
+        private GridBand gridBand18;
+        private BandedGridColumn leitoN2;
+        private GridBand gridBand15;
+        private GridControl gcConfigPesoCarga;
+        private GridView gvConfigCarga;
+        private RepositoryItemCheckEdit repositoryItemCheckEdit2;
+        private GridColumn tipo;
+        private RepositoryItemComboBox cbTipo;
+        private GridColumn Codigo_Fornecedor;
+        private RepositoryItemComboBox cbFornecedor;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private GridControl gcPadroes;
+        private GridView gridView3;
+        private System.Windows.Forms.Label lblID;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Panel panel6;
+        private SimpleButton BtnSalvarAlarmes;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private GridControl gcConfigAlarmeGALTENEX;
+        private GridView gridView5;
+        private GridColumn variavelDescricaoGALTENEX;
+        private GridColumn alarmeMinimoGALTENEX_Baixo;
+        private GridColumn alarmeMaximoGALTENEX_Alto;
+        private GridControl gcConfigAlarmeInst;
+        private GridView gridView4;
+        private GridColumn variavelInst;
+        private GridColumn alarmeMinimoInst;
+        private GridColumn alarmeMaximoInst;
+        private System.Windows.Forms.BindingSource bdsConfigAlarmeInst;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.BindingSource bdsConfigAlarmeGALTENEX;
+        private GridColumn alarmeMinimoGALTENEX_Baixo_Baixo;
+        private GridColumn alarmeMaximoGALTENEX_Alto_Alto;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.TextBox textBox2;
+        private System.Windows.Forms.TextBox lblLama;
+        private System.Windows.Forms.TextBox lblPoColetor;
+        private System.Windows.Forms.TextBox lblPerdasTermicas;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label1;
+        private RepositoryItemComboBox rpCBoxMateriaPrima;
+        private RepositoryItemComboBox repositoryItemComboPilha;
+        string connMBF = Program.ConectionString;
+        private string sonda = "";
+        private int sondaAux = 0;
+        private int auxCheck = 0;
+        private System.ComponentModel.IContainer components = null;
+        /// <summary>
+        /// One database context from the session is shared by all services on this form, so changes
+        /// saved through one service go through the same context the others use.
+        /// </summary>
+        public frmConfigConstantes()
+        {
+            InitializeComponent();
+            _db = Sessao.RetornaConexaoBD();
+            _servicosConstantes = new ConstantesServices(_db);
+            _serviceConfigCarga = new ConfigCargaService(_db);
+            _serviceMatrizLeito = new MatrizLeitoService(_db);
+            _serviceAnaliseResiduo = new ResiduoService(_db);
+            _serviceAjustes = new AjustesService(_db);
+            _servicePadraoGALTENEX = new PadraoGALTENEXService(_db);
+            _alarmesService = new AlarmesService(_db);
+            _variaveisService = new VariaveisService(_db);
+            _indicesGALTENEXVariaveisService = new IndicesGALTENEXVariaveisService(_db);
+            _indicesGALTENEXAlarmesService = new IndicesGALTENEXAlarmesService(_db);
+        }
+
+        private void frmConfigConstantes_Load(object sender, EventArgs e)
+        {
+            // Alarm limits are loaded first, before the constants, charge and residue grids. Any
+            // exception here stops the rest of the load.
+            ConfigAlarmes();
+
+            // Clearing first keeps rows from a previous load from piling up in the constants list.
+            bdsConstantes.Clear();
+            var constantes = _servicosConstantes.SelecionarByForno(DadosUsuario.Forno);
+
+            foreach (var item in constantes)
+            {
+                bdsConstantes.Add(item);
+            }
+            gridControl1.DataSource = bdsConstantes;
+            // Column index 3 is hidden by position, so reordering the designer columns of
+            // gridView2 changes which column disappears.
+            gridView2.Columns[3].Visible = false;
+
+            // This flips the current setting rather than setting it, so the result depends on the
+            // value from the designer; calling the load twice would switch cell merging back off.
+            viewConfigCarga.OptionsView.AllowCellMerge = !viewConfigCarga.OptionsView.AllowCellMerge;
+            // The argument 1000 is passed the same way to the other Selecionar calls on this form.
+            gcConfigCarga.DataSource = _serviceConfigCarga.Selecionar(1000);
+
+            var view = viewConfigCarga;
+            // Only residue analyses with origin "Constante" and stack analysis "Ativado" are
+            // shown, ordered by Id. The query is deferred, so Count() and each later enumeration
+            // by the binding source or grid run it again.
+            var residuo = _serviceAnaliseResiduo.Selecionar(1000).Where(p => p.Origem == "Constante" && p.AnalisePilha == "Ativado").OrderBy(p => p.Id);
+            // When no row passes the filter, the grid falls back to whatever
+            // CarregaAnaliseResiduos puts into bdsAnaliseResiduos instead of showing an empty
+            // list.
+            if (residuo.Count() == 0)
+            {
+                CarregaAnaliseResiduos();
+                gridLeito.DataSource = bdsAnaliseResiduos;
+            }
+            else
+            {
+                // Both the binding source and the grid get the same filtered sequence here, while
+                // in the other branch the grid is bound through bdsAnaliseResiduos. Code that
+                // reads rows back should not assume one binding path.
+                bdsAnaliseResiduos.DataSource = residuo;
+                gridLeito.DataSource = residuo;
+            }
+
+            // Charge weight settings are loaded after the residue grid is bound.
+            ConfigPesoCarga();
+
+            RalnoTia.Dominio.Entidade.Ajustes ajuste;
+            // The text boxes below read the result with no null check, so the furnace must have an
+            // adjustment record or the load fails here. This lookup uses DadosUsuario.forno, a
+            // different member from DadosUsuario.Forno used elsewhere.
+            ajuste = _serviceAjustes.SelecionaAjuste(DadosUsuario.forno);
+            lblPerdasTermicas.Text = ajuste.PerdasTermicas.ToString();
+            lblPoColetor.Text = ajuste.PoLamaPeso.ToString();
+            lblLama.Text = ajuste.PoLamaCF.ToString();
+
+            // The standard indices are loaded last, after the adjustment text boxes, so a missing
+            // adjustment record prevents them from loading.
+            CarregaPadroesGALTENEX();
+        }
+
+        /// <summary>
+        /// This fills the plant-variable alarm grid and the index alarm grid for the operator's
+        /// furnace. Only furnaces 1 and 3 get variable rows; any other furnace number leaves the
+        /// variable grid empty but still lists the index alarms. The binding sources are not
+        /// cleared, so calling this again appends duplicate rows.
+        /// </summary>
+        public void ConfigAlarmes()
+        {
+            var variaveis = _variaveisService.Selecionar(1000);
+            foreach (var item in variaveis)
+            {
+                // The furnace check is done for each item inside the loop. Each branch accepts
+                // only variables whose Forno matches the operator's furnace, so a variable from
+                // another furnace never shows up.
+                if (DadosUsuario.Forno == 1)
+                {
+                    if (item.Forno == 1)
+                    {
+                        // This exclusion list must stay identical to the one in the furnace 3
+                        // branch. It drops the gas and air flow and opening channels and the six
+                        // temperature channels of G1 to G3, plus two slag indices. A name left out
+                        // of either list will appear for one furnace only.
+                        if (item.Variavel != "VazaoGas01G1" && item.Variavel != "VazaoGas02G1" && item.Variavel != "VazaoAr01G1" && item.Variavel != "VazaoAr02G1" && item.Variavel != "AberturaGas01G1" && item.Variavel != "AberturaGas02G1" && item.Variavel != "AberturaAr01G1" && item.Variavel != "AberturaAr02G1" &&
+                        item.Variavel != "VazaoGas01G2" && item.Variavel != "VazaoGas02G2" && item.Variavel != "VazaoAr01G2" && item.Variavel != "VazaoAr02G2" && item.Variavel != "AberturaGas01G2" && item.Variavel != "AberturaGas02G2" && item.Variavel != "AberturaAr01G2" && item.Variavel != "AberturaAr02G2" &&
+                        item.Variavel != "VazaoGas01G3" && item.Variavel != "VazaoGas02G3" && item.Variavel != "VazaoAr01G3" && item.Variavel != "VazaoAr02G3" && item.Variavel != "AberturaGas01G3" && item.Variavel != "AberturaGas02G3" && item.Variavel != "AberturaAr01G3" && item.Variavel != "AberturaAr02G3" &&
+                        item.Variavel != "Temperatura01G1" && item.Variavel != "Temperatura02G1" && item.Variavel != "Temperatura03G1" && item.Variavel != "Temperatura04G1" && item.Variavel != "Temperatura05G1" && item.Variavel != "Temperatura06G1" &&
+                        item.Variavel != "Temperatura01G2" && item.Variavel != "Temperatura02G2" && item.Variavel != "Temperatura03G2" && item.Variavel != "Temperatura04G2" && item.Variavel != "Temperatura05G2" && item.Variavel != "Temperatura06G2" &&
+                        item.Variavel != "Temperatura01G3" && item.Variavel != "Temperatura02G3" && item.Variavel != "Temperatura03G3" && item.Variavel != "Temperatura04G3" && item.Variavel != "Temperatura05G3" && item.Variavel != "Temperatura06G3" &&
+                        item.Variavel != "TeorFeK2ONa2OEscoria" && item.Variavel != "BasicidadeTernariaEscoria") 
+                        { 
+                            bdsConfigAlarmeInst.Add(item);
+                        }
+                    }
+                }
+                else if (DadosUsuario.Forno == 3)
+                {
+                    if (item.Forno == 3)
+                    {
+                        // Same exclusion list as the furnace 1 branch; change both together.
+                        if (item.Variavel != "VazaoGas01G1" && item.Variavel != "VazaoGas02G1" && item.Variavel != "VazaoAr01G1" && item.Variavel != "VazaoAr02G1" && item.Variavel != "AberturaGas01G1" && item.Variavel != "AberturaGas02G1" && item.Variavel != "AberturaAr01G1" && item.Variavel != "AberturaAr02G1" &&
+                                    item.Variavel != "VazaoGas01G2" && item.Variavel != "VazaoGas02G2" && item.Variavel != "VazaoAr01G2" && item.Variavel != "VazaoAr02G2" && item.Variavel != "AberturaGas01G2" && item.Variavel != "AberturaGas02G2" && item.Variavel != "AberturaAr01G2" && item.Variavel != "AberturaAr02G2" &&
+                                    item.Variavel != "VazaoGas01G3" && item.Variavel != "VazaoGas02G3" && item.Variavel != "VazaoAr01G3" && item.Variavel != "VazaoAr02G3" && item.Variavel != "AberturaGas01G3" && item.Variavel != "AberturaGas02G3" && item.Variavel != "AberturaAr01G3" && item.Variavel != "AberturaAr02G3" &&
+                                    item.Variavel != "Temperatura01G1" && item.Variavel != "Temperatura02G1" && item.Variavel != "Temperatura03G1" && item.Variavel != "Temperatura04G1" && item.Variavel != "Temperatura05G1" && item.Variavel != "Temperatura06G1" &&
+                                    item.Variavel != "Temperatura01G2" && item.Variavel != "Temperatura02G2" && item.Variavel != "Temperatura03G2" && item.Variavel != "Temperatura04G2" && item.Variavel != "Temperatura05G2" && item.Variavel != "Temperatura06G2" &&
+                                    item.Variavel != "Temperatura01G3" && item.Variavel != "Temperatura02G3" && item.Variavel != "Temperatura03G3" && item.Variavel != "Temperatura04G3" && item.Variavel != "Temperatura05G3" && item.Variavel != "Temperatura06G3" &&
+                                    item.Variavel != "TeorFeK2ONa2OEscoria" && item.Variavel != "BasicidadeTernariaEscoria")
+                        {
+                            bdsConfigAlarmeInst.Add(item);
+                        }
+                    }
+                }
+            }
+            // The grid is bound once, after every matching variable has been added.
+            gcConfigAlarmeInst.DataSource = bdsConfigAlarmeInst;
+
+            // Index alarm limits are not filtered by furnace here; every row the service returns
+            // is listed.
+            var alarmesbfa = _indicesGALTENEXAlarmesService.RetornaIndicesGALTENEXAlarmes();
+            foreach (var item in alarmesbfa)
+            {
+                bdsConfigAlarmeGALTENEX.Add(item);
+            }
+            gcConfigAlarmeGALTENEX.DataSource = bdsConfigAlarmeGALTENEX;
+        }
+    }
+}
