@@ -4,7 +4,7 @@ using RalnoTia.InfraEstrutura.Data;
 namespace RalnoTia.Servico
 {
     /// <summary>
-    /// Every call builds a new ContextoSQL. Only eTipoConexao.SQLServer is handled, and any other
+    /// Every call builds a new ContextoSQL. Only eTipoConexao.SqlServer is handled, and any other
     /// value throws ArgumentException.
     /// </summary>
     public class ConnectionFactory
@@ -18,7 +18,7 @@ namespace RalnoTia.Servico
         {
             switch (_tipo)
             {
-                case eTipoConexao.SQLServer:
+                case eTipoConexao.SqlServer:
                     return new ContextoSQL();
                 default:
                     throw new ArgumentException("Tipo de Banco Inválido!");

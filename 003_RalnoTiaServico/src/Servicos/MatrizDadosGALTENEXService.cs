@@ -1,5 +1,4 @@
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Interface;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Validacao;
 using System;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Repositorio;
-using RalnoTia.Dominio.Validacao;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Validacao;
 

@@ -1,6 +1,4 @@
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Repositorio;
-using RalnoTia.Dominio.Validacao;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Validacao;
 

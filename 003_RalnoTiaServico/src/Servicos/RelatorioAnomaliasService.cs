@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Repositorio;
-using RalnoTia.Dominio.Validacao;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Validacao;
 
