@@ -210,7 +210,7 @@ namespace RalnoTia.WF
         public static BaseContext RetornaConexaoBD()
         {
             if (_db == null)
-                _db = new ConnectionFactory(eTipoConexao.SQLSERVER).CriaContexto();
+                _db = new ConnectionFactory(eTipoConexao.SqlServer).CriaContexto();
 
             return _db;
         }

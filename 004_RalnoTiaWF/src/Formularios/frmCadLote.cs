@@ -731,7 +731,7 @@ namespace RalnoTia.WF.Formularios
             System.Windows.Forms.TreeNode treeNode19 = new System.Windows.Forms.TreeNode("Carvão Vegetal");
             System.Windows.Forms.TreeNode treeNode20 = new System.Windows.Forms.TreeNode("Coque");
             System.Windows.Forms.TreeNode treeNode21 = new System.Windows.Forms.TreeNode("Nut Coque");
-            System.Windows.Forms.TreeNode treeNode22 = new System.Windows.Forms.TreeNode("Coque Petróleo");
+            System.Windows.Forms.TreeNode treeNode22 = new System.Windows.Forms.TreeNode("Coque de Petróleo");
             System.Windows.Forms.TreeNode treeNode23 = new System.Windows.Forms.TreeNode("Redutores", new System.Windows.Forms.TreeNode[] {
             treeNode19,
             treeNode20,
@@ -752,7 +752,7 @@ namespace RalnoTia.WF.Formularios
             treeNode29});
             System.Windows.Forms.TreeNode treeNode31 = new System.Windows.Forms.TreeNode("Lama");
             System.Windows.Forms.TreeNode treeNode32 = new System.Windows.Forms.TreeNode("Pó de Balão");
-            System.Windows.Forms.TreeNode treeNode33 = new System.Windows.Forms.TreeNode("Rejeitos Gás Topo", new System.Windows.Forms.TreeNode[] {
+            System.Windows.Forms.TreeNode treeNode33 = new System.Windows.Forms.TreeNode("Perdas de Carga", new System.Windows.Forms.TreeNode[] {
             treeNode31,
             treeNode32});
             System.Windows.Forms.TreeNode treeNode34 = new System.Windows.Forms.TreeNode("Minério de Ferro");
@@ -1259,7 +1259,7 @@ namespace RalnoTia.WF.Formularios
             treeNode21.Name = "Nut Coque";
             treeNode21.Text = "Nut Coque";
             treeNode22.Name = "Coque Petróleo";
-            treeNode22.Text = "Coque Petróleo";
+            treeNode22.Text = "Coque de Petróleo";
             treeNode23.Name = "Redutores";
             treeNode23.Text = "Redutores";
             treeNode24.Name = "Finos Carvão Vegetal";
@@ -1281,7 +1281,7 @@ namespace RalnoTia.WF.Formularios
             treeNode32.Name = "Pó de Balão";
             treeNode32.Text = "Pó de Balão";
             treeNode33.Name = "Rejeitos Gás Topo";
-            treeNode33.Text = "Rejeitos Gás Topo";
+            treeNode33.Text = "Perdas de Carga";
             this.tvTipos.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
             treeNode6,
             treeNode9,

@@ -1,0 +1,129 @@
+namespace RalnoTia.WF.Formularios
+{
+    partial class frmPrincipal
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.mnuPrincipal = new System.Windows.Forms.MenuStrip();
+            this.mnuCadastros = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLotes = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCorridas = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAgenda = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuEscolhaForno = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
+            this.stsPrincipal = new System.Windows.Forms.StatusStrip();
+            this.lblUsuario = new System.Windows.Forms.ToolStripStatusLabel();
+            this.lblForno = new System.Windows.Forms.ToolStripStatusLabel();
+            this.pnlTela = new System.Windows.Forms.Panel();
+            this.mnuPrincipal.SuspendLayout();
+            this.stsPrincipal.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // mnuPrincipal
+            // 
+            this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCadastros,
+            this.mnuAgenda,
+            this.mnuEscolhaForno,
+            this.mnuSair});
+            this.mnuPrincipal.Name = "mnuPrincipal";
+            // 
+            // mnuCadastros
+            // 
+            this.mnuCadastros.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuLotes,
+            this.mnuCorridas});
+            this.mnuCadastros.Name = "mnuCadastros";
+            this.mnuCadastros.Text = "Cadastros";
+            // 
+            // mnuLotes
+            // 
+            this.mnuLotes.Name = "mnuLotes";
+            this.mnuLotes.Text = "Lotes";
+            this.mnuLotes.Click += new System.EventHandler(this.mnuLotes_Click);
+            // 
+            // mnuCorridas
+            // 
+            this.mnuCorridas.Name = "mnuCorridas";
+            this.mnuCorridas.Text = "Corridas";
+            this.mnuCorridas.Click += new System.EventHandler(this.mnuCorridas_Click);
+            // 
+            // mnuAgenda
+            // 
+            this.mnuAgenda.Name = "mnuAgenda";
+            this.mnuAgenda.Text = "Agenda";
+            this.mnuAgenda.Click += new System.EventHandler(this.mnuAgenda_Click);
+            // 
+            // mnuEscolhaForno
+            // 
+            this.mnuEscolhaForno.Name = "mnuEscolhaForno";
+            this.mnuEscolhaForno.Text = "Forno";
+            this.mnuEscolhaForno.Click += new System.EventHandler(this.mnuEscolhaForno_Click);
+            // 
+            // mnuSair
+            // 
+            this.mnuSair.Name = "mnuSair";
+            this.mnuSair.Text = "Sair";
+            this.mnuSair.Click += new System.EventHandler(this.mnuSair_Click);
+            // 
+            // stsPrincipal
+            // 
+            this.stsPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.lblUsuario,
+            this.lblForno});
+            this.stsPrincipal.Name = "stsPrincipal";
+            // 
+            // lblUsuario
+            // 
+            this.lblUsuario.Name = "lblUsuario";
+            // 
+            // lblForno
+            // 
+            this.lblForno.Name = "lblForno";
+            // 
+            // pnlTela
+            // 
+            this.pnlTela.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlTela.Name = "pnlTela";
+            // 
+            // frmPrincipal
+            // 
+            this.ClientSize = new System.Drawing.Size(1280, 800);
+            this.Controls.Add(this.pnlTela);
+            this.Controls.Add(this.stsPrincipal);
+            this.Controls.Add(this.mnuPrincipal);
+            this.MainMenuStrip = this.mnuPrincipal;
+            this.Name = "frmPrincipal";
+            this.Text = "GALTENEX";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.frmPrincipal_Load);
+            this.mnuPrincipal.ResumeLayout(false);
+            this.stsPrincipal.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.MenuStrip mnuPrincipal;
+        private System.Windows.Forms.ToolStripMenuItem mnuCadastros;
+        private System.Windows.Forms.ToolStripMenuItem mnuLotes;
+        private System.Windows.Forms.ToolStripMenuItem mnuCorridas;
+        private System.Windows.Forms.ToolStripMenuItem mnuAgenda;
+        private System.Windows.Forms.ToolStripMenuItem mnuEscolhaForno;
+        private System.Windows.Forms.ToolStripMenuItem mnuSair;
+        private System.Windows.Forms.StatusStrip stsPrincipal;
+        private System.Windows.Forms.ToolStripStatusLabel lblUsuario;
+        private System.Windows.Forms.ToolStripStatusLabel lblForno;
+        private System.Windows.Forms.Panel pnlTela;
+    }
+}

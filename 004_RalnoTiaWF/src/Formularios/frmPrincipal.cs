@@ -1,0 +1,77 @@
+using System;
+using System.Windows.Forms;
+using RalnoTia.Formularios;
+using RalnoTia.Servico.Servicos;
+
+namespace RalnoTia.WF.Formularios
+{
+    /// <summary>
+    /// Main window: its menu opens the program's forms inside the window, one at a time; the bar at
+    /// the bottom shows the user and the chosen furnace.
+    /// </summary>
+    public partial class frmPrincipal : Form
+    {
+        private Form telaAtual;
+
+        public frmPrincipal()
+        {
+            InitializeComponent();
+        }
+
+        private void frmPrincipal_Load(object sender, EventArgs e)
+        {
+            EscolheForno();
+        }
+
+        private void EscolheForno()
+        {
+            using (var escolha = new frnEscolhaForno())
+                escolha.ShowDialog(this);
+
+            var forno = new FornoService(Sessao.RetornaConexaoBD()).SelecionarByID(DadosUsuario.Forno);
+            lblUsuario.Text = "Usuário: " + DadosUsuario.Nome;
+            lblForno.Text = "Forno: " + (forno == null ? "" : forno.Descricao);
+        }
+
+        /// <summary>
+        /// Shows the form inside the main window, in place of the one shown before.
+        /// </summary>
+        private void AbreTela(Form tela)
+        {
+            if (telaAtual != null)
+                telaAtual.Dispose();
+
+            telaAtual = tela;
+            tela.TopLevel = false;
+            tela.FormBorderStyle = FormBorderStyle.None;
+            tela.Dock = DockStyle.Fill;
+            pnlTela.Controls.Add(tela);
+            tela.Show();
+        }
+
+        private void mnuLotes_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmCadLote());
+        }
+
+        private void mnuCorridas_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmCadinho());
+        }
+
+        private void mnuAgenda_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmAgenda());
+        }
+
+        private void mnuEscolhaForno_Click(object sender, EventArgs e)
+        {
+            EscolheForno();
+        }
+
+        private void mnuSair_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

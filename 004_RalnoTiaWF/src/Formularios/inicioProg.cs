@@ -1,0 +1,40 @@
+using System;
+using System.Configuration;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace RalnoTia.WF.Formularios
+{
+    /// <summary>
+    /// Start dialog: the network the program runs on ("TA", the automation network, where it may write
+    /// to the furnace; "TI", the office network) and the connections from the configuration file.
+    /// </summary>
+    public partial class inicioProg : Form
+    {
+        public static bool retorno;
+
+        public inicioProg()
+        {
+            InitializeComponent();
+        }
+
+        private void btnIniciar_Click(object sender, EventArgs e)
+        {
+            Program.ConectionString = ConfigurationManager.ConnectionStrings["MBFBanco"].ConnectionString;
+            Program.ConectionStringGateway = ConfigurationManager.ConnectionStrings["Gateway"].ConnectionString;
+            Program.VersaoAtual = Assembly.GetExecutingAssembly().GetName().Version.ToString();
+            Program.auxSelecBD = rbRedeTA.Checked ? "TA" : "TI";
+
+            Sessao.ConfiguraUsuarioPadrao();
+
+            retorno = true;
+            Close();
+        }
+
+        private void btnCancelar_Click(object sender, EventArgs e)
+        {
+            retorno = false;
+            Close();
+        }
+    }
+}
