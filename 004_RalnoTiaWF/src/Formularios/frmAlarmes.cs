@@ -48,7 +48,7 @@ namespace RalnoTia.WF.Formularios
             InitializeComponent();
 
             // All services share this one context.
-            _db = RalnoTia.Servico.Sessao.RetornaConexaoBD();
+            _db = Sessao.RetornaConexaoBD();
             _variaveisService = new VariaveisService(_db);
             _alarmesService = new AlarmesService(_db);
             _indicesGALTENEXAlarmesService = new IndicesGALTENEXAlarmesService(_db);

@@ -9,13 +9,10 @@ using System.Windows.Forms;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.Servico.ServicosVariaveis;
-using RalnoTia.WF.Support;
-using RalnoTia.WF.Util;
-using static RalnoTia.WF.Formularios.FormPrincipal;
 
 #endregion
 
-namespace RalnoTia.WF.Formularios;
+namespace RalnoTia.WF.Formularios {
 
 public partial class frmColunaCarga : Form {
     private readonly CarbonoStandardService _carbonoStandardServices;
@@ -188,4 +185,5 @@ public partial class frmColunaCarga : Form {
     private void TmAtualizaCarbono_Tick(object sender, EventArgs e) {
         CarregaColunaCarga();
     }
+}
 }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico.Servicos;
-using RalnoTia.WF.Views;
 namespace RalnoTia.WF.Formularios
 {
     public partial class frmConfigConstantes : Form

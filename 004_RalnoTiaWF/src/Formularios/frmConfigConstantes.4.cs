@@ -892,6 +892,7 @@ namespace RalnoTia.WF.Formularios
             this.viewConfigCarga.OptionsFind.AllowFindPanel = false;
             this.viewConfigCarga.OptionsLayout.StoreAppearance = true;
             this.viewConfigCarga.OptionsView.ShowGroupPanel = false;
+            this.viewConfigCarga.CellMerge += new DevExpress.XtraGrid.Views.Grid.CellMergeEventHandler(this.viewConfigCarga_CellMerge);
             this.nomeTipoCarga.AppearanceCell.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 1, true);
             this.nomeTipoCarga.AppearanceCell.Options.UseFont = true;
             this.nomeTipoCarga.AppearanceCell.Options.UseTextOptions = true;
