@@ -689,6 +689,7 @@ namespace RalnoTia.WF.Formularios
 
         public void IniciaTimer()
         {
+            timerAlarme.Enabled = true;
         }
 
         private void alertAlarmeSis_BeforeFormShow(object sender, AlertFormEventArgs e)

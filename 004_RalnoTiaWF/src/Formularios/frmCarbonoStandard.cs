@@ -1072,8 +1072,8 @@ namespace RalnoTia.WF.Formularios
             //Adicionando titulos no grafico
             DevExpress.XtraCharts.ChartTitle chartTitle = new DevExpress.XtraCharts.ChartTitle();
             chartTitle.Text = "Taxa de Utilização";
-            taxaUtil1.Titles.Clear();
-            taxaUtil1.Titles.Add(chartTitle);
+            chartperctaxa1.Titles.Clear();
+            chartperctaxa1.Titles.Add(chartTitle);
             DataTable table;
             try
             {

@@ -20,6 +20,11 @@ namespace RalnoTia.WF.Formularios
             this.mnuLotes = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCorridas = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuAgenda = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuProcesso = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuConstantes = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAlarmes = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCarbonoStandard = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuColunaCarga = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEscolhaForno = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
             this.stsPrincipal = new System.Windows.Forms.StatusStrip();
@@ -34,6 +39,7 @@ namespace RalnoTia.WF.Formularios
             // 
             this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuCadastros,
+            this.mnuProcesso,
             this.mnuAgenda,
             this.mnuEscolhaForno,
             this.mnuSair});
@@ -58,6 +64,40 @@ namespace RalnoTia.WF.Formularios
             this.mnuCorridas.Name = "mnuCorridas";
             this.mnuCorridas.Text = "Corridas";
             this.mnuCorridas.Click += new System.EventHandler(this.mnuCorridas_Click);
+            // 
+            // mnuProcesso
+            // 
+            this.mnuProcesso.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCarbonoStandard,
+            this.mnuColunaCarga,
+            this.mnuAlarmes,
+            this.mnuConstantes});
+            this.mnuProcesso.Name = "mnuProcesso";
+            this.mnuProcesso.Text = "Processo";
+            // 
+            // mnuCarbonoStandard
+            // 
+            this.mnuCarbonoStandard.Name = "mnuCarbonoStandard";
+            this.mnuCarbonoStandard.Text = "Carbono Standard";
+            this.mnuCarbonoStandard.Click += new System.EventHandler(this.mnuCarbonoStandard_Click);
+            // 
+            // mnuColunaCarga
+            // 
+            this.mnuColunaCarga.Name = "mnuColunaCarga";
+            this.mnuColunaCarga.Text = "Coluna de Carga";
+            this.mnuColunaCarga.Click += new System.EventHandler(this.mnuColunaCarga_Click);
+            // 
+            // mnuAlarmes
+            // 
+            this.mnuAlarmes.Name = "mnuAlarmes";
+            this.mnuAlarmes.Text = "Alarmes";
+            this.mnuAlarmes.Click += new System.EventHandler(this.mnuAlarmes_Click);
+            // 
+            // mnuConstantes
+            // 
+            this.mnuConstantes.Name = "mnuConstantes";
+            this.mnuConstantes.Text = "Configurar Constantes";
+            this.mnuConstantes.Click += new System.EventHandler(this.mnuConstantes_Click);
             // 
             // mnuAgenda
             // 
@@ -119,6 +159,11 @@ namespace RalnoTia.WF.Formularios
         private System.Windows.Forms.ToolStripMenuItem mnuLotes;
         private System.Windows.Forms.ToolStripMenuItem mnuCorridas;
         private System.Windows.Forms.ToolStripMenuItem mnuAgenda;
+        private System.Windows.Forms.ToolStripMenuItem mnuProcesso;
+        private System.Windows.Forms.ToolStripMenuItem mnuCarbonoStandard;
+        private System.Windows.Forms.ToolStripMenuItem mnuColunaCarga;
+        private System.Windows.Forms.ToolStripMenuItem mnuAlarmes;
+        private System.Windows.Forms.ToolStripMenuItem mnuConstantes;
         private System.Windows.Forms.ToolStripMenuItem mnuEscolhaForno;
         private System.Windows.Forms.ToolStripMenuItem mnuSair;
         private System.Windows.Forms.StatusStrip stsPrincipal;

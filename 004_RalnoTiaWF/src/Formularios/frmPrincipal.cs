@@ -12,6 +12,8 @@ namespace RalnoTia.WF.Formularios
     public partial class frmPrincipal : Form
     {
         private Form telaAtual;
+        // Runs the alarm checks (timerAlarme) while the program runs; never shown.
+        private frmAlarmes alarmes;
 
         public frmPrincipal()
         {
@@ -21,6 +23,8 @@ namespace RalnoTia.WF.Formularios
         private void frmPrincipal_Load(object sender, EventArgs e)
         {
             EscolheForno();
+            alarmes = new frmAlarmes();
+            alarmes.IniciaTimer();
         }
 
         private void EscolheForno()
@@ -62,6 +66,26 @@ namespace RalnoTia.WF.Formularios
         private void mnuAgenda_Click(object sender, EventArgs e)
         {
             AbreTela(new frmAgenda());
+        }
+
+        private void mnuConstantes_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmConfigConstantes());
+        }
+
+        private void mnuAlarmes_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmAlarmes());
+        }
+
+        private void mnuCarbonoStandard_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmCarbonoStandard());
+        }
+
+        private void mnuColunaCarga_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmColunaCarga());
         }
 
         private void mnuEscolhaForno_Click(object sender, EventArgs e)

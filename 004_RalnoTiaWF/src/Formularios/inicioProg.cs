@@ -26,6 +26,8 @@ namespace RalnoTia.WF.Formularios
             Program.auxSelecBD = rbRedeTA.Checked ? "TA" : "TI";
 
             Sessao.ConfiguraUsuarioPadrao();
+            // After EF has created the model's tables on the first use above.
+            Classes.ObjetosBanco.Cria();
 
             retorno = true;
             Close();
