@@ -49,9 +49,18 @@ namespace DevExpress.XtraEditors
         public ImageLocation Location { get; set; }
     }
 
-    /// <summary>AutoSizeMode None keeps the size the form gives; Default and Horizontal fit the text.</summary>
+    /// <summary>AutoSizeMode None keeps the size the form gives; Default and Horizontal fit the text. The
+    /// label takes the font and text colour of its Appearance (a larger inherited font would not fit
+    /// the label's height, and its text would not show).</summary>
     public partial class LabelControl
     {
+        protected override void OnCreateControl()
+        {
+            if (Appearance.Font != null) Font = Appearance.Font;
+            if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
+            base.OnCreateControl();
+        }
+
         private LabelAutoSizeMode autoSizeMode;
         public LabelAutoSizeMode AutoSizeMode
         {

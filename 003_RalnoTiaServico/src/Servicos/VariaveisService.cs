@@ -72,12 +72,14 @@ namespace RalnoTia.Servico.Servicos
 
         /// <summary>
         /// Rows come from the getVariaveis database object, not the mapped table; the furnace
-        /// filter runs in memory after every row has been read.
+        /// filter runs in memory after every row has been read. They are read untracked, so a
+        /// context kept open (the alarm checks) sees the current values on every call.
         /// </summary>
         public IEnumerable<Variaveis> SelecionarByForno(int forno)
         {
             var Lista = _db.Variaveis
                  .SqlQuery("SELECT * FROM getVariaveis")
+                 .AsNoTracking()
                  .Where(p =>
                      p.Forno == forno)
                  .ToList();

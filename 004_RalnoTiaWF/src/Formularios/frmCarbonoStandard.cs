@@ -264,13 +264,6 @@ namespace RalnoTia.WF.Formularios
                                 Sessao.gravaLogSistema("- [Carbono Standard] - [Erro ao atuliazar Carbono Standard no Boletim Carregamento] - [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + _serviceForno.GetIdByDescricao(cbForno.Text) + "] - [Erro: " + ex.Message + " ]");
                             }
                             geraTabelaNivelTermico(true);
-                            var gridView = gcNivelTermico.FocusedView as ColumnView;
-                            var column = gridView.Columns[1];
-                            double aux = Convert.ToDouble(gridView.GetRowCellValue(2, column));
-                            // Writing 333 first makes the final write of aux a change of value,
-                            // even when aux equals the current cell value.
-                            gridView.SetRowCellValue(0, column, 333);
-                            gridView.SetRowCellValue(0, column, aux);
                         }
                     }
                     else
