@@ -31,7 +31,8 @@ namespace RalnoTia.Servico.Servicos
         {
             // The data column is text in dd/MM/yyyy format, so today's rows are excluded by
             // comparing with today's date as a string. Returns null if nothing is found.
-            var obj = _db.MatrizDadosGALTENEX.Where(p => p.forno == forno && p.data != DateTime.Now.ToString("dd/MM/yyyy")).OrderByDescending(x => x.dataHora).Take(2).FirstOrDefault();
+            var hoje = DateTime.Now.ToString("dd/MM/yyyy");
+            var obj = _db.MatrizDadosGALTENEX.Where(p => p.forno == forno && p.data != hoje).OrderByDescending(x => x.dataHora).Take(2).FirstOrDefault();
             if (obj == null)
             {
                 return null;
@@ -45,7 +46,8 @@ namespace RalnoTia.Servico.Servicos
         {
             // The date is matched against text made with ToShortDateString, which depends on the
             // current culture. If nothing is found, obj is null and reading dataHora throws.
-            var obj = _db.MatrizDadosGALTENEX.Where(p => p.data == data.ToShortDateString() && p.forno == forno).OrderByDescending(x => x.dataHora).Take(1).FirstOrDefault();
+            var aux = data.ToShortDateString();
+            var obj = _db.MatrizDadosGALTENEX.Where(p => p.data == aux && p.forno == forno).OrderByDescending(x => x.dataHora).Take(1).FirstOrDefault();
             return Convert.ToDateTime(obj.dataHora);
         }
         public IEnumerable<MatrizDadosGALTENEX> RetornaMatriz(int forno, DateTime data)

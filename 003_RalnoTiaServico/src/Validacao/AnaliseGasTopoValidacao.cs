@@ -18,7 +18,7 @@ namespace RalnoTia.Servico.Validacao
 
         public bool ValidaInclusao(AnaliseGasTopo entidade)
         {
-            throw new System.NotImplementedException();
+            return true;
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace RalnoTia.Servico.Validacao
 
         public bool ValidaExclusao(AnaliseGasTopo entidade)
         {
-            throw new System.NotImplementedException();
+            return true;
         }
     }
 }

@@ -29,7 +29,7 @@ namespace RalnoTia.Servico.Validacao
 
         public bool ValidaExclusao(AnaliseResiduos entidade)
         {
-            throw new System.NotImplementedException();
+            return true;
         }
     }
 }

@@ -15,7 +15,7 @@ namespace RalnoTia.Servico.Validacao
 
         public bool ValidaInclusao(BelneZa entidade)
         {
-            throw new System.NotImplementedException();
+            return true;
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace RalnoTia.Servico.Validacao
 
         public bool ValidaExclusao(BelneZa entidade)
         {
-            throw new System.NotImplementedException();
+            return true;
         }
     }
 }

@@ -29,7 +29,7 @@ namespace RalnoTia.Servico.Validacao
 
         public bool ValidaExclusao(Constantes entidade)
         {
-            throw new System.NotImplementedException();
+            return true;
         }
     }
 }

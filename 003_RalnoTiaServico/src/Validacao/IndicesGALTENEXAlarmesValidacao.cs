@@ -24,12 +24,12 @@ namespace RalnoTia.Servico.Validacao
 
         public bool ValidaExclusao(IndicesGALTENEXAlarmes entidade)
         {
-            throw new System.NotImplementedException();
+            return true;
         }
 
         public bool ValidaInclusao(IndicesGALTENEXAlarmes entidade)
         {
-            throw new System.NotImplementedException();
+            return true;
         }
     }
 }

@@ -129,6 +129,8 @@ namespace RalnoTia.InfraEstrutura.Data
 
         public DbSet<MatrizDadosGALTENEXVariaveis> MatrizDadosGALTENEXVariaveis { get; set; }
 
+        public DbSet<MatrizBalancoMassas> MatrizBalancoMassas { get; set; }
+
         public DbSet<IndicesGALTENEXVariaveis> IndicesGALTENEXVariaveis { get; set; }
 
         public DbSet<IndicesGALTENEX> IndicesGALTENEX { get; set; }
