@@ -287,7 +287,7 @@ class Engine : IDisposable
 
     static string ColumnSql(ColumnDefinition c, bool rowId)
     {
-        var sql = Translator.Quote(c.Name) + " " + (rowId ? "INTEGER PRIMARY KEY AUTOINCREMENT" : c.Type.ToString());
+        var sql = Translator.Quote(c.Name) + " " + (rowId ? "INTEGER PRIMARY KEY AUTOINCREMENT" : c.Type.ToString().Replace("(max)", "(-1)"));
         if (c.Type.IsText) sql += " COLLATE CI";
         if (c.NotNull) sql += " NOT NULL";
         if (c.PrimaryKey && !rowId) sql += " PRIMARY KEY";
