@@ -130,7 +130,7 @@ class Session
             Write(outcomes, tokens, done, batch);
             return true;
         }
-        catch (Exception e) when (e is SqlError or Microsoft.Data.Sqlite.SqliteException or InvalidOperationException or FormatException or OverflowException or EndOfStreamException)
+        catch (Exception e)
         {
             Write(outcomes, tokens, done, false);
             var error = e as SqlError ?? AsSqlError(e);

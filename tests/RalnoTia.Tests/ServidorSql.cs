@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text.RegularExpressions;
 using RalnoTia.InfraEstrutura.Data;
 using Xunit;
 
@@ -43,7 +44,7 @@ namespace RalnoTia.Tests
             _processo.StandardOutput.ReadLine();
 
             string arquivo = Path.Combine(saida, "RalnoTia.InfraDataBC.dll");
-            ConnectionString = File.ReadAllText(arquivo).Replace("127.0.0.1,1433", "127.0.0.1," + porta);
+            ConnectionString = Regex.Replace(File.ReadAllText(arquivo), @"127\.0\.0\.1,\d+", "127.0.0.1," + porta);
             File.WriteAllText(arquivo, ConnectionString);
         }
 
