@@ -44,6 +44,7 @@ class Session
             }
         }
         catch (Exception e) when (e is IOException or SocketException or ObjectDisposedException) { }
+        catch (Exception e) { Console.Error.WriteLine(e); }
         finally
         {
             engine.Dispose();
