@@ -285,14 +285,14 @@ class Engine : IDisposable
         return cmd.ExecuteScalar() is "INTEGER";
     }
 
-    static string ColumnSql(ColumnDefinition c, bool rowId)
+    string ColumnSql(ColumnDefinition c, bool rowId)
     {
         var sql = Translator.Quote(c.Name) + " " + (rowId ? "INTEGER PRIMARY KEY AUTOINCREMENT" : c.Type.ToString().Replace("(max)", "(-1)"));
         if (c.Type.IsText) sql += " COLLATE CI";
         if (c.NotNull) sql += " NOT NULL";
         if (c.PrimaryKey && !rowId) sql += " PRIMARY KEY";
         if (c.Unique) sql += " UNIQUE";
-        if (c.Default is Literal l) sql += " DEFAULT " + Translator.Text(l.Value is string s && c.Type.IsDate ? Values.Convert(s, c.Type) : l.Value);
+        if (c.Default != null) sql += $" DEFAULT ({Assign(translator.Expr(c.Default, new Scope(), out var t), t, c.Type)})";
         return sql;
     }
 
@@ -358,8 +358,8 @@ class Engine : IDisposable
         {
             string m = e.Message;
             Match x;
-            if ((x = Regex.Match(m, "no such table: (?:\\w+\\.)?(\\S+)")).Success) throw new SqlError(208, 16, $"Invalid object name '{x.Groups[1].Value}'.");
-            if ((x = Regex.Match(m, "no such column: (\\S+)")).Success) throw new SqlError(207, 16, $"Invalid column name '{x.Groups[1].Value.Split('.')[^1]}'.");
+            if ((x = Regex.Match(m, "no such table: (?:\\w+\\.)?([^\\s']+)")).Success) throw new SqlError(208, 16, $"Invalid object name '{x.Groups[1].Value}'.");
+            if ((x = Regex.Match(m, "no such column: ([^\\s']+)")).Success) throw new SqlError(207, 16, $"Invalid column name '{x.Groups[1].Value.Split('.')[^1]}'.");
             if ((x = Regex.Match(m, "UNIQUE constraint failed: (\\w+)\\.")).Success)
                 throw new SqlError(2627, 14, $"Violation of PRIMARY KEY constraint 'PK_dbo.{x.Groups[1].Value}'. Cannot insert duplicate key in object 'dbo.{x.Groups[1].Value}'.");
             if ((x = Regex.Match(m, "NOT NULL constraint failed: (\\w+)\\.(\\w+)")).Success)

@@ -19,7 +19,8 @@ class Translator
 
     public Translator(Engine engine) { this.engine = engine; }
 
-    public static string Quote(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+    /// <summary>Backquotes, since SQLite takes a double-quoted name that matches no column for a string.</summary>
+    public static string Quote(string name) => "`" + name.Replace("`", "``") + "`";
 
     // ---- queries ----
 

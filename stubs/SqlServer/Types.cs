@@ -337,6 +337,15 @@ static class TdsTypes
                 var bytes = max == 0xFFFF ? ReadPlp(r) : ReadShort(r);
                 return (t, bytes == null ? DBNull.Value : bytes);
             }
+            case 0x63 or 0x23 or 0x22:
+            {
+                r.ReadInt32();
+                if (token != 0x22) r.ReadBytes(5);
+                int len = r.ReadInt32();
+                var bytes = len < 0 ? null : r.ReadBytes(len);
+                if (token == 0x22) return (SqlType.VarBinary, bytes == null ? DBNull.Value : bytes);
+                return (new SqlType(token == 0x63 ? "nvarchar" : "varchar", -1), bytes == null ? DBNull.Value : (token == 0x63 ? Encoding.Unicode : Ansi).GetString(bytes));
+            }
             default:
                 throw new SqlError(8009, 16, $"The incoming TDS RPC protocol stream is incorrect: type 0x{token:X2} is not supported here.");
         }
