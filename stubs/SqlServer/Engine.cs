@@ -187,7 +187,7 @@ class Engine : IDisposable
             case CreateDatabase c: Server.CreateDatabase(c.Name); break;
             case Use u:
             {
-                if (InTransaction) throw new SqlError(3902, 16, "USE is not allowed inside a transaction here.");
+                if (InTransaction) throw new SqlError(50000, 16, "This stand-in does not switch databases inside a transaction.");
                 string old = Database;
                 if (!Open(u.Database)) throw new SqlError(911, 16, $"Database '{u.Database}' does not exist. Make sure that the name is entered correctly.");
                 string now = Database;
@@ -360,6 +360,7 @@ class Engine : IDisposable
             Match x;
             if ((x = Regex.Match(m, "no such table: (?:\\w+\\.)?([^\\s']+)")).Success) throw new SqlError(208, 16, $"Invalid object name '{x.Groups[1].Value}'.");
             if ((x = Regex.Match(m, "no such column: ([^\\s']+)")).Success) throw new SqlError(207, 16, $"Invalid column name '{x.Groups[1].Value.Split('.')[^1]}'.");
+            if ((x = Regex.Match(m, "ambiguous column name: ([^\\s']+)")).Success) throw new SqlError(209, 16, $"Ambiguous column name '{x.Groups[1].Value.Split('.')[^1]}'.");
             if ((x = Regex.Match(m, "UNIQUE constraint failed: (\\w+)\\.")).Success)
                 throw new SqlError(2627, 14, $"Violation of PRIMARY KEY constraint 'PK_dbo.{x.Groups[1].Value}'. Cannot insert duplicate key in object 'dbo.{x.Groups[1].Value}'.");
             if ((x = Regex.Match(m, "NOT NULL constraint failed: (\\w+)\\.(\\w+)")).Success)

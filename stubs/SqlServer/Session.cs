@@ -7,7 +7,6 @@ namespace SqlServerStandIn;
 
 class Session
 {
-    readonly Server server;
     readonly TcpClient client;
     readonly Wire wire;
     readonly Engine engine;
@@ -16,7 +15,6 @@ class Session
 
     public Session(Server server, TcpClient client)
     {
-        this.server = server;
         this.client = client;
         wire = new Wire(client.GetStream());
         engine = new Engine(server, Interlocked.Increment(ref spids));

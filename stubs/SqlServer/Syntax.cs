@@ -173,7 +173,7 @@ class Parser
         "create", "alter", "drop", "set", "begin", "commit", "rollback", "save", "declare", "if", "else", "exec", "execute",
         "use", "values", "on", "join", "inner", "left", "right", "full", "outer", "cross", "as", "and", "or", "not", "by",
         "into", "end", "when", "then", "case", "is", "null", "in", "between", "like", "exists", "top", "distinct", "all",
-        "with", "offset", "fetch", "print", "return", "go", "apply", "collate", "escape", "option", "while", "commit"
+        "with", "offset", "fetch", "print", "return", "go", "apply", "collate", "escape", "option", "while"
     };
 
     readonly List<Token> tokens;
