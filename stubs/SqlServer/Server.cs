@@ -67,6 +67,8 @@ class Server
         c.CreateFunction("tsql_dateadd", (string part, object n, object v) => Checked(() => DateAdd(part, n, v)), isDeterministic: true);
         c.CreateFunction("tsql_datediff", (string part, object a, object b) => Checked(() => DateDiff(part, a, b)), isDeterministic: true);
         c.CreateFunction("tsql_now", () => Values.StoreDate(DateTime.Now), isDeterministic: false);
+        c.CreateFunction("tsql_upper", (string v) => v?.ToUpperInvariant(), isDeterministic: true);
+        c.CreateFunction("tsql_lower", (string v) => v?.ToLowerInvariant(), isDeterministic: true);
         return c;
     }
 
@@ -90,7 +92,7 @@ class Server
         if (v is null or DBNull) return DBNull.Value;
         string format = (style % 100) switch
         {
-            1 => "MM/dd/yy", 3 => "dd/MM/yy", 4 => "dd.MM.yy", 5 => "dd-MM-yy", 8 or 24 => "HH:mm:ss", 10 => "MM-dd-yy", 11 => "yy/MM/dd", 12 => "yyMMdd",
+            1 => "MM/dd/yy", 2 => "yy.MM.dd", 3 => "dd/MM/yy", 4 => "dd.MM.yy", 5 => "dd-MM-yy", 8 or 24 => "HH:mm:ss", 10 => "MM-dd-yy", 11 => "yy/MM/dd", 12 => "yyMMdd",
             20 => "yyyy-MM-dd HH:mm:ss", 21 => "yyyy-MM-dd HH:mm:ss.fff", 23 => "yyyy-MM-dd", 26 => "yyyy-MM-ddTHH:mm:ss.fff", _ => null
         };
         if (format != null && style >= 100) format = format.Replace("yy", "yyyy");

@@ -350,7 +350,8 @@ class Translator
             case "left": type = First(); return $"substr({A(0)}, 1, {A(1)})";
             case "right": type = First(); return $"substr({A(0)}, -({A(1)}))";
             case "ltrim" or "rtrim": type = First(); return $"{f.Name}({A(0)}, ' ')";
-            case "upper" or "lower" or "replace" or "reverse": type = First(); return $"{f.Name}({string.Join(", ", args)})";
+            case "upper" or "lower": type = First(); return $"tsql_{f.Name}({A(0)})";
+            case "replace" or "reverse": type = First(); return $"{f.Name}({string.Join(", ", args)})";
             case "trim": type = First(); return $"trim({A(0)}, ' ')";
             case "concat": type = SqlType.NVarChar; return "(" + string.Join(" || ", args.Select(a => $"ifnull({a}, '')")) + ")";
             case "abs" or "sign": type = First(); return $"{f.Name}({A(0)})";
