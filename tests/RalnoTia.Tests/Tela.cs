@@ -22,8 +22,12 @@ namespace RalnoTia.Tests
             throw new ArgumentException("Campo não encontrado: " + nome);
         }
 
+        /// <summary>The focus leaves the field last typed in, as a mouse click moves it: the form validates
+        /// its fields (their bindings write back) before the button's Click.</summary>
         public static void Clicar(object tela, string botao)
         {
+            var form = tela as Form;
+            if (form != null) form.ValidateChildren();
             typeof(Control).GetMethod("OnClick", Campos).Invoke(Campo<Control>(tela, botao), new object[] { EventArgs.Empty });
         }
 
