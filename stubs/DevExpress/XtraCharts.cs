@@ -436,7 +436,7 @@ namespace DevExpress.XtraCharts
                 TextRenderer.DrawText(g, titulo, fonteTitulo, new Rectangle(0, 4, Width, fonteTitulo.Height + 4), ForeColor, TextFormatFlags.HorizontalCenter);
 
             var series = Series.Where(s => s.Visible).Select(s => new { Serie = s, Pontos = s.Points }).ToList();
-            var area = new Rectangle(60, fonteTitulo.Height + 14, Math.Max(10, Width - 120), Math.Max(10, Height - fonteTitulo.Height - 50));
+            var area = new Rectangle(60, fonteTitulo.Height + 14, Math.Max(10, Width - 120), Math.Max(10, Height - fonteTitulo.Height - 56));
             g.DrawRectangle(Pens.Gray, area);
             var todos = series.SelectMany(s => s.Pontos).ToList();
             if (todos.Count == 0) return;
@@ -446,6 +446,10 @@ namespace DevExpress.XtraCharts
             var numericos = todos.All(p => Numero(p.Argument).HasValue);
             Func<SeriesPoint, double> x = p => numericos ? Numero(p.Argument).Value : categorias.IndexOf(Convert.ToString(p.Argument));
             double xMin = todos.Min(x), xMax = todos.Max(x);
+            Func<object, string> rotulo = a => a is DateTime ? ((DateTime)a).ToString("g") : Convert.ToString(a);
+            var ultimo = rotulo(todos.First(p => x(p) == xMax).Argument);
+            TextRenderer.DrawText(g, rotulo(todos.First(p => x(p) == xMin).Argument), Font, new Point(area.Left, area.Bottom + 2), ForeColor);
+            TextRenderer.DrawText(g, ultimo, Font, new Point(area.Right - TextRenderer.MeasureText(ultimo, Font).Width, area.Bottom + 2), ForeColor);
             if (xMax == xMin) { xMin -= 1; xMax += 1; }
 
             Func<Series, bool> secundario = s => s.View is LineSeriesView && ((LineSeriesView)s.View).AxisY != null;
