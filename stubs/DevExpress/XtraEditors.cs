@@ -383,6 +383,13 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public SimpleButton() { Appearance = new AppearanceObject(); ImageOptions = new SimpleButtonImageOptions(); }
+
+        /// <summary>The button paints its caption in its own colour, whatever transparent colour its form hands down.</summary>
+        public override Color ForeColor
+        {
+            get { return base.ForeColor.A == 0 ? SystemColors.ControlText : base.ForeColor; }
+            set { base.ForeColor = value; }
+        }
         public AppearanceObject Appearance { get; private set; }
         public BorderStyles ButtonStyle { get; set; }
         public SimpleButtonImageOptions ImageOptions { get; private set; }
