@@ -20,6 +20,7 @@ namespace RalnoTia.WF.Formularios
             this.mnuLotes = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCorridas = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuAgenda = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRelatorioOperacional = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEscolhaForno = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
             this.stsPrincipal = new System.Windows.Forms.StatusStrip();
@@ -34,6 +35,7 @@ namespace RalnoTia.WF.Formularios
             // 
             this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuCadastros,
+            this.mnuRelatorioOperacional,
             this.mnuAgenda,
             this.mnuEscolhaForno,
             this.mnuSair});
@@ -58,6 +60,12 @@ namespace RalnoTia.WF.Formularios
             this.mnuCorridas.Name = "mnuCorridas";
             this.mnuCorridas.Text = "Corridas";
             this.mnuCorridas.Click += new System.EventHandler(this.mnuCorridas_Click);
+            // 
+            // mnuRelatorioOperacional
+            // 
+            this.mnuRelatorioOperacional.Name = "mnuRelatorioOperacional";
+            this.mnuRelatorioOperacional.Text = "Relatório Operacional";
+            this.mnuRelatorioOperacional.Click += new System.EventHandler(this.mnuRelatorioOperacional_Click);
             // 
             // mnuAgenda
             // 
@@ -119,6 +127,7 @@ namespace RalnoTia.WF.Formularios
         private System.Windows.Forms.ToolStripMenuItem mnuLotes;
         private System.Windows.Forms.ToolStripMenuItem mnuCorridas;
         private System.Windows.Forms.ToolStripMenuItem mnuAgenda;
+        private System.Windows.Forms.ToolStripMenuItem mnuRelatorioOperacional;
         private System.Windows.Forms.ToolStripMenuItem mnuEscolhaForno;
         private System.Windows.Forms.ToolStripMenuItem mnuSair;
         private System.Windows.Forms.StatusStrip stsPrincipal;

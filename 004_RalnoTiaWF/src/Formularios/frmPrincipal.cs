@@ -59,6 +59,11 @@ namespace RalnoTia.WF.Formularios
             AbreTela(new frmCadinho());
         }
 
+        private void mnuRelatorioOperacional_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmRelatorioOperacional());
+        }
+
         private void mnuAgenda_Click(object sender, EventArgs e)
         {
             AbreTela(new frmAgenda());

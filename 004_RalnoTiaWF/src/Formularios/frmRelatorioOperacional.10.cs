@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -6,9 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico;
-using RalnoTia.Servico.Processos;
-using RalnoTia.WF.Formularios.Autoriza;
-using RalnoTia.WF.Relatórios;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

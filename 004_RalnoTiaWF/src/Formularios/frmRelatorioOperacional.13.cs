@@ -1,5 +1,3 @@
-using RalnoTia.Dominio.Entidade.CRGCARREGAMENTOTableAdapters;
-using RalnoTia.Servico.Negocios;
 using System.Data.SqlClient;
 using System;
 using System.Windows.Forms;
@@ -237,7 +235,6 @@ namespace RalnoTia.WF.Formularios
             ((System.ComponentModel.ISupportInitialize)(this.mBFBancoDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.boletimCarregamentoBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.boletimCarregamentoDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbLeitoProximaOperacao)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.advBandedGridView2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemCalcEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bandedGridView1)).EndInit();

@@ -10,15 +10,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraBars;
 using System.Media;
-using DevExpress.XtraReports;
-using RalnoTia.WF.Relatorios;
-using RalnoTia.InfraEstrutura.Data.Persistencia.Repositorio;
-using DevExpress.XtraGrid.Columns.Serializer;
-using DevExpress.XtraPrinting.BarCode;
-using RalnoTia.WF.frmComum;
-using RalnoTia.InfraEstrutura.Data.DbMapeamentoFramework;
 
 namespace RalnoTia.WF.Formularios
 {

@@ -1,5 +1,4 @@
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.InfraEstrutura.Data.FrameworkAutentica;
 using RalnoTia.Servico.Servicos;
 using System;
 using System.Collections.Generic;
@@ -608,9 +607,9 @@ namespace RalnoTia.WF.Formularios
                     view.SetRowCellValue(29, view.Columns[15], string.Format("{0:N0}", horasRetomadaPilhasClientesFerroviario));
                     view.SetRowCellValue(30, view.Columns[15], string.Format("{0:N0}", horasRetomadaPilhasInsumos));
                     view.SetRowCellValue(31, view.Columns[15], string.Format("{0:N0}", horasRetomadaPilhasCompostosMinerios));
-                    // Row 34 receives the grand total of rows 4 to 15. It stays 0 when there are
-                    // no periods.
-                    view.SetRowCellValue(34, view.Columns[15], string.Format("{0:N0}", SomaTT));
+                    // Row 33, the last row, receives the grand total of rows 4 to 15. It stays 0
+                    // when there are no periods.
+                    view.SetRowCellValue(33, view.Columns[15], string.Format("{0:N0}", SomaTT));
                 }
                 else if(e.RowHandle != 2)
                 {

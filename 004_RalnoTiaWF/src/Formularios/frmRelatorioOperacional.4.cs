@@ -6,17 +6,14 @@ using System.Drawing;
 using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
-using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.ObjetoValor;
 using RalnoTia.Servico.Servicos;
 using Microsoft.Reporting.WinForms;
-using RalnoTia.WF.ObjetoReports;
 using DevExpress.XtraEditors.Controls;
 using RalnoTia.WF.Classes;
 using System.Security.Policy;
@@ -29,8 +26,8 @@ namespace RalnoTia.WF.Formularios
 
         /// <summary>
         /// Fills the charge-change grid with each change's duration, its hour-weighted material
-        /// totals and its per-column ore sum. It assumes the tapping grid already holds the day's
-        /// taps.
+        /// totals and its per-column ore sum. It assumes the charging grid (c) already holds the
+        /// day's log.
         /// </summary>
         public void totalizaBoletimLeito()
         {
@@ -83,22 +80,22 @@ namespace RalnoTia.WF.Formularios
                 for (int i = 0; i < listaBoletimLeito.Count; i++)
                 {
                     // The last change has no next column to subtract from, so its duration runs up
-                    // to the final tap value instead.
+                    // to the closing value of the charging grid instead.
                     if (i == listaBoletimLeito.Count - 1)
                     {
                         // Calcular tempo total para última linha
                         int coluna = Convert.ToInt16(view.GetRowCellValue(0, view.Columns[i + 3]));
 
                             // The closing value is read from column 2 of the last data row of the
-                            // tapping grid (gridControl1).
-                            DevExpress.XtraGrid.Views.Base.ColumnView viewCorrida = gridControl1.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView;
+                            // charging grid (c).
+                            DevExpress.XtraGrid.Views.Base.ColumnView viewCorrida = c.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView;
 
                             double corridaFinalFuro = Convert.ToDouble(viewCorrida.GetRowCellValue(viewCorrida.DataRowCount - 1, viewCorrida.Columns[2]));
 
                             totalTempo = corridaFinalFuro;
 
                             // The +1 counts the final hour itself. Example: a change starting at
-                            // 14 with a final tap value of 23 lasts 23 - 14 + 1 = 10.
+                            // 14 with a closing value of 23 lasts 23 - 14 + 1 = 10.
                             view.SetRowCellValue(1, view.Columns[i + 3], (corridaFinalFuro - coluna + 1));
 
                     }
@@ -677,11 +674,11 @@ namespace RalnoTia.WF.Formularios
 
             // This block runs even when the loop above threw. The empty catch lets it write
             // whatever totals had been reached by then.
-            DevExpress.XtraGrid.Views.Base.ColumnView viewCorrida1 = gridControl1.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView;
+            DevExpress.XtraGrid.Views.Base.ColumnView viewCorrida1 = c.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView;
 
             double corrida = Convert.ToDouble(viewCorrida1.GetRowCellValue(viewCorrida1.DataRowCount - 1, viewCorrida1.Columns[2]));
 
-            // Column 15 is the totals column. Its hour row shows the final tap value rather than a
+            // Column 15 is the totals column. Its hour row shows the closing value rather than a
             // sum of durations.
             view.SetRowCellValue(1, view.Columns[15], corrida);
 
@@ -739,7 +736,7 @@ namespace RalnoTia.WF.Formularios
                 for (int i = 0; i < 12; i++)
                 {
                     string row = view.GetRowCellDisplayText(e.RowHandle, view.Columns[i]);
-                    if (row == "Carga Ferrífera" ||
+                    if (row == "Material Ferrífero" ||
                         row == "Aditivos" ||
                         row == "Redutores" ||
                         row == "Fundentes")
@@ -764,7 +761,7 @@ namespace RalnoTia.WF.Formularios
                 // row, numbers included, sits right.
                 string primeiraColuna = view.GetRowCellDisplayText(e.RowHandle, view.Columns[0]);
 
-                if (primeiraColuna == "Carga Ferrífera" ||
+                if (primeiraColuna == "Material Ferrífero" ||
                     primeiraColuna == "Aditivos" ||
                     primeiraColuna == "Redutores" ||
                     primeiraColuna == "Fundentes")
@@ -890,7 +887,7 @@ namespace RalnoTia.WF.Formularios
                     catch { }
 
                     if (tabControl1.SelectedIndex == 0)
-                        gridControl1.Focus();
+                        c.Focus();
 
                     if (tabControl1.SelectedIndex == 1)
                         gridControl2.Focus();
@@ -912,7 +909,7 @@ namespace RalnoTia.WF.Formularios
                     {
                         preencheFechamentoDia(dtConsultaBoletim.DateTime.Date.ToShortDateString(), DadosUsuario.forno);
 
-                        boletimFechamentoDiaTableAdapter.FillBy(tortaZoBancoDataSet.BoletimFechamentoDia,
+                        boletimFechamentoDiaTableAdapter.FillBy(mBFBancoDataSet.BoletimFechamentoDia,
                             dtConsultaBoletim.DateTime.Date.ToShortDateString(), DadosUsuario.forno);
 
                         reportViewer2.RefreshReport();

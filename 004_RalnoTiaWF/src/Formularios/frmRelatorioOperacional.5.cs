@@ -6,24 +6,13 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.Infra;
-using RalnoTia.AcessoDados;
-using RalnoTia.AcessoDados.Documento;
-using RalnoTia.WF.Control;
 using Microsoft.Reporting.WinForms;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using RalnoTia.WF.Classes;
 using RalnoTia.WF.Dados;
-using RalnoTia.WF.Relatorio;
 using System.Data.SqlClient;
-using AutoUpdaterDotNET;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraReports.Parameters;
 
 #endregion
 

@@ -6,10 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraScheduler.UI;
 using DevExpress.XtraSplashScreen;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico.Servicos;
@@ -72,11 +68,12 @@ namespace RalnoTia.WF.Formularios
                 else // se mudar de dia ou sair de tela sem salvar alteração do leito.
                 {
                     // Answering No discards the pending burden-change edit by clearing the flag;
-                    // answering Yes keeps the flag set.
+                    // answering Yes saves it.
                     if (editouAlteracao)
                     {
                         if (MessageBox.Show("Informações da Alteração do Leito não foram salvas.\n Deseja salvar?", "GALTENEX", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
+                            salvarAlteracoesLeito();
                         }
                         else
                         {
@@ -94,7 +91,7 @@ namespace RalnoTia.WF.Formularios
 
                     preencheFechamentoDia(al.ToShortDateString(), DadosUsuario.forno);
 
-                    boletimFechamentoDiaTableAdapter.FillBy(tortaZoBancoDataSet.BoletimFechamentoDia, al.ToShortDateString(), DadosUsuario.forno);
+                    boletimFechamentoDiaTableAdapter.FillBy(mBFBancoDataSet.BoletimFechamentoDia, al.ToShortDateString(), DadosUsuario.forno);
 
                     reportViewer2.RefreshReport();
                     reportViewer2.Focus();
@@ -322,7 +319,7 @@ namespace RalnoTia.WF.Formularios
             _serviceBoletimFechamento.Alterar(boletim);
             DateTime al = dtConsultaBoletim.DateTime.Date;
             preencheFechamentoDia(al.ToShortDateString(), DadosUsuario.forno);
-            boletimFechamentoDiaTableAdapter.FillBy(tortaZoBancoDataSet.BoletimFechamentoDia, dtConsultaBoletim.DateTime.Date.ToShortDateString(), DadosUsuario.forno);
+            boletimFechamentoDiaTableAdapter.FillBy(mBFBancoDataSet.BoletimFechamentoDia, dtConsultaBoletim.DateTime.Date.ToShortDateString(), DadosUsuario.forno);
 
             reportViewer2.RefreshReport();
 

@@ -1,4 +1,3 @@
-using DevExpress.Printing.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using FastMember;
@@ -654,7 +653,57 @@ namespace RalnoTia.WF.Formularios
 
         private void btSalvarAlteracoesLeito_Click(object sender, EventArgs e)
         {
+            salvarAlteracoesLeito();
+        }
 
+        /// <summary>
+        /// Stores the burden-change grid back into its bulletins, the reverse of
+        /// preencheGridAlteracoesLeito: value column k + 3 belongs to listaBoletimLeito[k], grid rows
+        /// 0 to 2 hold number, total charge and time, and the names of column 2 go to every bulletin.
+        /// </summary>
+        public void salvarAlteracoesLeito()
+        {
+            DevExpress.XtraGrid.Views.Base.ColumnView view = gcAlteracaoLeito.FocusedView as DevExpress.XtraGrid.Views.Base.ColumnView;
+            // Grid row of each material, in the order of the names: MF1..MF12, ADT1..ADT2, FU1..FU7, RE1..RE4.
+            int[] linhas = { 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 17, 18, 20, 21, 22, 23, 24, 25, 26, 28, 29, 30, 31 };
+            string[] campos = { "MF1", "MF2", "MF3", "MF4", "MF5", "MF6", "MF7", "MF8", "MF9", "MF10", "MF11", "MF12",
+                "ADT1", "ADT2", "FU1", "FU2", "FU3", "FU4", "FU5", "FU6", "FU7", "RE1", "RE2", "RE3", "RE4" };
+            TypeAccessor acesso = TypeAccessor.Create(typeof(BoletimLeito));
+            double? Numero(int linha, GridColumn coluna)
+            {
+                string valor = Convert.ToString(view.GetRowCellValue(linha, coluna));
+                return valor == "" ? (double?)null : Convert.ToDouble(valor);
+            }
+
+            try
+            {
+                view.CloseEditor();
+                for (int k = 0; k < listaBoletimLeito.Count; k++)
+                {
+                    BoletimLeito boletim = listaBoletimLeito[k];
+                    if (boletim == null)
+                        continue;
+                    GridColumn coluna = view.Columns[k + 3];
+                    boletim.leitoNumero = Convert.ToInt32(Numero(0, coluna) ?? 0);
+                    boletim.leitoCargaTotal = Convert.ToInt32(Numero(1, coluna) ?? 0);
+                    boletim.leitoHora = Convert.ToString(view.GetRowCellValue(2, coluna));
+                    for (int m = 0; m < campos.Length; m++)
+                    {
+                        acesso[boletim, campos[m] + "_Nome"] = Convert.ToString(view.GetRowCellValue(linhas[m], view.Columns[2]));
+                        acesso[boletim, campos[m] + "_Valor"] = Numero(linhas[m], coluna);
+                    }
+                    boletim.GusaCarga = Numero(33, coluna);
+                    _serviceBoletimLeito.Alterar(boletim);
+                }
+                editouAlteracao = false;
+                Sessao.gravaLogSistema("- [Relatório Operacional] - [Sucesso ao Salvar Alteração do Leito do Dia " + dtConsultaBoletim.DateTime.ToShortDateString() + "] - [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "]");
+                MessageBox.Show("Alteração do Leito salva com sucesso.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                Sessao.gravaLogSistema("- [Relatório Operacional] - [Erro Salvar Alteração do Leito do Dia " + dtConsultaBoletim.DateTime.ToShortDateString() + "] - [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "] - [ERRO: " + ex.Message + "]");
+                MessageBox.Show("Erro ao salvar Alteração do Leito. Tente novamente.\n" + ex.Message, "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>

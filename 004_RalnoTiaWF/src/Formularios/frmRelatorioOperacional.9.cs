@@ -1,12 +1,8 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using RalnoTia.Elvovex;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -18,13 +17,32 @@ namespace RalnoTia.WF.Formularios
     public partial class frmRelatorioOperacional : Form
     {
 
-        private readonly ServiceAnaliseCorrida _serviceAnaliseCorrida = new ServiceAnaliseCorrida();
-        private readonly BoletimCorridaService _serviceBoletimCorrida = new BoletimCorridaService();
-        private readonly ServiceAnaliseEscoria _serviceAnaliseEscoria = new ServiceAnaliseEscoria();
-        private readonly BoletimFechamentoDiaService _serviceBoletimFechamento = new BoletimFechamentoDiaService();
-        private readonly BoletimCarregamentoService _serviceBoletimCarregamento = new BoletimCarregamentoService();
-        private readonly UsuarioService _serviceUsuario = new UsuarioService();
+        private readonly ServiceAnaliseCorrida _serviceAnaliseCorrida = new ServiceAnaliseCorrida(Sessao.RetornaConexaoBD());
+        private readonly BoletimCorridaService _serviceBoletimCorrida = new BoletimCorridaService(Sessao.RetornaConexaoBD());
+        private readonly ServiceAnaliseEscoria _serviceAnaliseEscoria = new ServiceAnaliseEscoria(Sessao.RetornaConexaoBD());
+        private readonly BoletimFechamentoDiaService _serviceBoletimFechamento = new BoletimFechamentoDiaService(Sessao.RetornaConexaoBD());
+        private readonly BoletimCarregamentoService _serviceBoletimCarregamento = new BoletimCarregamentoService(Sessao.RetornaConexaoBD());
+        private readonly UsuarioService _serviceUsuario = new UsuarioService(Sessao.RetornaConexaoBD());
+        private readonly ConfigCargaService _serviceConfigCarga = new ConfigCargaService(Sessao.RetornaConexaoBD());
+        private readonly BoletimLeitoService _serviceBoletimLeito = new BoletimLeitoService(Sessao.RetornaConexaoBD());
+        private readonly VariaveisService _serviceVariaveis = new VariaveisService(Sessao.RetornaConexaoBD());
+        private readonly ProcessoService _serviceProcesso = new ProcessoService(Sessao.RetornaConexaoBD());
+        private readonly MediasService _serviceMedias = new MediasService(Sessao.RetornaConexaoBD());
         System.Drawing.Point CordenadasMain  = new System.Drawing.Point();
+
+        bool editouCorrida, editouCarregamento, editouAlteracao;
+        int editaCorrida;
+        int maior;
+        List<BoletimLeito> listaBoletimLeito = new List<BoletimLeito>();
+        List<string> listaNomes = new List<string>();
+        List<double> listaQuebra = new List<double>();
+        // The furnaces whose closing the hourly timer creates.
+        IEnumerable<int> IDsFornos = new FornoService(Sessao.RetornaConexaoBD()).Selecionar(1000).Select(p => p.Id).ToList();
+
+        public frmRelatorioOperacional()
+        {
+            InitializeComponent();
+        }
 
         #region mounthBoletim
         private void FillboletimCorridas(String data)
@@ -377,7 +395,7 @@ namespace RalnoTia.WF.Formularios
                                             var val = _serviceBoletimCarregamento.getBoletimByData(dtConsultaBoletim.DateTime.ToShortDateString(),DadosUsuario.forno).Where(p => p.hora == auxhora).FirstOrDefault();
 
                                             view.SetRowCellValue(i, fundidasGusaCarga, val.gusaCarga);
-                                            view.SetRowCellValue(i, columnSuper, "SOLLALIN");
+                                            view.SetRowCellValue(i, columnSuper, user);
 
 
                                         }
