@@ -84,13 +84,13 @@ namespace RalnoTia.Tests
         }
 
         /// <summary>Opens the report as the main window does and consults the test's day.</summary>
-        private static frmRelatorioOperacional AbreDia(int forno, List<string> mensagens)
+        private static frmRelatorioOperacional AbreDia(int forno)
         {
             DadosUsuario.forno = forno;
             var form = new frmRelatorioOperacional();
-            mensagens.AddRange(Mensagens.Capturar(() => Tela.Abrir(form)));
+            Mensagens.Capturar(() => Tela.Abrir(form));
             Tela.Campo<DevExpress.XtraEditors.DateEdit>(form, "dtConsultaBoletim").DateTime = Dia;
-            mensagens.AddRange(Mensagens.Capturar(() => Tela.Clicar(form, "btAtualizaBoletim")));
+            Mensagens.Capturar(() => Tela.Clicar(form, "btAtualizaBoletim"));
             return form;
         }
 
@@ -108,8 +108,7 @@ namespace RalnoTia.Tests
         public void CarregamentoDoDiaERecalculadoESalvo()
         {
             SemeiaDia(31);
-            var mensagens = new List<string>();
-            using (var form = AbreDia(31, mensagens))
+            using (var form = AbreDia(31))
             {
                 var carregamento = Vista(form, "c");
                 Assert.Equal(24, carregamento.RowCount);
@@ -121,7 +120,7 @@ namespace RalnoTia.Tests
                 Assert.Equal(5000d / 12, Convert.ToDouble(carregamento.GetRowCellValue(0, "carvaoPeso")), 6);
                 Assert.Equal(1000 * 0.95 * 0.63 / 1000, Convert.ToDouble(carregamento.GetRowCellValue(0, "gusaCarga")), 6);
 
-                mensagens.AddRange(Mensagens.Capturar(() => Tela.Clicar(form, "btSalvarBoletimCarregamento")));
+                Mensagens.Capturar(() => Tela.Clicar(form, "btSalvarBoletimCarregamento"));
             }
             using (var db = new ConnectionFactory(eTipoConexao.SqlServer).CriaContexto())
             {
@@ -137,8 +136,7 @@ namespace RalnoTia.Tests
         public void CorridaTemDuracaoPesosESupervisorCalculados()
         {
             SemeiaDia(32);
-            var mensagens = new List<string>();
-            using (var form = AbreDia(32, mensagens))
+            using (var form = AbreDia(32))
             {
                 var corridas = Vista(form, "gridControl2");
                 Assert.Equal(2, corridas.RowCount);
@@ -171,8 +169,7 @@ namespace RalnoTia.Tests
         public void AlteracaoDoLeitoEditadaESalvaAoTrocarDeAba()
         {
             SemeiaDia(33);
-            var mensagens = new List<string>();
-            using (var form = AbreDia(33, mensagens))
+            using (var form = AbreDia(33))
             {
                 Aba(form, 2);
                 var leito = Vista(form, "gcAlteracaoLeito");
@@ -198,8 +195,7 @@ namespace RalnoTia.Tests
         public void FechamentoDoDiaCalculadoGravadoEMostradoNoRelatorio()
         {
             SemeiaDia(34);
-            var mensagens = new List<string>();
-            using (var form = AbreDia(34, mensagens))
+            using (var form = AbreDia(34))
             {
                 Aba(form, 3);
                 var relatorio = Tela.Campo<ReportViewer>(form, "reportViewer2");
@@ -225,8 +221,7 @@ namespace RalnoTia.Tests
         public void AlteracaoDoLeitoAceitaSomenteNumeros()
         {
             SemeiaDia(36);
-            var mensagens = new List<string>();
-            using (var form = AbreDia(36, mensagens))
+            using (var form = AbreDia(36))
             {
                 Aba(form, 2);
                 var leito = Vista(form, "gcAlteracaoLeito");
@@ -239,7 +234,7 @@ namespace RalnoTia.Tests
         [Fact]
         public void DataFuturaERecusada()
         {
-            var mensagens = new List<string>();
+            List<string> mensagens;
             DadosUsuario.forno = 35;
             using (var form = new frmRelatorioOperacional())
             {
