@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (not served by any registry): the XtraGrid members used by the constants,
 // alarms and carbon-standard forms. When the grid formats a cell the view raises CustomDrawCell (whose
 // colours and font the cell takes) and, with AllowCellMerge, CellMerge (a merged cell shows no text
-// under the one above it); when the grid starts an edit the view raises ShowingEditor.
+// under the one above it).
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -56,7 +56,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event CellMergeEventHandler CellMerge;
-        public event CancelEventHandler ShowingEditor;
 
         /// <summary>Whether the cell merges with the one above it: equal values, unless the column's
         /// AllowMerge is False or a CellMerge handler decides.</summary>
@@ -73,13 +72,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var e = new RowCellCustomDrawEventArgs(linha, coluna, valor, texto);
             if (CustomDrawCell != null) CustomDrawCell(this, e);
             return e;
-        }
-
-        internal bool EditorCancelado()
-        {
-            var e = new CancelEventArgs();
-            if (ShowingEditor != null) ShowingEditor(this, e);
-            return e.Cancel;
         }
     }
 }
@@ -100,17 +92,6 @@ namespace DevExpress.XtraGrid
             if (desenho.Appearance.ForeColor != System.Drawing.Color.Empty) e.CellStyle.ForeColor = desenho.Appearance.ForeColor;
             if (desenho.Appearance.Font != null) e.CellStyle.Font = desenho.Appearance.Font;
             if (view.FundeComAcima(e.RowIndex, coluna)) { e.Value = ""; e.FormattingApplied = true; }
-        }
-
-        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
-        {
-            var view = MainView as GridView;
-            if (view != null && e.RowIndex >= 0)
-            {
-                view.FocusedRowHandle = e.RowIndex;
-                if (view.EditorCancelado()) e.Cancel = true;
-            }
-            base.OnCellBeginEdit(e);
         }
     }
 }
@@ -133,8 +114,6 @@ namespace DevExpress.XtraGrid
         private GridLevelNode levelTree;
         /// <summary>Detail levels are kept and not shown.</summary>
         public GridLevelNode LevelTree { get { return levelTree ?? (levelTree = new GridLevelNode()); } }
-        /// <summary>The view shown: the main view.</summary>
-        public BaseView FocusedView { get { return MainView; } }
     }
 }
 
@@ -148,7 +127,6 @@ namespace DevExpress.XtraGrid.Columns
     public partial class OptionsColumnFilter
     {
         public bool AllowAutoFilter { get; set; }
-        public bool AllowFilter { get; set; }
     }
 
     public partial class OptionsColumnEditForm
@@ -158,28 +136,14 @@ namespace DevExpress.XtraGrid.Columns
 
     public partial class GridColumn
     {
-        private OptionsColumnFilter optionsFilter;
         private OptionsColumnEditForm optionsEditForm;
-        public OptionsColumnFilter OptionsFilter { get { return optionsFilter ?? (optionsFilter = new OptionsColumnFilter()); } }
         public OptionsColumnEditForm OptionsEditForm { get { return optionsEditForm ?? (optionsEditForm = new OptionsColumnEditForm()); } }
         public ColumnGroupInterval GroupInterval { get; set; }
-
-        /// <summary>Fits the column's width to its grid column's content.</summary>
-        public void BestFit()
-        {
-            if (View == null || View.GridControl == null) return;
-            var grade = View.GridControl;
-            foreach (System.Windows.Forms.DataGridViewColumn c in grade.Columns)
-                if (c.DataPropertyName == FieldName)
-                    grade.AutoResizeColumn(c.Index, System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells);
-        }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
-
     public partial class ViewAppearances
     {
         public AppearanceObject ColumnFilterButton { get { return Item("ColumnFilterButton"); } }
@@ -204,22 +168,11 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class GridOptionsFilter
     {
         public bool AllowColumnMRUFilterList { get; set; }
-        public bool AllowFilterEditor { get; set; }
-    }
-
-    public partial class GridOptionsFind
-    {
-        public bool AllowFindPanel { get; set; }
     }
 
     public partial class GridOptionsLayout
     {
         public bool StoreAppearance { get; set; }
-    }
-
-    public partial class GridOptionsNavigation
-    {
-        public bool EnterMoveNextColumn { get; set; }
     }
 
     public partial class GridOptionsCustomization
@@ -229,48 +182,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridOptionsView
     {
-        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
         public DefaultBoolean ShowHorizontalLines { get; set; }
     }
 
     public partial class GridView
     {
-        private GridOptionsFilter optionsFilter;
-        private GridOptionsFind optionsFind;
         private GridOptionsLayout optionsLayout;
-        private GridOptionsNavigation optionsNavigation;
-        public GridOptionsFilter OptionsFilter { get { return optionsFilter ?? (optionsFilter = new GridOptionsFilter()); } }
-        public GridOptionsFind OptionsFind { get { return optionsFind ?? (optionsFind = new GridOptionsFind()); } }
         public GridOptionsLayout OptionsLayout { get { return optionsLayout ?? (optionsLayout = new GridOptionsLayout()); } }
-        public GridOptionsNavigation OptionsNavigation { get { return optionsNavigation ?? (optionsNavigation = new GridOptionsNavigation()); } }
         public int ColumnPanelRowHeight { get; set; }
-
-        private int rowHeight = -1;
-        /// <summary>The height of the grid's rows; -1 keeps the grid's own.</summary>
-        public int RowHeight
-        {
-            get { return rowHeight; }
-            set
-            {
-                rowHeight = value;
-                if (GridControl != null && value > 0) GridControl.RowTemplate.Height = value;
-            }
-        }
-    }
-}
-
-namespace DevExpress.XtraGrid.Views.BandedGrid
-{
-    public partial class OptionsBand
-    {
-        public bool AllowMove { get; set; }
-    }
-
-    public partial class GridBand
-    {
-        private OptionsBand optionsBand;
-        public OptionsBand OptionsBand { get { return optionsBand ?? (optionsBand = new OptionsBand()); } }
-        public int RowCount { get; set; }
     }
 }

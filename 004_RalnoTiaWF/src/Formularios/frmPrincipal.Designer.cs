@@ -25,6 +25,7 @@ namespace RalnoTia.WF.Formularios
             this.mnuAlarmes = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCarbonoStandard = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuColunaCarga = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRelatorioOperacional = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEscolhaForno = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
             this.stsPrincipal = new System.Windows.Forms.StatusStrip();
@@ -40,6 +41,7 @@ namespace RalnoTia.WF.Formularios
             this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuCadastros,
             this.mnuProcesso,
+            this.mnuRelatorioOperacional,
             this.mnuAgenda,
             this.mnuEscolhaForno,
             this.mnuSair});
@@ -98,6 +100,12 @@ namespace RalnoTia.WF.Formularios
             this.mnuConstantes.Name = "mnuConstantes";
             this.mnuConstantes.Text = "Configurar Constantes";
             this.mnuConstantes.Click += new System.EventHandler(this.mnuConstantes_Click);
+            // 
+            // mnuRelatorioOperacional
+            // 
+            this.mnuRelatorioOperacional.Name = "mnuRelatorioOperacional";
+            this.mnuRelatorioOperacional.Text = "Relatório Operacional";
+            this.mnuRelatorioOperacional.Click += new System.EventHandler(this.mnuRelatorioOperacional_Click);
             // 
             // mnuAgenda
             // 
@@ -164,6 +172,7 @@ namespace RalnoTia.WF.Formularios
         private System.Windows.Forms.ToolStripMenuItem mnuColunaCarga;
         private System.Windows.Forms.ToolStripMenuItem mnuAlarmes;
         private System.Windows.Forms.ToolStripMenuItem mnuConstantes;
+        private System.Windows.Forms.ToolStripMenuItem mnuRelatorioOperacional;
         private System.Windows.Forms.ToolStripMenuItem mnuEscolhaForno;
         private System.Windows.Forms.ToolStripMenuItem mnuSair;
         private System.Windows.Forms.StatusStrip stsPrincipal;
