@@ -394,7 +394,7 @@ namespace DevExpress.XtraCharts
         public Legend Legend { get; private set; }
         public SeriesBase SeriesTemplate { get; private set; }
         public ChartOptionsPrint OptionsPrint { get; private set; }
-        public Diagram Diagram { get; private set; }
+        public Diagram Diagram { get; set; }
 
         public Series[] SeriesSerializable
         {

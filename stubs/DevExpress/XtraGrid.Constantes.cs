@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class RowCellCustomDrawEventArgs : EventArgs
+    public partial class RowCellCustomDrawEventArgs : EventArgs
     {
         public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object cellValue, string displayText)
         {

@@ -39,11 +39,11 @@ namespace RalnoTia.WF.Formularios
         }
 
         /// <summary>
-        /// Updates one label chosen by the key in balanco. Both result lists are reloaded on every
+        /// Updates one label chosen by the key in elemento. Both result lists are reloaded on every
         /// call, even when the key matches none of the branches. A label is left unchanged when its
         /// source list is empty.
         /// </summary>
-        public void DesvioFechamento(string balanco)
+        public void DesvioFechamento(string elemento)
         {
             //Busca dados para exibir desvio de fechamento do balanço termico
             valoresDesvioFechamento = BuscaDadosComplementares(true);
@@ -52,7 +52,7 @@ namespace RalnoTia.WF.Formularios
             // further down.
             valoresChama = BuscaIndicesTecnologicos(0, true);
 
-            if (balanco == "FE")
+            if (elemento == "FE")
             {
                 // This guard only rules out an empty list. The row index used below must also
                 // exist, so the list needs at least six rows for the "C" key, which reads row 5.
@@ -66,7 +66,7 @@ namespace RalnoTia.WF.Formularios
                 }
             }
 
-            if (balanco == "C")
+            if (elemento == "C")
             {
                 if (valoresDesvioFechamento.Count != 0)
                 {
@@ -75,7 +75,7 @@ namespace RalnoTia.WF.Formularios
                 }
             }
 
-            if (balanco == "O2")
+            if (elemento == "O2")
             {
                 if (valoresDesvioFechamento.Count != 0)
                 {
@@ -84,7 +84,7 @@ namespace RalnoTia.WF.Formularios
                 }
             }
 
-            if (balanco == "N2")
+            if (elemento == "N2")
             {
                 if (valoresDesvioFechamento.Count != 0)
                 {
@@ -93,7 +93,7 @@ namespace RalnoTia.WF.Formularios
                 }
             }
 
-            if (balanco == "H2")
+            if (elemento == "H2")
             {
                 if (valoresDesvioFechamento.Count != 0)
                 {
@@ -102,7 +102,7 @@ namespace RalnoTia.WF.Formularios
                 }
             }
 
-            if (balanco == "tempAdiaChama")
+            if (elemento == "tempAdiaChama")
             {
                 if (valoresChama.Count != 0)
                 {
@@ -114,7 +114,7 @@ namespace RalnoTia.WF.Formularios
                 }
             }
 
-            if (balanco == "compZonaComb")
+            if (elemento == "compZonaComb")
             {
                 if (valoresChama.Count != 0)
                 {

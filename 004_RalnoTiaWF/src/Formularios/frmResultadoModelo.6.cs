@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico;
-using RalnoTia.Servico.Visualizacao;
 using System.Windows.Forms;
 
 namespace RalnoTia.WF.Formularios

@@ -10,15 +10,13 @@ namespace RalnoTia.WF.Formularios
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.BandedGrid;
+    using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraTab;
     using FastMember;
-    using Infra.Business.Resources.MBF;
     using RalnoTia.Dominio.Entidade;
-    using RalnoTia.InfraEstrutura.Configuracao;
     using RalnoTia.InfraEstrutura.Data;
     using RalnoTia.Servico.Servicos;
-    using RalnoTia.WF.Administracao.Pages;
     using DevExpress.XtraEditors;
     using System.Linq;
     using DevExpress.XtraPrinting;

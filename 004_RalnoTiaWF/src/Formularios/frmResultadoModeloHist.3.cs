@@ -5,16 +5,13 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.BandedGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico;
-using RalnoTia.WF.Relatorios;
+using Band = RalnoTia.WF.Formularios.frmResultadoModelo.Band;
 
 namespace RalnoTia.WF.Formularios
 {

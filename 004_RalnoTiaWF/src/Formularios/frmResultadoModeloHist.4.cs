@@ -3,10 +3,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraRichEdit.Model;
 using RalnoTia.Servico.Servicos;
-using Servico.Utilidade;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -17,14 +14,9 @@ using DevExpress.XtraEditors;
 using RalnoTia.Dominio.Entidade;
 using static System.Net.Mime.MediaTypeNames;
 using Application = System.Windows.Forms.Application;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraEditors.Filtering.Templates;
-using RalnoTia.WF.Objetos;
-using RalnoTia.WF.Formularios.MappingTO;
 using DevExpress.XtraScheduler;
-using RalnoTia.Servico.Mapping;
-using static RalnoTia.Servico.Mapping.Prop;
 using System.CodeDom;
+using Band = RalnoTia.WF.Formularios.frmResultadoModelo.Band;
 
 namespace RalnoTia.WF.Formularios
 {

@@ -4,18 +4,16 @@ using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using RalnoTia.WF.Componentes;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.Printing.Native;
 using DevExpress.XtraBars;
 using RalnoTia.WF.Properties;
 using System.Drawing.Imaging;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
-using RalnoTia.WF.Relatorios;
 using DevExpress.Utils.Drawing;
 using RalnoTia.Servico.Servicos;
+using Band = RalnoTia.WF.Formularios.frmResultadoModelo.Band;
 
 namespace RalnoTia.WF.Formularios
 {

@@ -3,7 +3,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.InfraEstrutura.Data;
-using RalnoTia.InfraEstrutura.Util;
 using RalnoTia.Servico.Servicos;
 using System;
 using System.Collections.Generic;
@@ -11,6 +10,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Band = RalnoTia.WF.Formularios.frmResultadoModelo.Band;
 
 namespace RalnoTia.WF.Formularios
 {

@@ -1,0 +1,209 @@
+// Stand-in for DevExpress (not served by any registry): the XtraCharts members used by the index
+// summary and the slag diagrams, added to the chart stand-in. Palettes, panes, markers and label
+// settings are kept and not painted; a PDF export writes the chart's points as plain text.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Globalization;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraCharts
+{
+    public enum PaletteScaleMode { Repeat, Extrapolate }
+    public enum MarkerKind { Square, Diamond, Triangle, InvertedTriangle, Circle, Plus, Cross, Star, Pentagon, Hexagon }
+
+    public partial class LineDrawOptions
+    {
+        public LineDrawOptions() { Marker = new SimpleMarker(); LineStyle = new LineStyle(); }
+        public bool MarkerVisible { get; set; }
+        public MarkerBase Marker { get; private set; }
+        public LineStyle LineStyle { get; private set; }
+    }
+
+    public partial class MarkerBase
+    {
+        public MarkerKind Kind { get; set; }
+    }
+
+    public partial class SimpleMarker : MarkerBase
+    {
+        public int Size { get; set; }
+    }
+
+    public class CustomDrawSeriesPointEventArgs : EventArgs
+    {
+        public CustomDrawSeriesPointEventArgs(Series series, SeriesPoint point, object drawOptions)
+        {
+            Series = series; SeriesPoint = point; SeriesDrawOptions = drawOptions;
+        }
+        public Series Series { get; private set; }
+        public SeriesPoint SeriesPoint { get; private set; }
+        public object SeriesDrawOptions { get; private set; }
+    }
+    public delegate void CustomDrawSeriesPointEventHandler(object sender, CustomDrawSeriesPointEventArgs e);
+
+    public partial class PaletteEntry
+    {
+        public PaletteEntry(Color color, Color color2) { Color = color; Color2 = color2; }
+        public Color Color { get; private set; }
+        public Color Color2 { get; private set; }
+    }
+
+    public partial class Palette : List<PaletteEntry>
+    {
+        public Palette(string name, PaletteScaleMode scaleMode, PaletteEntry[] entries) { Name = name; ScaleMode = scaleMode; AddRange(entries); }
+        public string Name { get; private set; }
+        public PaletteScaleMode ScaleMode { get; private set; }
+    }
+
+    public partial class PaletteRepository : Dictionary<string, Palette> { }
+
+    public partial class RectangularBorder
+    {
+        public DefaultBoolean Visibility { get; set; }
+    }
+
+    public partial class Shadow
+    {
+        public Color Color { get; set; }
+    }
+
+    public partial class BackgroundImage
+    {
+        public Image Image { get; set; }
+        public bool Stretch { get; set; }
+    }
+
+    public partial class XYDiagramPane
+    {
+        public XYDiagramPane() { BackImage = new BackgroundImage(); Shadow = new Shadow(); }
+        public BackgroundImage BackImage { get; private set; }
+        public Shadow Shadow { get; private set; }
+    }
+
+    public partial class ScaleBreakOptions
+    {
+        public Color Color { get; set; }
+    }
+
+    public partial class Range
+    {
+        /// <summary>The limit as the Designer writes it, a number in invariant text.</summary>
+        public string MinValueSerializable
+        {
+            get { return Convert.ToString(MinValue, CultureInfo.InvariantCulture); }
+            set { MinValue = double.Parse(value, CultureInfo.InvariantCulture); }
+        }
+        public string MaxValueSerializable
+        {
+            get { return Convert.ToString(MaxValue, CultureInfo.InvariantCulture); }
+            set { MaxValue = double.Parse(value, CultureInfo.InvariantCulture); }
+        }
+    }
+
+    public partial class AxisBase
+    {
+        private ScaleBreakOptions scaleBreakOptions;
+        public ScaleBreakOptions ScaleBreakOptions { get { return scaleBreakOptions ?? (scaleBreakOptions = new ScaleBreakOptions()); } }
+        public string VisibleInPanesSerializable { get; set; }
+        public DefaultBoolean Visibility { get; set; }
+    }
+
+    public partial class XYDiagram : ISupportInitialize
+    {
+        private XYDiagramPane defaultPane;
+        public XYDiagramPane DefaultPane { get { return defaultPane ?? (defaultPane = new XYDiagramPane()); } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public partial class Legend
+    {
+        public DefaultBoolean Visibility { get; set; }
+        public bool TextVisible { get; set; }
+    }
+
+    public partial class PointSeriesLabel : SeriesLabelBase
+    {
+        public PointSeriesLabel() { LineStyle = new LineStyle(); }
+        public int LineLength { get; set; }
+        public LineStyle LineStyle { get; private set; }
+    }
+
+    public partial class LineStyle
+    {
+        public System.Drawing.Drawing2D.LineJoin LineJoin { get; set; }
+    }
+
+    public partial class LineMarkerOptions
+    {
+        public int Size { get; set; }
+        public MarkerKind Kind { get; set; }
+    }
+
+    /// <summary>Points joined in the order they come, as a line.</summary>
+    public partial class ScatterLineSeriesView : LineSeriesView, ISupportInitialize
+    {
+        public ScatterLineSeriesView() { LineMarkerOptions = new LineMarkerOptions(); LineStyle = new LineStyle(); }
+        public LineMarkerOptions LineMarkerOptions { get; private set; }
+        public LineStyle LineStyle { get; private set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public partial class LineSeriesView : ISupportInitialize
+    {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+    }
+
+    public partial class Series : ISupportInitialize
+    {
+        public Series() : this(null, ViewType.Line) { }
+        public bool ShowInLegend { get; set; }
+        public string LegendName { get; set; }
+
+        /// <summary>The value fields, separated by semicolons.</summary>
+        public string ValueDataMembersSerializable
+        {
+            get { return string.Join(";", ValueDataMembers); }
+            set { ValueDataMembers.Clear(); ValueDataMembers.AddRange((value ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)); }
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public partial class ChartControl
+    {
+        private readonly PaletteRepository paletteRepository = new PaletteRepository();
+        private readonly RectangularBorder borderOptions = new RectangularBorder();
+
+        public PaletteRepository PaletteRepository { get { return paletteRepository; } }
+        public string PaletteName { get; set; }
+        public bool AutoLayout { get; set; }
+        public string AppearanceNameSerializable { get; set; }
+        public RectangularBorder BorderOptions { get { return borderOptions; } }
+        public object DataSource { get; set; }
+
+        /// <summary>The chart takes no bindings; the Designer sets this to null.</summary>
+        public new ControlBindingsCollection DataBindings { get { return base.DataBindings; } set { } }
+
+        /// <summary>Raised for each point drawn; the options it changes only style the drawing.</summary>
+        public event CustomDrawSeriesPointEventHandler CustomDrawSeriesPoint;
+
+        /// <summary>Writes the chart's title and points to the file as plain text.</summary>
+        public void ExportToPdf(string filePath)
+        {
+            using (var saida = new StreamWriter(filePath, false, Encoding.UTF8))
+                EscreveTexto(saida);
+        }
+
+        /// <summary>Printing shows nothing.</summary>
+        public void ShowPrintPreview() { }
+    }
+}
