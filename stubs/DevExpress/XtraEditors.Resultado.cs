@@ -8,8 +8,10 @@ using DevExpress.Utils;
 namespace DevExpress.XtraEditors
 {
     /// <summary>A SplitContainer; SplitterPosition is the width of the first panel.</summary>
-    public partial class SplitContainerControl : SplitContainer
+    public partial class SplitContainerControl : SplitContainer, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public int SplitterPosition { get { return SplitterDistance; } set { SplitterDistance = value; } }
     }
 }

@@ -71,7 +71,11 @@ namespace DevExpress.XtraGrid
             var view = MainView as BandedGridView;
             var coluna = view == null ? null : view.Columns.ColumnByFieldName(e.Column.DataPropertyName) as BandedGridColumn;
             if (coluna != null && coluna.OwnerBand != null && !string.IsNullOrEmpty(coluna.OwnerBand.Caption))
+            {
                 e.Column.HeaderText = coluna.OwnerBand.Caption + Environment.NewLine + e.Column.HeaderText;
+                ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
+                ColumnHeadersHeight = Math.Max(ColumnHeadersHeight, 2 * Font.Height + 8);
+            }
         }
     }
 }

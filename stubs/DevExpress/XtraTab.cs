@@ -72,12 +72,14 @@ namespace DevExpress.XtraTab
         }
     }
 
-    public partial class XtraTabControl : TabControl
+    public partial class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         private XtraTabPage pendente;
         private XtraTabPage anterior;
 
         public XtraTabControl() { Appearance = new AppearanceObject(); }
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; private set; }
         public DefaultBoolean MultiLine { get { return Multiline ? DefaultBoolean.True : DefaultBoolean.False; } set { Multiline = value == DefaultBoolean.True; } }
 

@@ -26,6 +26,12 @@ namespace RalnoTia.WF.Formularios
             this.mnuCarbonoStandard = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuColunaCarga = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRelatorioOperacional = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRelatorioEscoria = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuModelo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuResultadoModelo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRelRelatorioDadosHistoricos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuResultadoModeloHist = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuResumoIndices = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEscolhaForno = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
             this.stsPrincipal = new System.Windows.Forms.StatusStrip();
@@ -41,6 +47,7 @@ namespace RalnoTia.WF.Formularios
             this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuCadastros,
             this.mnuProcesso,
+            this.mnuModelo,
             this.mnuRelatorioOperacional,
             this.mnuAgenda,
             this.mnuEscolhaForno,
@@ -73,7 +80,8 @@ namespace RalnoTia.WF.Formularios
             this.mnuCarbonoStandard,
             this.mnuColunaCarga,
             this.mnuAlarmes,
-            this.mnuConstantes});
+            this.mnuConstantes,
+            this.mnuRelatorioEscoria});
             this.mnuProcesso.Name = "mnuProcesso";
             this.mnuProcesso.Text = "Processo";
             // 
@@ -100,6 +108,46 @@ namespace RalnoTia.WF.Formularios
             this.mnuConstantes.Name = "mnuConstantes";
             this.mnuConstantes.Text = "Configurar Constantes";
             this.mnuConstantes.Click += new System.EventHandler(this.mnuConstantes_Click);
+            // 
+            // mnuRelatorioEscoria
+            // 
+            this.mnuRelatorioEscoria.Name = "mnuRelatorioEscoria";
+            this.mnuRelatorioEscoria.Text = "Relatório de Escória";
+            this.mnuRelatorioEscoria.Click += new System.EventHandler(this.mnuRelatorioEscoria_Click);
+            // 
+            // mnuModelo
+            // 
+            this.mnuModelo.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuResultadoModelo,
+            this.mnuRelRelatorioDadosHistoricos,
+            this.mnuResultadoModeloHist,
+            this.mnuResumoIndices});
+            this.mnuModelo.Name = "mnuModelo";
+            this.mnuModelo.Text = "Modelo";
+            // 
+            // mnuResultadoModelo
+            // 
+            this.mnuResultadoModelo.Name = "mnuResultadoModelo";
+            this.mnuResultadoModelo.Text = "Resultado do Modelo";
+            this.mnuResultadoModelo.Click += new System.EventHandler(this.mnuResultadoModelo_Click);
+            // 
+            // mnuRelRelatorioDadosHistoricos
+            // 
+            this.mnuRelRelatorioDadosHistoricos.Name = "mnuRelRelatorioDadosHistoricos";
+            this.mnuRelRelatorioDadosHistoricos.Text = "Dados Históricos do Modelo";
+            this.mnuRelRelatorioDadosHistoricos.Click += new System.EventHandler(this.mnuRelRelatorioDadosHistoricos_LinkClicked);
+            // 
+            // mnuResultadoModeloHist
+            // 
+            this.mnuResultadoModeloHist.Name = "mnuResultadoModeloHist";
+            this.mnuResultadoModeloHist.Text = "Médias do Modelo por Dia";
+            this.mnuResultadoModeloHist.Click += new System.EventHandler(this.mnuResultadoModeloHist_Click);
+            // 
+            // mnuResumoIndices
+            // 
+            this.mnuResumoIndices.Name = "mnuResumoIndices";
+            this.mnuResumoIndices.Text = "Resumo dos Índices";
+            this.mnuResumoIndices.Click += new System.EventHandler(this.mnuResumoIndices_Click);
             // 
             // mnuRelatorioOperacional
             // 
@@ -173,6 +221,12 @@ namespace RalnoTia.WF.Formularios
         private System.Windows.Forms.ToolStripMenuItem mnuAlarmes;
         private System.Windows.Forms.ToolStripMenuItem mnuConstantes;
         private System.Windows.Forms.ToolStripMenuItem mnuRelatorioOperacional;
+        private System.Windows.Forms.ToolStripMenuItem mnuRelatorioEscoria;
+        private System.Windows.Forms.ToolStripMenuItem mnuModelo;
+        private System.Windows.Forms.ToolStripMenuItem mnuResultadoModelo;
+        private System.Windows.Forms.ToolStripMenuItem mnuRelRelatorioDadosHistoricos;
+        private System.Windows.Forms.ToolStripMenuItem mnuResultadoModeloHist;
+        private System.Windows.Forms.ToolStripMenuItem mnuResumoIndices;
         private System.Windows.Forms.ToolStripMenuItem mnuEscolhaForno;
         private System.Windows.Forms.ToolStripMenuItem mnuSair;
         private System.Windows.Forms.StatusStrip stsPrincipal;

@@ -93,6 +93,35 @@ namespace RalnoTia.WF.Formularios
             AbreTela(new frmColunaCarga());
         }
 
+        private void mnuRelatorioEscoria_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmRelatorioEscoria());
+        }
+
+        private void mnuResultadoModelo_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmResultadoModelo());
+        }
+
+        /// <summary>
+        /// frmResultadoModelo enters its history mode when this method, by this name, opens it
+        /// (its Load looks for it on the call stack).
+        /// </summary>
+        private void mnuRelRelatorioDadosHistoricos_LinkClicked(object sender, EventArgs e)
+        {
+            AbreTela(new frmResultadoModelo());
+        }
+
+        private void mnuResultadoModeloHist_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmResultadoModeloHist());
+        }
+
+        private void mnuResumoIndices_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmResumoIndices());
+        }
+
         private void mnuEscolhaForno_Click(object sender, EventArgs e)
         {
             EscolheForno();

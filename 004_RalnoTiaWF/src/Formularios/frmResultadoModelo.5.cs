@@ -265,10 +265,11 @@ namespace RalnoTia.WF.Formularios
             btnHistorico.Visible = false;
 
             StackTrace st = new StackTrace();
-            // History mode is chosen only when the method eight frames up the call stack is named
-            // mnuRelRelatorioDadosHistoricos_LinkClicked, so this depends on the exact call depth
-            // between that menu handler and Load.
-            string methodName = st.GetFrame(8).GetMethod().Name;
+            // History mode is chosen only when the main window's menu handler
+            // mnuRelRelatorioDadosHistoricos_LinkClicked is on the call stack. It is looked for on
+            // the whole stack: the number of frames between that handler and Load depends on the
+            // WinForms implementation (under Mono it stands 26 frames up, not 8).
+            string methodName = st.GetFrames().Select(f => f.GetMethod().Name).FirstOrDefault(n => n == "mnuRelRelatorioDadosHistoricos_LinkClicked") ?? "";
             try
             {
                 if (methodName.Equals("mnuRelRelatorioDadosHistoricos_LinkClicked"))
