@@ -178,8 +178,22 @@ namespace DevExpress.XtraCharts
         public void EndInit() { }
     }
 
+    /// <summary>A series added or the series cleared redraws the chart.</summary>
+    public partial class SeriesCollection
+    {
+        internal ChartControl Dono { get; set; }
+        public new void Add(Series serie) { base.Add(serie); if (Dono != null) Dono.Invalidate(); }
+        public new void Clear() { base.Clear(); if (Dono != null) Dono.Invalidate(); }
+    }
+
     public partial class ChartControl
     {
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Series.Dono = this;
+        }
+
         private readonly PaletteRepository paletteRepository = new PaletteRepository();
         private readonly RectangularBorder borderOptions = new RectangularBorder();
 

@@ -4,6 +4,7 @@
 // and painting settings are kept and not used.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -64,6 +65,41 @@ namespace DevExpress.XtraGrid
         private ControlNavigator embeddedNavigator;
         public ControlNavigator EmbeddedNavigator { get { return embeddedNavigator ?? (embeddedNavigator = new ControlNavigator()); } }
 
+        private IBindingList listaLigada;
+        private object religadoPara;
+
+        /// <summary>A list bound before it had rows (a BindingSource filled later) is watched: when rows
+        /// arrive the view focuses the first one.</summary>
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            var lista = dataSource as IBindingList;
+            if (lista == listaLigada) return;
+            if (listaLigada != null) listaLigada.ListChanged -= ListaMudou;
+            listaLigada = lista;
+            if (lista != null) lista.ListChanged += ListaMudou;
+        }
+
+        private void ListaMudou(object sender, ListChangedEventArgs e)
+        {
+            var view = MainView as ColumnView;
+            if (sender == dataSource && view != null && (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.Reset))
+                view.FocaPrimeiraLinha();
+        }
+
+        /// <summary>Columns whose field the rows have but that the grid did not bind (the list had no
+        /// item type when it was bound) are bound again before the grid is drawn.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (dataSource != null && religadoPara != dataSource && Columns.Cast<DataGridViewColumn>().Any(c => !c.IsDataBound && !string.IsNullOrEmpty(c.DataPropertyName)
+                && ListBindingHelper.GetListItemProperties(dataSource).Find(c.DataPropertyName, true) != null))
+            {
+                religadoPara = dataSource;
+                BeginInvoke((Action)(() => { base.DataSource = null; base.DataSource = dataSource; }));
+            }
+            base.OnPaint(e);
+        }
+
         /// <summary>A banded column is headed by its band's caption above its own.</summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
@@ -97,6 +133,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public partial class ColumnView
     {
+        /// <summary>Focuses the first row when rows have come and none is focused.</summary>
+        internal void FocaPrimeiraLinha() { if (focusedRowHandle < 0 && RowCount > 0) FocusedRowHandle = 0; }
+
         internal void TrocaColunas(GridColumnCollection colunas) { Columns = colunas; }
     }
 }

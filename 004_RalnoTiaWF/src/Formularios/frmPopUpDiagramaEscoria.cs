@@ -430,9 +430,9 @@ namespace RalnoTia.WF.Formularios
 
             // Measured ratios come from list entries 4 to 6, while corrected ratios are recomputed
             // from the rescaled oxides.
-            dtInfo.Rows.Add("Cao / SiO2", String.Format("{0:N2} ", graficoCAOSIO2), String.Format("{0:N2} %", corrigidoCAOSIO2));
-            dtInfo.Rows.Add("(CaO + MgO) / SiO2", String.Format("{0:N2} ", graficoCAOMGO), String.Format("{0:N2} %", corrigidoCAOMGO));
-            dtInfo.Rows.Add("(CaO + MgO) / (SiO2 + Al2O3)", String.Format("{0:N2} ", graficoCAOAL2O3), String.Format("{0:N2} %", corrigidoCAOAL2O3));
+            dtInfo.Rows.Add("Cao / SiO2", String.Format("{0:N2} ", graficoCAOSIO2), String.Format("{0:N2} ", corrigidoCAOSIO2));
+            dtInfo.Rows.Add("(CaO + MgO) / SiO2", String.Format("{0:N2} ", graficoCAOMGO), String.Format("{0:N2} ", corrigidoCAOMGO));
+            dtInfo.Rows.Add("(CaO + MgO) / (SiO2 + Al2O3)", String.Format("{0:N2} ", graficoCAOAL2O3), String.Format("{0:N2} ", corrigidoCAOAL2O3));
             // SiO2 has no term. Example with CaO 43.01, MgO 8.60, Al2O3 10.75: exp(6.5283 − 4.1433
             // − 1.0163 − 0.0862) = exp(1.2825) ≈ 3.61 poise.
             corrigidoViscosidade = Math.Exp(6.528267785 - 9.6334 * (corrigidoCAO / 100) - 11.8176 * (corrigidoMGO / 100) - 0.80216 * (corrigidoAL2O3 / 100));

@@ -451,9 +451,9 @@ namespace RalnoTia.WF.Formularios
             dtInfoEscoria.Rows.Add("FeO", string.Format("{0:N2} %", graficoFEO), string.Format("{0:N2} %", corrigidoFEO));
             dtInfoEscoria.Rows.Add("MnO", string.Format("{0:N2} %", graficoMNO), string.Format("{0:N2} %", corrigidoMNO));
             dtInfoEscoria.Rows.Add("Fechammento", string.Format("{0:N2} %", graficoFechamento), string.Format("{0:N2} %", corrigidoFechamento));
-            dtInfoEscoria.Rows.Add("Cao / SiO2", string.Format("{0:N2} ", graficoCAOSIO2), string.Format("{0:N2} %", corrigidoCAOSIO2));
-            dtInfoEscoria.Rows.Add("(CaO + MgO) / SiO2", string.Format("{0:N2} ", graficoCAOMGO), string.Format("{0:N2} %", corrigidoCAOMGO));
-            dtInfoEscoria.Rows.Add("(CaO + MgO) / (SiO2 + Al2O3)", string.Format("{0:N2} ", graficoCAOAL2O3), string.Format("{0:N2} %", corrigidoCAOAL2O3));
+            dtInfoEscoria.Rows.Add("Cao / SiO2", string.Format("{0:N2} ", graficoCAOSIO2), string.Format("{0:N2} ", corrigidoCAOSIO2));
+            dtInfoEscoria.Rows.Add("(CaO + MgO) / SiO2", string.Format("{0:N2} ", graficoCAOMGO), string.Format("{0:N2} ", corrigidoCAOMGO));
+            dtInfoEscoria.Rows.Add("(CaO + MgO) / (SiO2 + Al2O3)", string.Format("{0:N2} ", graficoCAOAL2O3), string.Format("{0:N2} ", corrigidoCAOAL2O3));
 
             // This is the same formula as the raw viscosity, applied to the rescaled oxides. The
             // example above gives exp(1.375) ≈ 3.96.

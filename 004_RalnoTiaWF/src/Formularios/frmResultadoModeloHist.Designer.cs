@@ -419,7 +419,7 @@ namespace RalnoTia.WF.Formularios {
             this.abaBalancoMassa.Controls.Add(this.tabBalancoMassa);
             this.abaBalancoMassa.Name = "abaBalancoMassa";
             this.abaBalancoMassa.Size = new System.Drawing.Size(1118, 679);
-            this.abaBalancoMassa.Text = "Balanço Massa ";
+            this.abaBalancoMassa.Text = "Balanço Massa";
             // 
             // tabBalancoMassa
             // 
