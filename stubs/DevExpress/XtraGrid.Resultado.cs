@@ -83,7 +83,7 @@ namespace DevExpress.XtraGrid
         private void ListaMudou(object sender, ListChangedEventArgs e)
         {
             var view = MainView as ColumnView;
-            if (sender == dataSource && view != null && (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.Reset))
+            if (sender == dataSource && view != null && (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.Reset))
                 view.FocaPrimeiraLinha();
         }
 
@@ -133,8 +133,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public partial class ColumnView
     {
-        /// <summary>Focuses the first row when rows have come and none is focused.</summary>
-        internal void FocaPrimeiraLinha() { if (focusedRowHandle < 0 && RowCount > 0) FocusedRowHandle = 0; }
+        /// <summary>Focuses the first row when rows have come and none is focused; an emptied list
+        /// leaves no row focused.</summary>
+        internal void FocaPrimeiraLinha()
+        {
+            if (RowCount == 0) focusedRowHandle = -1;
+            else if (focusedRowHandle < 0) FocusedRowHandle = 0;
+        }
 
         internal void TrocaColunas(GridColumnCollection colunas) { Columns = colunas; }
     }
