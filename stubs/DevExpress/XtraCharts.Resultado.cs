@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Globalization;
+using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -178,20 +179,36 @@ namespace DevExpress.XtraCharts
         public void EndInit() { }
     }
 
-    /// <summary>A series added or the series cleared redraws the chart.</summary>
-    public partial class SeriesCollection
-    {
-        internal ChartControl Dono { get; set; }
-        public new void Add(Series serie) { base.Add(serie); if (Dono != null) Dono.Invalidate(); }
-        public new void Clear() { base.Clear(); if (Dono != null) Dono.Invalidate(); }
-    }
-
     public partial class ChartControl
     {
+        private int assinaturaPintada;
+
+        /// <summary>The chart redraws when its titles or series change (a series added or removed,
+        /// points added, another data source).</summary>
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
-            Series.Dono = this;
+            Application.Idle += VerificaMudanca;
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            Application.Idle -= VerificaMudanca;
+            base.OnHandleDestroyed(e);
+        }
+
+        private void VerificaMudanca(object sender, EventArgs e)
+        {
+            int assinatura = Titles.Count;
+            unchecked
+            {
+                foreach (var titulo in Titles) assinatura = assinatura * 31 + (titulo.Text ?? "").GetHashCode();
+                foreach (var serie in Series)
+                    assinatura = assinatura * 31 + (serie.DataSource == null ? serie.Points.Count : RuntimeHelpers.GetHashCode(serie.DataSource)) * 2 + (serie.Visible ? 1 : 0);
+            }
+            if (assinatura == assinaturaPintada) return;
+            assinaturaPintada = assinatura;
+            Invalidate();
         }
 
         private readonly PaletteRepository paletteRepository = new PaletteRepository();
@@ -207,7 +224,7 @@ namespace DevExpress.XtraCharts
         /// <summary>The chart takes no bindings; the Designer sets this to null.</summary>
         public new ControlBindingsCollection DataBindings { get { return base.DataBindings; } set { } }
 
-        /// <summary>Raised for each point drawn; the options it changes only style the drawing.</summary>
+        /// <summary>Handlers only restyle markers and lines, which the stand-in draws its own way: never raised.</summary>
         public event CustomDrawSeriesPointEventHandler CustomDrawSeriesPoint;
 
         /// <summary>Writes the chart's title and points to the file as plain text.</summary>
