@@ -8,6 +8,11 @@ SELECT [Id], [Variavel], [DescricaoVariavel], [TagPLC], [Valor], [TimeStamp], [F
 FROM [dbo].[Variaveis]
 GO
 
+-- The process averages of the last days that the variable charts read (Graficos.fillDataTable).
+CREATE VIEW [dbo].[getGraficos] AS
+SELECT * FROM [dbo].[Medias]
+GO
+
 -- The daily mean of each index per furnace (Graficos, "Média").
 CREATE VIEW [dbo].[MediaDiaria] AS
 SELECT CAST(CAST([dataHora] AS date) AS datetime) AS [dataHora], AVG([valor]) AS [valor], [variavel_Id], [forno]

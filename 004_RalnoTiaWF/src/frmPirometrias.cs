@@ -1,9 +1,10 @@
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Servico.MapeamentoView;
+using RalnoTia.Resources;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.Servico.ServicosVariaveis;
+using RalnoTia.WF.Classes;
 using RalnoTia.WF.Formularios.PopUp;
 using System;
 using System.Data;
@@ -15,6 +16,61 @@ namespace RalnoTia.WF
 {
     public partial class frmPirometrias : Form
     {
+        private VariaveisFacotry factory;
+        private readonly IndicesGALTENEXService _indicesGALTENEXService;
+        private readonly AjustesService _serviceAjustes;
+        private readonly VariaveisService _serviceVariaveis;
+        private readonly BoletimCorridaService _serviceBoletimCorrida;
+        private Ajustes ajustes;
+        private DateTime dtInicial;
+        private Point CordenadasMain;
+
+        /// <summary>
+        /// The SQL expression that groups the chart's averages for each choice of lstIntervalo, in
+        /// its order: minute, hour, day.
+        /// </summary>
+        private static readonly string[] agrupamentos =
+        {
+            "DATEADD(MINUTE, DATEDIFF(MINUTE, 0, DataHora), 0)",
+            "DATEADD(HOUR, DATEDIFF(HOUR, 0, DataHora), 0)",
+            "DATEADD(DAY, DATEDIFF(DAY, 0, DataHora), 0)"
+        };
+
+        public frmPirometrias()
+        {
+            InitializeComponent();
+
+            _indicesGALTENEXService = new IndicesGALTENEXService(Sessao.RetornaConexaoBD());
+            _serviceAjustes = new AjustesService(Sessao.RetornaConexaoBD());
+            _serviceVariaveis = new VariaveisService(Sessao.RetornaConexaoBD());
+            _serviceBoletimCorrida = new BoletimCorridaService(Sessao.RetornaConexaoBD());
+        }
+
+        /// <summary>
+        /// Fills the panel, the furnace's air-consumption set point and the tree of chartable
+        /// variables: one node per group of the catalogue, its items under it.
+        /// </summary>
+        private void frmPirometrias_Load(object sender, EventArgs e)
+        {
+            CarregaVariaveis();
+            preencheDadosCorrida();
+
+            ajustes = _serviceAjustes.SelecionaAjuste(DadosUsuario.Forno);
+            txtConsumo.Text = ajustes.ConsumoEspecificoAr.ToString();
+
+            foreach (var grupo in Pirometria.RetornaLIstaItensGraficoPirometria().GroupBy(p => p.Grupo))
+                mnuVariaveis.Nodes.Add(new TreeNode(grupo.Key, grupo.Select(p => new TreeNode(p.Item)).ToArray()));
+            lstIntervalo.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// A variable (a node under a group) is the chart's choice; a group clears it.
+        /// </summary>
+        private void mnuVariaveis_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            mnuVariaveis.Tag = e.Node.Parent != null ? e : null;
+        }
+
         void CarregaVariaveis()
         {
             // Any failure while reading or formatting is logged and the load stops there. Labels
@@ -267,6 +323,10 @@ namespace RalnoTia.WF
 
                     if ((mnuVariaveis.Tag as System.Windows.Forms.TreeViewEventArgs).Node.Parent != null)
                     {
+                        // The historic view keeps the range the user asked for.
+                        if (!ckHistorico.Checked)
+                            AtualizaGrafico((mnuVariaveis.Tag as System.Windows.Forms.TreeViewEventArgs).Node.Parent.Text,
+                                (mnuVariaveis.Tag as System.Windows.Forms.TreeViewEventArgs).Node.Text, dtInicial, System.DateTime.Now);
                     }
                 }
             }
@@ -331,6 +391,28 @@ namespace RalnoTia.WF
                     MessageBox.Show("Datas de consulta inválida: Data Inicial não pode ser maior que a Data Final.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
+        /// <summary>
+        /// Draws the catalogue's variable of this group and item over the range: its column of the
+        /// averages (Medias, or getGraficos for a range that starts within the last five days),
+        /// averaged per interval of lstIntervalo. A range without averages leaves the chart empty
+        /// (CriaPena stops at the axis limits of the first and last row), and the error is logged.
+        /// </summary>
+        void AtualizaGrafico(string grupo, string item, DateTime de, DateTime ate)
+        {
+            var pirometria = Pirometria.RetornaLIstaItensGraficoPirometria().First(p => p.Grupo == grupo && p.Item == item);
+            chartControl1.Series.Clear();
+            try
+            {
+                Graficos.CriaPena(pirometria.Coluna, pirometria.Legenda, chartControl1, item, de, ate, true, cbRangeAuto.Checked, agrupamentos[lstIntervalo.SelectedIndex]);
+            }
+            catch (Exception ex)
+            {
+                Sessao.gravaLogSistema("- [Pirometria] - [Erro ao gerar o gráfico de " + pirometria.Coluna + ".] - [Forno: " + DadosUsuario.forno.ToString()
+                    + "] - [Erro: " + ex.Message + "]");
+            }
+            chartControl1.Invalidate();
+        }
+
         private void btnConsultar_Click(object sender, EventArgs e)
         {
             Consulta();
@@ -418,6 +500,20 @@ namespace RalnoTia.WF
         private void timerCorrida_Tick(object sender, EventArgs e)
         {
             preencheDadosCorrida();
+        }
+
+        /// <summary>
+        /// The weight of the furnace's latest tap, from its tap report (BoletimCorrida); with no
+        /// tap reported the panel keeps what it shows.
+        /// </summary>
+        void preencheDadosCorrida()
+        {
+            var corrida = _serviceBoletimCorrida.SelecionarConsultaAsNoTraking()
+                .Where(p => p.forno == DadosUsuario.forno)
+                .OrderByDescending(p => p.DataHora).ThenByDescending(p => p.Id)
+                .FirstOrDefault();
+            if (corrida != null)
+                lblPesoGusa.Text = string.Format("{0:N1} t", corrida.pesoReal ?? 0);
         }
 
         private void btnAlterarClydes_Click(object sender, EventArgs e)

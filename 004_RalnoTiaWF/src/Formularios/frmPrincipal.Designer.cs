@@ -25,6 +25,7 @@ namespace RalnoTia.WF.Formularios
             this.mnuAlarmes = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCarbonoStandard = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuColunaCarga = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPirometrias = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRelatorioOperacional = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEscolhaForno = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
@@ -72,6 +73,7 @@ namespace RalnoTia.WF.Formularios
             this.mnuProcesso.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuCarbonoStandard,
             this.mnuColunaCarga,
+            this.mnuPirometrias,
             this.mnuAlarmes,
             this.mnuConstantes});
             this.mnuProcesso.Name = "mnuProcesso";
@@ -88,6 +90,12 @@ namespace RalnoTia.WF.Formularios
             this.mnuColunaCarga.Name = "mnuColunaCarga";
             this.mnuColunaCarga.Text = "Coluna de Carga";
             this.mnuColunaCarga.Click += new System.EventHandler(this.mnuColunaCarga_Click);
+            // 
+            // mnuPirometrias
+            // 
+            this.mnuPirometrias.Name = "mnuPirometrias";
+            this.mnuPirometrias.Text = "Pirometrias";
+            this.mnuPirometrias.Click += new System.EventHandler(this.mnuPirometrias_Click);
             // 
             // mnuAlarmes
             // 
@@ -170,6 +178,7 @@ namespace RalnoTia.WF.Formularios
         private System.Windows.Forms.ToolStripMenuItem mnuProcesso;
         private System.Windows.Forms.ToolStripMenuItem mnuCarbonoStandard;
         private System.Windows.Forms.ToolStripMenuItem mnuColunaCarga;
+        private System.Windows.Forms.ToolStripMenuItem mnuPirometrias;
         private System.Windows.Forms.ToolStripMenuItem mnuAlarmes;
         private System.Windows.Forms.ToolStripMenuItem mnuConstantes;
         private System.Windows.Forms.ToolStripMenuItem mnuRelatorioOperacional;

@@ -93,6 +93,11 @@ namespace RalnoTia.WF.Formularios
             AbreTela(new frmColunaCarga());
         }
 
+        private void mnuPirometrias_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmPirometrias());
+        }
+
         private void mnuEscolhaForno_Click(object sender, EventArgs e)
         {
             EscolheForno();
