@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -13,7 +14,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Flat, HotFlat, UltraFlat, Style3D, Simple, Office2003 }
+    public enum BorderStyles { Default, NoBorder, Flat, HotFlat, UltraFlat, Style3D, Simple, Office2003, SoftFlat }
     public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, OK, Close, Delete, Plus, Minus, Search, Clear }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
@@ -143,7 +144,9 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The rows of DataSource, as a list.</summary>
         internal IList Linhas()
         {
-            return dataSource == null ? new object[0] : ListBindingHelper.GetList(dataSource) as IList ?? new object[0];
+            if (dataSource == null) return new object[0];
+            var lista = ListBindingHelper.GetList(dataSource);
+            return lista as IList ?? (lista is IEnumerable ? new ArrayList(((IEnumerable)lista).Cast<object>().ToList()) : (IList)new object[0]);
         }
 
         internal static object Campo(object linha, string campo)
@@ -320,13 +323,18 @@ namespace DevExpress.XtraEditors
         public RepositoryItemLookUpEdit Properties { get; private set; }
         public event EventHandler EditValueChanged;
 
+        private bool preenchendo;
+
+        /// <summary>A new list leaves the value unchosen without raising EditValueChanged.</summary>
         private void Preencher()
         {
+            preenchendo = true;
             BeginUpdate();
             Items.Clear();
             foreach (var linha in Properties.Linhas())
                 Items.Add(Convert.ToString(RepositoryItemLookUpEdit.Campo(linha, Properties.DisplayMember)));
             EndUpdate();
+            preenchendo = false;
         }
 
         private object LinhaAtual
@@ -373,6 +381,7 @@ namespace DevExpress.XtraEditors
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            if (preenchendo) return;
             if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
             Properties.OnEditValueChanged(this);
         }

@@ -268,6 +268,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             naoVinculados.Clear();
             focusedRowHandle = RowCount > 0 ? 0 : -1;
+            if (Columns.Count == 0) PopulateColumns();
         }
 
         internal void OnCellValueChanged(int linha, GridColumn coluna, object valor)

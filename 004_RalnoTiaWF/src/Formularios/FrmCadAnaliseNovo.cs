@@ -23,6 +23,18 @@ namespace RalnoTia.WF.Formularios
         private bool cancelar = true;
         public int produto = 0;
         private System.ComponentModel.IContainer components = null;
+        private readonly LoteService _servicoLote;
+        private readonly MateriaPrimaService _servicoMaterial;
+        private readonly AnaliseService _servicoAnalise;
+        private readonly ServiceAnaliseCorrida _serviceAnaliseCorrida;
+        private readonly ServiceAnaliseEscoria _serviceAnaliseEscoria;
+        private readonly CorridaService _serviceCorrida;
+        private readonly FornoService _serviceForno;
+        private readonly ResiduoService _serviceResiduo;
+        private readonly UsuarioService _serviceUsuario;
+        private readonly AnaliseCarvaoVegetalService _serviceCarvaoVegetal;
+        private readonly Lote lote;
+        private readonly List<TipoLote> _listaTipos;
         #endregion
 
         #region Construtor
@@ -42,8 +54,8 @@ namespace RalnoTia.WF.Formularios
             // The base CRUD form works through _servico, so lots are its main entity.
             _servico = _servicoLote;  
             _listaTipos = TipoLote.ListaTipos();
-            cbForno.Properties.DataSource = _serviceForno.Selecionar();
-            cbFornoAnaliseGas.Properties.DataSource = _serviceForno.Selecionar();
+            cbForno.Properties.DataSource = _serviceForno.Selecionar(1000);
+            cbFornoAnaliseGas.Properties.DataSource = _serviceForno.Selecionar(1000);
             tvTipos.ExpandAll();
             _serviceCarvaoVegetal = new AnaliseCarvaoVegetalService(_db);
         }
@@ -366,7 +378,7 @@ namespace RalnoTia.WF.Formularios
             // whole. A single-word name gives that word twice, since First and Last are the same
             // element.
             List<string> usuarios = new List<string>();
-            foreach (var user in _serviceUsuario.Selecionar())
+            foreach (var user in _serviceUsuario.Selecionar(1000))
             {
                 if (user.Perfil == "Laboratório")
                 {
@@ -388,7 +400,7 @@ namespace RalnoTia.WF.Formularios
 
             // Compares the stored data string to today's short date string, so only exact text
             // matches in the current culture are loaded.
-            var analise = _serviceCarvaoVegetal.Selecionar().Where(p => p.data == DateTime.Now.Date.ToShortDateString());
+            var analise = _serviceCarvaoVegetal.Selecionar(1000).Where(p => p.data == DateTime.Now.Date.ToShortDateString());
 
             if (analise.Count() != 0)
             {

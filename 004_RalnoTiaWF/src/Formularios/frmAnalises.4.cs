@@ -4,7 +4,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.InfraEstrutura.Data.Repositorio;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.WF.Modelo;
 using System;

@@ -1,9 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Dominio.EntidadeView;
 using RalnoTia.Servico.Servicos;
-using RalnoTia.Servico.Servicos.ServicosView;
 using RalnoTia.WF.Classes;
 using RalnoTia.WF.Modelo;
 using System;
@@ -12,21 +10,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
-using DevExpress.XtraBars;
-using RalnoTia.WF.Formularios.Gerenciais;
-using RalnoTia.WF.Formularios.Configuracao.CadastrarEquipamento;
 using DevExpress.XtraGrid;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
-using Microsoft.Reporting.WinForms;
-using RalnoTia.WF.Formularios.PopUps;
 using System.Windows.Forms.DataVisualization.Charting;
-using DevExpress.XtraCharts;
-using RalnoTia.WF.Formularios.Configuracao.Parametrizacoes;
-using RalnoTia.WF.Formularios.PopUps.PassagemTurno;
-using RalnoTia.WF.Formularios.Operacoes;
-using RalnoTia.WF.Reports;
 
 namespace RalnoTia.WF.Formularios
 {
@@ -605,7 +592,7 @@ namespace RalnoTia.WF.Formularios
                         try
                         {
                             //Lança resultado negativo na tabela corrida
-                            var boletimBD = _serviceBoletimCorrida.GetBoletimCorridaData(codigo, txtDataConsulta.DateTime.Date.ToShortDateString(), _serviceForno.GetIdByDescricao(cbFornoCorridas.Text));
+                            var boletimBD = _serviceBoletimCorrida.GetBoletimCorridaData(codigo, analiseGusa.Data.Date.ToShortDateString(), _serviceForno.GetIdByDescricao(cbFornoCorridas.Text));
 
                             // Status 0 and every slag and hot-metal result are zeroed whichever
                             // product was deleted, so the tap report shows no analysis for that
@@ -672,7 +659,7 @@ namespace RalnoTia.WF.Formularios
                         try
                         {
                             //Lança resultado negativo na tabela corrida
-                            var boletimBD = _serviceBoletimCorrida.GetBoletimCorridaData(codigo, txtDataConsulta.DateTime.Date.ToShortDateString(), _serviceForno.GetIdByDescricao(cbFornoCorridas.Text));
+                            var boletimBD = _serviceBoletimCorrida.GetBoletimCorridaData(codigo, analiseEscoria.Data.Date.ToShortDateString(), _serviceForno.GetIdByDescricao(cbFornoCorridas.Text));
 
                             boletimBD.status = 0;
                             boletimBD.escoriaAl2O3 = 0;

@@ -13,6 +13,38 @@ namespace RalnoTia.WF.Formularios
     {
         private System.Windows.Forms.Panel pnInicioMeio;
         private System.Windows.Forms.Panel pnInicioTop;
+        private readonly MateriaPrimaService _servicoMateriaPrima;
+        private readonly LoteService _servicoLote;
+        private readonly AnaliseService _servicoAnalise;
+        private readonly ServiceAnaliseCorrida _servicoAnaliseCorrida;
+        private readonly ServiceAnaliseEscoria _serviceAnaliseEscoria;
+        private readonly FornoService _serviceForno;
+        private readonly ResiduoService _serviceResiduo;
+        private readonly AnaliseCarvaoVegetalService _serviceCarvaoVegetal;
+        private readonly BoletimCorridaService _serviceBoletimCorrida;
+        private List<int> listaId = new List<int>();
+        private int produto = 0;
+        private IEnumerable<Lote> Lista;
+
+        public frmAnalises()
+        {
+            InitializeComponent();
+            _servicoMateriaPrima = new MateriaPrimaService(_db);
+            _servicoLote = new LoteService(_db);
+            _servicoAnalise = new AnaliseService(_db);
+            _servicoAnaliseCorrida = new ServiceAnaliseCorrida(_db);
+            _serviceAnaliseEscoria = new ServiceAnaliseEscoria(_db);
+            _serviceForno = new FornoService(_db);
+            _serviceResiduo = new ResiduoService(_db);
+            _serviceCarvaoVegetal = new AnaliseCarvaoVegetalService(_db);
+            _serviceBoletimCorrida = new BoletimCorridaService(_db);
+            // The base CRUD form works through _servico, so analyses are its main entity.
+            _servico = _servicoAnalise;
+            // The furnace lookups show the Forno descriptions that GetIdByDescricao resolves.
+            cbForno.Properties.DataSource = _serviceForno.Selecionar(1000);
+            cbFornoCorridas.Properties.DataSource = _serviceForno.Selecionar(1000);
+            cbFornoAnaliseGas.Properties.DataSource = _serviceForno.Selecionar(1000);
+        }
 
         /// <summary>
         /// Returns true only when the service returns a non-null result. Every other path,
@@ -24,7 +56,7 @@ namespace RalnoTia.WF.Formularios
 
             try
             {
-                if (bdsPrincipal.Current != null && bdsPrincipal.Current is RalnoTia.Dominio.Entidade.Lote)
+                if (bdsPrincipal.Current != null && bdsPrincipal.Current is RalnoTia.Dominio.Entidade.Analise)
                 {
                     Analise lote = (Analise)bdsPrincipal.Current;
 

@@ -41,6 +41,7 @@ namespace RalnoTia.WF.Formularios
             
             this.dt = dt;
 
+            this.idAnalise = idAnalise;
             this.id = id;
             this.frmAnalise = frm;
             this.produto = produto;

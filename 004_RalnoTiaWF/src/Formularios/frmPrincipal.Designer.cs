@@ -19,6 +19,10 @@ namespace RalnoTia.WF.Formularios
             this.mnuCadastros = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuLotes = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCorridas = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAnalises = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCadAnaliseNovo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCadAnalise = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuConsultaAnalises = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuAgenda = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEscolhaForno = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
@@ -34,6 +38,7 @@ namespace RalnoTia.WF.Formularios
             // 
             this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuCadastros,
+            this.mnuAnalises,
             this.mnuAgenda,
             this.mnuEscolhaForno,
             this.mnuSair});
@@ -58,6 +63,33 @@ namespace RalnoTia.WF.Formularios
             this.mnuCorridas.Name = "mnuCorridas";
             this.mnuCorridas.Text = "Corridas";
             this.mnuCorridas.Click += new System.EventHandler(this.mnuCorridas_Click);
+            // 
+            // mnuAnalises
+            // 
+            this.mnuAnalises.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCadAnaliseNovo,
+            this.mnuCadAnalise,
+            this.mnuConsultaAnalises});
+            this.mnuAnalises.Name = "mnuAnalises";
+            this.mnuAnalises.Text = "Análises";
+            // 
+            // mnuCadAnaliseNovo
+            // 
+            this.mnuCadAnaliseNovo.Name = "mnuCadAnaliseNovo";
+            this.mnuCadAnaliseNovo.Text = "Cadastro de Análises";
+            this.mnuCadAnaliseNovo.Click += new System.EventHandler(this.mnuCadAnaliseNovo_Click);
+            // 
+            // mnuCadAnalise
+            // 
+            this.mnuCadAnalise.Name = "mnuCadAnalise";
+            this.mnuCadAnalise.Text = "Análise de Lote";
+            this.mnuCadAnalise.Click += new System.EventHandler(this.mnuCadAnalise_Click);
+            // 
+            // mnuConsultaAnalises
+            // 
+            this.mnuConsultaAnalises.Name = "mnuConsultaAnalises";
+            this.mnuConsultaAnalises.Text = "Consulta de Análises";
+            this.mnuConsultaAnalises.Click += new System.EventHandler(this.mnuConsultaAnalises_Click);
             // 
             // mnuAgenda
             // 
@@ -118,6 +150,10 @@ namespace RalnoTia.WF.Formularios
         private System.Windows.Forms.ToolStripMenuItem mnuCadastros;
         private System.Windows.Forms.ToolStripMenuItem mnuLotes;
         private System.Windows.Forms.ToolStripMenuItem mnuCorridas;
+        private System.Windows.Forms.ToolStripMenuItem mnuAnalises;
+        private System.Windows.Forms.ToolStripMenuItem mnuCadAnaliseNovo;
+        private System.Windows.Forms.ToolStripMenuItem mnuCadAnalise;
+        private System.Windows.Forms.ToolStripMenuItem mnuConsultaAnalises;
         private System.Windows.Forms.ToolStripMenuItem mnuAgenda;
         private System.Windows.Forms.ToolStripMenuItem mnuEscolhaForno;
         private System.Windows.Forms.ToolStripMenuItem mnuSair;

@@ -59,6 +59,21 @@ namespace RalnoTia.WF.Formularios
             AbreTela(new frmCadinho());
         }
 
+        private void mnuCadAnaliseNovo_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmCadAnaliseNovo());
+        }
+
+        private void mnuCadAnalise_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmCadAnalise());
+        }
+
+        private void mnuConsultaAnalises_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmAnalises());
+        }
+
         private void mnuAgenda_Click(object sender, EventArgs e)
         {
             AbreTela(new frmAgenda());
