@@ -643,6 +643,8 @@ namespace RalnoTia.WF.Formularios
             // gcAnaliseGasTopo
             // 
             this.gcAnaliseGasTopo.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcAnaliseGasTopo.Location = new System.Drawing.Point(0, 0);
+            this.gcAnaliseGasTopo.Size = new System.Drawing.Size(1000, 545);
             this.gcAnaliseGasTopo.DataMember = "AnaliseGasTopo";
             this.gcAnaliseGasTopo.DataSource = this.mbfBancoDataSetGasTopo1;
             this.gcAnaliseGasTopo.MainView = this.gvAnaliseGasTopo;
@@ -677,6 +679,8 @@ namespace RalnoTia.WF.Formularios
             // gcCarvaoVegetal
             // 
             this.gcCarvaoVegetal.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcCarvaoVegetal.Location = new System.Drawing.Point(0, 0);
+            this.gcCarvaoVegetal.Size = new System.Drawing.Size(1000, 545);
             this.gcCarvaoVegetal.DataSource = this.bdsCarvaoVegetal;
             this.gcCarvaoVegetal.MainView = this.gvCarvaoVegetal;
             this.gcCarvaoVegetal.TabIndex = 0;

@@ -338,6 +338,8 @@ namespace RalnoTia.WF.Formularios
             // c
             // 
             this.c.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.c.Location = new System.Drawing.Point(0, 0);
+            this.c.Size = new System.Drawing.Size(1000, 640);
             this.c.DataMember = "AnaliseGasTopo";
             this.c.DataSource = this.mBFBancoDataSetGasTopo;
             this.c.MainView = this.advBandedGridView2;
@@ -556,6 +558,8 @@ namespace RalnoTia.WF.Formularios
             // gridControl2
             // 
             this.gridControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl2.Location = new System.Drawing.Point(0, 0);
+            this.gridControl2.Size = new System.Drawing.Size(1000, 640);
             this.gridControl2.DataSource = this.bdsCarvaoVegetal;
             this.gridControl2.MainView = this.advBandedGridView3;
             this.gridControl2.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
@@ -838,6 +842,8 @@ namespace RalnoTia.WF.Formularios
             // gridGusa
             // 
             this.gridGusa.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridGusa.Location = new System.Drawing.Point(3, 16);
+            this.gridGusa.Size = new System.Drawing.Size(474, 181);
             this.gridGusa.MainView = this.gridView2;
             this.gridGusa.TabIndex = 0;
             this.gridGusa.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -863,6 +869,8 @@ namespace RalnoTia.WF.Formularios
             // gridEscoria
             // 
             this.gridEscoria.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridEscoria.Location = new System.Drawing.Point(3, 16);
+            this.gridEscoria.Size = new System.Drawing.Size(474, 311);
             this.gridEscoria.MainView = this.gridView3;
             this.gridEscoria.TabIndex = 0;
             this.gridEscoria.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
@@ -993,6 +1001,8 @@ namespace RalnoTia.WF.Formularios
             // gridControl1
             // 
             this.gridControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl1.Location = new System.Drawing.Point(0, 0);
+            this.gridControl1.Size = new System.Drawing.Size(470, 300);
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.TabIndex = 0;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
