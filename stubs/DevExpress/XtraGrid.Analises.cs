@@ -63,12 +63,22 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public partial class ColumnView
     {
-        /// <summary>Ends the edit of the grid's current cell and row, so the data source holds their values.</summary>
+        private bool atualizandoLinha;
+
+        /// <summary>Ends the edit of the grid's current cell and row, so the data source holds their values.
+        /// Ending the cell's edit raises CellValueChanged, whose handler may call this again: that call
+        /// finds the edit already ending.</summary>
         public bool UpdateCurrentRow()
         {
-            if (GridControl != null) GridControl.EndEdit();
-            var linha = GetFocusedRow() as IEditableObject;
-            if (linha != null) linha.EndEdit();
+            if (atualizandoLinha) return true;
+            atualizandoLinha = true;
+            try
+            {
+                if (GridControl != null) GridControl.EndEdit();
+                var linha = GetFocusedRow() as IEditableObject;
+                if (linha != null) linha.EndEdit();
+            }
+            finally { atualizandoLinha = false; }
             return true;
         }
     }
