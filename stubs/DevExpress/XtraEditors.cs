@@ -215,6 +215,7 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public bool EnterMoveNextControl { get; set; }
         private bool vazio = true;
+        private bool definindo;
 
         public DateEdit()
         {
@@ -236,17 +237,22 @@ namespace DevExpress.XtraEditors
             get { return vazio ? null : (object)Value; }
             set
             {
-                if (value == null || value == DBNull.Value || Convert.ToString(value) == "")
+                definindo = true;
+                try
                 {
-                    vazio = true;
-                    OnValueChanged(EventArgs.Empty);
+                    if (value == null || value == DBNull.Value || Convert.ToString(value) == "")
+                    {
+                        vazio = true;
+                        OnValueChanged(EventArgs.Empty);
+                    }
+                    else
+                    {
+                        var data = Convert.ToDateTime(value);
+                        vazio = false;
+                        if (Value == data) OnValueChanged(EventArgs.Empty); else Value = data;
+                    }
                 }
-                else
-                {
-                    var data = Convert.ToDateTime(value);
-                    vazio = false;
-                    if (Value == data) OnValueChanged(EventArgs.Empty); else Value = data;
-                }
+                finally { definindo = false; }
             }
         }
 
@@ -256,8 +262,10 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
+        /// <summary>A date the user picks in the calendar is the editor's value.</summary>
         protected override void OnValueChanged(EventArgs eventargs)
         {
+            if (!definindo) vazio = false;
             base.OnValueChanged(eventargs);
             if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
         }
