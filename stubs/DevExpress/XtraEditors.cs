@@ -221,6 +221,10 @@ namespace DevExpress.XtraEditors
         {
             Properties = new RepositoryItemDateEdit();
             Format = DateTimePickerFormat.Short;
+            // A date picked in the calendar has no time of day.
+            definindo = true;
+            Value = DateTime.Today;
+            definindo = false;
         }
         public RepositoryItemDateEdit Properties { get; private set; }
         public event EventHandler EditValueChanged;
