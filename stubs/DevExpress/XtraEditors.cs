@@ -242,21 +242,18 @@ namespace DevExpress.XtraEditors
             set
             {
                 definindo = true;
-                try
+                if (value == null || value == DBNull.Value || Convert.ToString(value) == "")
                 {
-                    if (value == null || value == DBNull.Value || Convert.ToString(value) == "")
-                    {
-                        vazio = true;
-                        OnValueChanged(EventArgs.Empty);
-                    }
-                    else
-                    {
-                        var data = Convert.ToDateTime(value);
-                        vazio = false;
-                        if (Value == data) OnValueChanged(EventArgs.Empty); else Value = data;
-                    }
+                    vazio = true;
+                    OnValueChanged(EventArgs.Empty);
                 }
-                finally { definindo = false; }
+                else
+                {
+                    var data = Convert.ToDateTime(value);
+                    vazio = false;
+                    if (Value == data) OnValueChanged(EventArgs.Empty); else Value = data;
+                }
+                definindo = false;
             }
         }
 
