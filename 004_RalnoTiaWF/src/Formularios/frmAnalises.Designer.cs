@@ -635,8 +635,8 @@ namespace RalnoTia.WF.Formularios
             // pnGas
             // 
             this.pnGas.Controls.Add(this.gcAnaliseGasTopo);
-            this.pnGas.Location = new System.Drawing.Point(236, 155);
-            this.pnGas.Size = new System.Drawing.Size(1000, 545);
+            this.pnGas.Location = new System.Drawing.Point(236, 175);
+            this.pnGas.Size = new System.Drawing.Size(1000, 525);
             this.pnGas.Visible = false;
             this.pnGas.Name = "pnGas";
             // 
@@ -644,7 +644,7 @@ namespace RalnoTia.WF.Formularios
             // 
             this.gcAnaliseGasTopo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcAnaliseGasTopo.Location = new System.Drawing.Point(0, 0);
-            this.gcAnaliseGasTopo.Size = new System.Drawing.Size(1000, 545);
+            this.gcAnaliseGasTopo.Size = new System.Drawing.Size(1000, 525);
             this.gcAnaliseGasTopo.DataMember = "AnaliseGasTopo";
             this.gcAnaliseGasTopo.DataSource = this.mbfBancoDataSetGasTopo1;
             this.gcAnaliseGasTopo.MainView = this.gvAnaliseGasTopo;
@@ -671,8 +671,8 @@ namespace RalnoTia.WF.Formularios
             // pnCarvaoVegetal
             // 
             this.pnCarvaoVegetal.Controls.Add(this.gcCarvaoVegetal);
-            this.pnCarvaoVegetal.Location = new System.Drawing.Point(236, 155);
-            this.pnCarvaoVegetal.Size = new System.Drawing.Size(1000, 545);
+            this.pnCarvaoVegetal.Location = new System.Drawing.Point(236, 175);
+            this.pnCarvaoVegetal.Size = new System.Drawing.Size(1000, 525);
             this.pnCarvaoVegetal.Visible = false;
             this.pnCarvaoVegetal.Name = "pnCarvaoVegetal";
             // 
@@ -680,7 +680,7 @@ namespace RalnoTia.WF.Formularios
             // 
             this.gcCarvaoVegetal.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gcCarvaoVegetal.Location = new System.Drawing.Point(0, 0);
-            this.gcCarvaoVegetal.Size = new System.Drawing.Size(1000, 545);
+            this.gcCarvaoVegetal.Size = new System.Drawing.Size(1000, 525);
             this.gcCarvaoVegetal.DataSource = this.bdsCarvaoVegetal;
             this.gcCarvaoVegetal.MainView = this.gvCarvaoVegetal;
             this.gcCarvaoVegetal.TabIndex = 0;
@@ -701,23 +701,23 @@ namespace RalnoTia.WF.Formularios
             // 
             // pnInicioMeio
             // 
-            this.pnInicioMeio.Location = new System.Drawing.Point(236, 155);
-            this.pnInicioMeio.Size = new System.Drawing.Size(1000, 545);
-            this.pnInicioMeio.BackColor = System.Drawing.Color.White;
+            this.pnInicioMeio.Location = new System.Drawing.Point(236, 152);
+            this.pnInicioMeio.Size = new System.Drawing.Size(1000, 20);
+            this.pnInicioMeio.BackColor = System.Drawing.Color.SteelBlue;
             this.pnInicioMeio.Name = "pnInicioMeio";
             // 
             // pnAux
             // 
-            this.pnAux.Location = new System.Drawing.Point(236, 155);
-            this.pnAux.Size = new System.Drawing.Size(1000, 545);
+            this.pnAux.Location = new System.Drawing.Point(236, 175);
+            this.pnAux.Size = new System.Drawing.Size(1000, 525);
             this.pnAux.BackColor = System.Drawing.Color.WhiteSmoke;
             this.pnAux.Name = "pnAux";
             this.pnAux.Click += new System.EventHandler(this.pnAux_Click);
             // 
             // gridControl1
             // 
-            this.gridControl1.Location = new System.Drawing.Point(236, 155);
-            this.gridControl1.Size = new System.Drawing.Size(1000, 545);
+            this.gridControl1.Location = new System.Drawing.Point(236, 175);
+            this.gridControl1.Size = new System.Drawing.Size(1000, 525);
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.TabIndex = 3;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
