@@ -100,6 +100,7 @@ namespace RalnoTia.WF.Formularios
             this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
             this.btnSalvar = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancelar = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.bdsPrincipal)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcGrade)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvGrade)).BeginInit();
@@ -121,6 +122,10 @@ namespace RalnoTia.WF.Formularios
             // pnlConteudo
             // 
             this.pnlConteudo.Controls.Add(this.tab);
+            // 
+            // bdsPrincipal
+            // 
+            this.bdsPrincipal.DataSource = typeof(RalnoTia.Dominio.Entidade.Lote);
             // 
             // tab
             // 
@@ -971,6 +976,7 @@ namespace RalnoTia.WF.Formularios
             this.Text = "Análises de Lote";
             this.Name = "frmCadAnalise";
             this.Load += new System.EventHandler(this.frmCadAnalise_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.bdsPrincipal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcGrade)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvGrade)).EndInit();
