@@ -9,13 +9,10 @@ using System.Windows.Forms;
 using RalnoTia.InfraEstrutura.Data;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.Servico.ServicosVariaveis;
-using RalnoTia.WF.Support;
-using RalnoTia.WF.Util;
-using static RalnoTia.WF.Formularios.FormPrincipal;
 
 #endregion
 
-namespace RalnoTia.WF.Formularios;
+namespace RalnoTia.WF.Formularios {
 
 public partial class frmColunaCarga : Form {
     private readonly CarbonoStandardService _carbonoStandardServices;
@@ -41,8 +38,8 @@ public partial class frmColunaCarga : Form {
         // Mean of right and left top-gas readings, e.g. (210 + 190) / 2 = 200.
         var tempGasTopo = (gasTopoDir.Valor + gasTopoEsq.Valor) / 2;
 
-        // The newest of the rows returned by Selecionar(1000) supplies the standard carbon.
-        var cs = _carbonoStandardServices.Selecionar(1000).OrderByDescending(p => p.Id).FirstOrDefault();
+        // The newest of the furnace's rows returned by Selecionar(1000) supplies the standard carbon.
+        var cs = _carbonoStandardServices.Selecionar(1000).Where(p => p.forno == DadosUsuario.forno).OrderByDescending(p => p.Id).FirstOrDefault();
 
         var tempGusa = vars.TemperaturaGusa();
 
@@ -188,4 +185,5 @@ public partial class frmColunaCarga : Form {
     private void TmAtualizaCarbono_Tick(object sender, EventArgs e) {
         CarregaColunaCarga();
     }
+}
 }
