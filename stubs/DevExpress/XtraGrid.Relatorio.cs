@@ -148,10 +148,16 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Raised before printing; printing shows nothing here.</summary>
         public event PrintInitializeEventHandler PrintInitialize;
 
-        /// <summary>Ends the edit of the open cell, so its value reaches the row.</summary>
+        private bool fechandoEditor;
+
+        /// <summary>Ends the edit of the open cell, so its value reaches the row. Ending it raises
+        /// CellValueChanged, whose handler may call this again: that call finds the edit already ending.</summary>
         public void CloseEditor()
         {
-            if (GridControl != null && GridControl.IsCurrentCellInEditMode) GridControl.EndEdit();
+            if (fechandoEditor) return;
+            fechandoEditor = true;
+            try { if (GridControl != null && GridControl.IsCurrentCellInEditMode) GridControl.EndEdit(); }
+            finally { fechandoEditor = false; }
         }
     }
 
