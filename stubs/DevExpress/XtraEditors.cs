@@ -220,7 +220,9 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             Properties = new RepositoryItemDateEdit();
-            Format = DateTimePickerFormat.Short;
+            // Empty, it shows no date.
+            CustomFormat = " ";
+            Format = DateTimePickerFormat.Custom;
             // A date picked in the calendar has no time of day.
             definindo = true;
             Value = DateTime.Today;
@@ -267,6 +269,7 @@ namespace DevExpress.XtraEditors
         protected override void OnValueChanged(EventArgs eventargs)
         {
             if (!definindo) vazio = false;
+            Format = vazio ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
             base.OnValueChanged(eventargs);
             if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
         }
@@ -281,6 +284,14 @@ namespace DevExpress.XtraEditors
         {
             vazio = false;
             base.OnKeyDown(e);
+        }
+
+        /// <summary>Opening the calendar of an empty editor gives it the day the calendar shows (Mono
+        /// raises no event when that day is clicked).</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (vazio) OnValueChanged(EventArgs.Empty);
+            base.OnMouseDown(e);
         }
     }
 
