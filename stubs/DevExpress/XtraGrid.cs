@@ -59,13 +59,29 @@ namespace DevExpress.XtraGrid
             get { return dataSource; }
             set
             {
+                var anterior = dataSource as IBindingList;
+                if (anterior != null) anterior.ListChanged -= ListaMudou;
                 dataSource = value;
                 MontaColunas();
                 try { base.DataSource = value; } catch (Exception) { }
+                var lista = value as IBindingList;
+                if (lista != null) lista.ListChanged += ListaMudou;
                 var view = MainView as ColumnView;
                 if (view != null) view.OnDataSourceChanged();
             }
         }
+
+        /// <summary>A list that starts empty learns its rows' type from the first row added: the grid binds
+        /// again then, so that its columns find their fields (Mono's DataGridView resolves them once).</summary>
+        private void ListaMudou(object sender, ListChangedEventArgs e)
+        {
+            var tipo = ((IList)sender).Count > 0 ? ((IList)sender)[0].GetType() : null;
+            if (tipo == null || tipo == tipoLigado) return;
+            tipoLigado = tipo;
+            try { base.DataSource = null; base.DataSource = dataSource; } catch (Exception) { }
+        }
+
+        private Type tipoLigado;
 
         /// <summary>The rows the grid shows, as a list.</summary>
         internal IList Linhas
