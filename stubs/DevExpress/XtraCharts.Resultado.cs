@@ -1,51 +1,21 @@
 // Stand-in for DevExpress (not served by any registry): the XtraCharts members used by the index
 // summary and the slag diagrams, added to the chart stand-in. Palettes, panes, markers and label
-// settings are kept and not painted; a PDF export writes the chart's points as plain text.
+// settings are kept and not painted; the chart redraws when its series change.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO;
 using System.Globalization;
 using System.Runtime.CompilerServices;
-using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraCharts
 {
     public enum PaletteScaleMode { Repeat, Extrapolate }
-    public enum MarkerKind { Square, Diamond, Triangle, InvertedTriangle, Circle, Plus, Cross, Star, Pentagon, Hexagon }
 
-    public partial class LineDrawOptions
-    {
-        public LineDrawOptions() { Marker = new SimpleMarker(); LineStyle = new LineStyle(); }
-        public bool MarkerVisible { get; set; }
-        public MarkerBase Marker { get; private set; }
-        public LineStyle LineStyle { get; private set; }
-    }
-
-    public partial class MarkerBase
-    {
-        public MarkerKind Kind { get; set; }
-    }
-
-    public partial class SimpleMarker : MarkerBase
-    {
-        public int Size { get; set; }
-    }
-
-    public class CustomDrawSeriesPointEventArgs : EventArgs
-    {
-        public CustomDrawSeriesPointEventArgs(Series series, SeriesPoint point, object drawOptions)
-        {
-            Series = series; SeriesPoint = point; SeriesDrawOptions = drawOptions;
-        }
-        public Series Series { get; private set; }
-        public SeriesPoint SeriesPoint { get; private set; }
-        public object SeriesDrawOptions { get; private set; }
-    }
-    public delegate void CustomDrawSeriesPointEventHandler(object sender, CustomDrawSeriesPointEventArgs e);
+    /// <summary>The marker the control chart's draw handler sizes (the chart's Marker).</summary>
+    public partial class SimpleMarker : Marker { }
 
     public partial class PaletteEntry
     {
@@ -143,7 +113,6 @@ namespace DevExpress.XtraCharts
     public partial class LineMarkerOptions
     {
         public int Size { get; set; }
-        public MarkerKind Kind { get; set; }
     }
 
     /// <summary>Points joined in the order they come, as a line.</summary>
@@ -219,20 +188,9 @@ namespace DevExpress.XtraCharts
         public bool AutoLayout { get; set; }
         public string AppearanceNameSerializable { get; set; }
         public RectangularBorder BorderOptions { get { return borderOptions; } }
-        public object DataSource { get; set; }
 
         /// <summary>The chart takes no bindings; the Designer sets this to null.</summary>
         public new ControlBindingsCollection DataBindings { get { return base.DataBindings; } set { } }
-
-        /// <summary>Handlers only restyle markers and lines, which the stand-in draws its own way: never raised.</summary>
-        public event CustomDrawSeriesPointEventHandler CustomDrawSeriesPoint;
-
-        /// <summary>Writes the chart's title and points to the file as plain text.</summary>
-        public void ExportToPdf(string filePath)
-        {
-            using (var saida = new StreamWriter(filePath, false, Encoding.UTF8))
-                EscreveTexto(saida);
-        }
 
         /// <summary>Printing shows nothing.</summary>
         public void ShowPrintPreview() { }

@@ -1,7 +1,8 @@
 // Stand-in for DevExpress (not served by any registry): the grid members used by the model results,
 // the index summary and the slag forms, added to the XtraGrid stand-in. A banded view's columns are
-// BandedGridColumns, and the grid heads each one with its band's caption above its own. Print, detail
-// and painting settings are kept and not used.
+// BandedGridColumns, and the grid heads each one with its band's caption above its own. When rows come
+// to a bound list that had none, the view focuses the first (raising FocusedRowChanged). Print and
+// painting settings are kept and not used; custom-drawn cells draw nothing.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -66,7 +67,6 @@ namespace DevExpress.XtraGrid
         public ControlNavigator EmbeddedNavigator { get { return embeddedNavigator ?? (embeddedNavigator = new ControlNavigator()); } }
 
         private IBindingList listaLigada;
-        private object religadoPara;
 
         /// <summary>A list bound before it had rows (a BindingSource filled later) is watched: when rows
         /// arrive the view focuses the first one.</summary>
@@ -75,29 +75,16 @@ namespace DevExpress.XtraGrid
             base.OnBindingContextChanged(e);
             var lista = dataSource as IBindingList;
             if (lista == listaLigada) return;
-            if (listaLigada != null) listaLigada.ListChanged -= ListaMudou;
+            if (listaLigada != null) listaLigada.ListChanged -= FocaAoMudar;
             listaLigada = lista;
-            if (lista != null) lista.ListChanged += ListaMudou;
+            if (lista != null) lista.ListChanged += FocaAoMudar;
         }
 
-        private void ListaMudou(object sender, ListChangedEventArgs e)
+        private void FocaAoMudar(object sender, ListChangedEventArgs e)
         {
             var view = MainView as ColumnView;
             if (sender == dataSource && view != null && (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.Reset))
                 view.FocaPrimeiraLinha();
-        }
-
-        /// <summary>Columns whose field the rows have but that the grid did not bind (the list had no
-        /// item type when it was bound) are bound again before the grid is drawn.</summary>
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            if (dataSource != null && religadoPara != dataSource && Columns.Cast<DataGridViewColumn>().Any(c => !c.IsDataBound && !string.IsNullOrEmpty(c.DataPropertyName)
-                && ListBindingHelper.GetListItemProperties(dataSource).Find(c.DataPropertyName, true) != null))
-            {
-                religadoPara = dataSource;
-                BeginInvoke((Action)(() => { base.DataSource = null; base.DataSource = dataSource; }));
-            }
-            base.OnPaint(e);
         }
 
         /// <summary>A banded column is headed by its band's caption above its own.</summary>
@@ -167,16 +154,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceEvenRow { get; set; }
     }
 
-    public partial class GridOptionsDetail
-    {
-        public bool EnableMasterViewMode { get; set; }
-    }
-
     public partial class GridView
     {
-        private readonly GridOptionsDetail optionsDetail = new GridOptionsDetail();
         private readonly ViewAppearances appearancePrint = new ViewAppearances();
-        public GridOptionsDetail OptionsDetail { get { return optionsDetail; } }
         public ViewAppearances AppearancePrint { get { return appearancePrint; } }
         public bool ActiveFilterEnabled { get; set; }
     }

@@ -63,6 +63,21 @@ namespace RalnoTia.WF.Formularios
             AbreTela(new frmCadinho());
         }
 
+        private void mnuCadAnaliseNovo_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmCadAnaliseNovo());
+        }
+
+        private void mnuCadAnalise_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmCadAnalise());
+        }
+
+        private void mnuConsultaAnalises_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmAnalises());
+        }
+
         private void mnuRelatorioOperacional_Click(object sender, EventArgs e)
         {
             AbreTela(new frmRelatorioOperacional());
@@ -120,6 +135,11 @@ namespace RalnoTia.WF.Formularios
         private void mnuResumoIndices_Click(object sender, EventArgs e)
         {
             AbreTela(new frmResumoIndices());
+        }
+
+        private void mnuPirometrias_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmPirometrias());
         }
 
         private void mnuEscolhaForno_Click(object sender, EventArgs e)
