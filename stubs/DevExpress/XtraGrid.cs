@@ -60,8 +60,9 @@ namespace DevExpress.XtraGrid
             set
             {
                 dataSource = value;
+                linhasEnumeradas = ListaDe(value);
                 MontaColunas();
-                try { base.DataSource = value; } catch (Exception) { }
+                try { base.DataSource = linhasEnumeradas ?? value; } catch (Exception) { }
                 var view = MainView as ColumnView;
                 if (view != null) view.OnDataSourceChanged();
             }
@@ -70,7 +71,7 @@ namespace DevExpress.XtraGrid
         /// <summary>The rows the grid shows, as a list.</summary>
         internal IList Linhas
         {
-            get { return dataSource == null ? null : ListBindingHelper.GetList(dataSource, DataMember) as IList; }
+            get { return linhasEnumeradas ?? (dataSource == null ? null : ListBindingHelper.GetList(dataSource, DataMember) as IList); }
         }
 
         /// <summary>One DataGridView column for each visible column of the view; the data's own columns

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using RalnoTia.Dominio.Entidade.TO;
 using RalnoTia.Servico;
 using RalnoTia.WF.Classes;
 using System.Collections.Generic;

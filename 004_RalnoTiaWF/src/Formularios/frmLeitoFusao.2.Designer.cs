@@ -1,37 +1,21 @@
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
-using DevExpress.XtraCharts.Wizard;
-using DevExpress.XtraDataLayout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraLayout;
-using DevExpress.XtraNavBar;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraSplashScreen;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico;
-using RalnoTia.Servico.BLL;
-using RalnoTia.Servico.Custom;
 using System.Collections.Generic;
 using System.Drawing.Printing;
-using DevExpress.XtraBars.Ribbon;
-using LorriDex.Chamados.Visualizacao;
-using LorriDex.Chamados.Visualizacao.v02;
-using LorriDex.Formularios;
 
 namespace RalnoTia.WF.Formularios
 {

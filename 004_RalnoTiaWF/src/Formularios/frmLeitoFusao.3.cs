@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using RalnoTia.Servico.Servicos;
 using FastMember;
-using DevExpress.Data.Helpers;
 
 namespace RalnoTia.WF.Formularios
 {

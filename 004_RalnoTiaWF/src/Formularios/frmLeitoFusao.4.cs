@@ -521,7 +521,8 @@ namespace RalnoTia.WF.Formularios
                 lblNomeReceitaAtiva.Text = leitoAtivo.receita.nomeReceita ?? "Sem registro";
                 lblDataAtivacao.Text = leitoAtivo.receita.dataHoraAtiva.ToString() ?? "---";
                 lblUsuario.Text = leitoAtivo.receita.usuario ?? "---";
-                lblStatus.Text = leitoAtivo.receita.Id == leitoAtivo.receita.Id ? "Ativada" : "Desativada";
+                var leitoAtivoBanco = _serviceLeitoAtivo.carregaLeitoAtivo();
+                lblStatus.Text = leitoAtivoBanco != null && leitoAtivo.receita.Id == leitoAtivoBanco.receita.Id ? "Ativada" : "Desativada";
 
                 gcDistribuicaoCarga.DataSource = GeraGridDistribuicaoCarga(leitoAtivo.receita);
                 gcGusaCarga.DataSource = GeraGridGusaCarga(leitoAtivo.receita);

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.WF.Formularios.PopUp;
-using RalnoTia.WF.MdiBase;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -203,9 +202,7 @@ namespace RalnoTia.WF.Formularios
                         view.SetRowCellValue(i, consumoEspecifica, parametros[10].ToString());
                     if (nomeMateriaPrima.Equals("Nut Coque"))
                         view.SetRowCellValue(i, consumoEspecifica, parametros[11].ToString());
-                    // The name matched here is "Petróleo", while the packing side reads "Coque
-                    // Petróleo". Each side applies only to a row with its own exact name.
-                    if (nomeMateriaPrima.Equals("Petróleo"))
+                    if (nomeMateriaPrima.Equals("Coque Petróleo"))
                         view.SetRowCellValue(i, consumoEspecifica, parametros[12].ToString());
                     if (nomeMateriaPrima.Equals("Finos Carvão Vegetal"))
                         view.SetRowCellValue(i, consumoEspecifica, parametros[13].ToString());

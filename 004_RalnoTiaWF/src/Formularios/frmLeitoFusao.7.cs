@@ -11,15 +11,10 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 
-using RalnoTia.Dominio.Contrato.Conversor;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.Servico.Servico;
 using DevExpress.XtraBars;
-using RalnoTia.WF.Utils;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 
 

@@ -636,6 +636,7 @@ namespace RalnoTia.WF.Formularios
             this.advVolumeMaterial.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
             this.advVolumeMaterial.OptionsView.ShowGroupPanel = false;
             this.advVolumeMaterial.OptionsView.ShowIndicator = false;
+            this.advVolumeMaterial.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.AdvVolumeMaterial_CellValueChanged);
             // 
             // gridBand28
             // 

@@ -23,7 +23,22 @@ namespace RalnoTia.WF.Formularios
         public bool modoSimulacao = false;
         public int _numeroSimulacao = 0;
         public bool modoLeitoAtivo = false;
-        private System.ComponentModel.IContainer components = null;
+        public string _nomeSimulacao = "";
+        private List<TipoLote> _listaTipos;
+        private IEnumerable<MatrizLeito> matrizLeito;
+        private IEnumerable<MatrizLeito> auxMatrizLeito;
+        private IEnumerable<SimulacaoMatriz> simulacaoLeito = new List<SimulacaoMatriz>();
+
+        private ConfigCargaService _serviceConfigCarga;
+        private MateriaPrimaService _serviceMateriaPrima;
+        private LoteService _serviceLote;
+        private AnaliseService _serviceAnalise;
+        private MatrizLeitoService _serviceMatrizLeito;
+        private LeitoReceitaService _serviceLeitoReceita;
+        private LeitoAtivoService _serviceLeitoAtivo;
+        private IndexLeitoService _serviceIndexLeito;
+        private SimulacaoMatrizService _serviceSimulacaoMatriz;
+        private ResiduoService _serviceAnaliseResiduo;
         #endregion
 
         public frmLeitoFusao()
@@ -129,14 +144,14 @@ namespace RalnoTia.WF.Formularios
             int auxCodigo = 0;
             if (indexLeito != null) auxCodigo = Convert.ToInt16(indexLeito.receitaId);
             // leitoAtivo is cleared when no index links the loaded matrix to a recipe. Otherwise
-            // its recipe is replaced, which needs leitoAtivo to be non-null. That holds only when
-            // modoLeitoAtivo loaded it at the start.
+            // it carries the linked recipe; outside active-bed mode it is made here.
             if (auxCodigo == 0)
             {
                 leitoAtivo = null;
             }
             else
             {
+                if (leitoAtivo == null) leitoAtivo = new LeitoAtivo();
                 leitoAtivo.receita = _serviceLeitoReceita.Selecionar(1000).Where(p => p.Id == auxCodigo)
                                                                           .FirstOrDefault();                
             }
@@ -219,10 +234,8 @@ namespace RalnoTia.WF.Formularios
 
                 int minerioCount = 0, sinterCount = 0, pelotaCount = 0;
                 // Counts material-kind rows in the distribution table, reading its second column
-                // as text. The loop starts at row 1, so row 0 is never checked, and it stops
-                // before the number of rows whose idTipo is 1. With three such rows, only rows 1
-                // and 2 are tested.
-                for (int i = 1; i < count; i++)
+                // as text. Row 0 is the charge weight, so the material rows are 1 to count.
+                for (int i = 1; i <= count; i++)
                 {                    
                     if (dtAux.Rows[i][1].ToString().Contains("Minério")) minerioCount = minerioCount + 1;
                     if (dtAux.Rows[i][1].ToString().Contains("Pelota")) pelotaCount = pelotaCount + 1;
@@ -388,18 +401,15 @@ namespace RalnoTia.WF.Formularios
             {
                 table.Rows.Add("SiO2", leito.resultadoPercentEscoriaSiO2 ?? default, "(%)");
                 table.Rows.Add("AL2O3", leito.resultadoPercentEscoriaAl2O3 ?? default, "(%)");
-                // This reads the SiO2 field, the same one used on the first row, so the CaO row
-                // repeats the SiO2 value.
-                table.Rows.Add("CaO", leito.resultadoPercentEscoriaSiO2 ?? default, "(%)");
+                table.Rows.Add("CaO", leito.resultadoPercentEscoriaCaO ?? default, "(%)");
                 table.Rows.Add("MgO", leito.resultadoPercentEscoriaMgO ?? default, "(%)");
                 table.Rows.Add("FeO", leito.resultadoPercentEscoriaFeO ?? default, "(%)");
                 table.Rows.Add("MnO", leito.resultadoPercentEscoriaMnO ?? default, "(%)");
                 table.Rows.Add("S", leito.resultadoPercentEscoriaS ?? default, "(%)");
                 table.Rows.Add("P", leito.resultadoPercentEscoriaP ?? default, "(%)");
                 table.Rows.Add("Volume", leito.resultadoPercentVolume ?? default, "(kg/t.)");
-                // This ratio row reads the CaO field.
-                table.Rows.Add("CaO / SIO2", leito.resultadoPercentEscoriaCaO ?? default, "---");
-                table.Rows.Add("(CaO+MgO) / SIO2", leito.resultadoPercentEscoriaSiO2 ?? default, "---");
+                table.Rows.Add("CaO / SIO2", leito.resultadoEscoriaCaOSiO2 ?? default, "---");
+                table.Rows.Add("(CaO+MgO) / SIO2", leito.resultadoEscoriaCaOMgO ?? default, "---");
                 table.Rows.Add("(CaO+MgO)/(SIO2+AL2O3)", leito.resultadoEscoriaCaOAl2O3 ?? default, "---");
                 table.Rows.Add("Viscosidade", leito.resultadoEscoriaViscosidade ?? default, "(poise)");
             }

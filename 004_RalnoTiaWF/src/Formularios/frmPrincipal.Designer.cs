@@ -25,6 +25,7 @@ namespace RalnoTia.WF.Formularios
             this.mnuAlarmes = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCarbonoStandard = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuColunaCarga = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLeitoFusao = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRelatorioOperacional = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEscolhaForno = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
@@ -73,7 +74,8 @@ namespace RalnoTia.WF.Formularios
             this.mnuCarbonoStandard,
             this.mnuColunaCarga,
             this.mnuAlarmes,
-            this.mnuConstantes});
+            this.mnuConstantes,
+            this.mnuLeitoFusao});
             this.mnuProcesso.Name = "mnuProcesso";
             this.mnuProcesso.Text = "Processo";
             // 
@@ -100,6 +102,12 @@ namespace RalnoTia.WF.Formularios
             this.mnuConstantes.Name = "mnuConstantes";
             this.mnuConstantes.Text = "Configurar Constantes";
             this.mnuConstantes.Click += new System.EventHandler(this.mnuConstantes_Click);
+            // 
+            // mnuLeitoFusao
+            // 
+            this.mnuLeitoFusao.Name = "mnuLeitoFusao";
+            this.mnuLeitoFusao.Text = "Leito de Fusão";
+            this.mnuLeitoFusao.Click += new System.EventHandler(this.mnuLeitoFusao_Click);
             // 
             // mnuRelatorioOperacional
             // 
@@ -172,6 +180,7 @@ namespace RalnoTia.WF.Formularios
         private System.Windows.Forms.ToolStripMenuItem mnuColunaCarga;
         private System.Windows.Forms.ToolStripMenuItem mnuAlarmes;
         private System.Windows.Forms.ToolStripMenuItem mnuConstantes;
+        private System.Windows.Forms.ToolStripMenuItem mnuLeitoFusao;
         private System.Windows.Forms.ToolStripMenuItem mnuRelatorioOperacional;
         private System.Windows.Forms.ToolStripMenuItem mnuEscolhaForno;
         private System.Windows.Forms.ToolStripMenuItem mnuSair;

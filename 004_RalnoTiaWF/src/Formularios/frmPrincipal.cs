@@ -93,6 +93,14 @@ namespace RalnoTia.WF.Formularios
             AbreTela(new frmColunaCarga());
         }
 
+        /// <summary>
+        /// The fusion bed opens on the active recipe's bed.
+        /// </summary>
+        private void mnuLeitoFusao_Click(object sender, EventArgs e)
+        {
+            AbreTela(new frmLeitoFusao { modoLeitoAtivo = true });
+        }
+
         private void mnuEscolhaForno_Click(object sender, EventArgs e)
         {
             EscolheForno();

@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+
+namespace RalnoTia.WF.Formularios.PopUp
+{
+    /// <summary>
+    /// Edits the fifteen fusion-bed parameters that the bed form hands over, in its order: the
+    /// ferrous charge, the hot metal and five weights, then the specific consumptions of the
+    /// residues and fuels. Applying hands them back to the form, which recalculates the bed.
+    /// </summary>
+    public partial class fmrPopUpParametrosLeito : Form
+    {
+        private static readonly string[] nomesParametros =
+        {
+            "Carga Ferrífera", "Gusa", "Peso Granulares", "Peso Granulares Nut", "Peso Carvão", "Peso Sinter",
+            "Peso Finos de Carvão", "Pó de Balão", "Lama", "Carvão Vegetal", "Coque", "Nut Coque",
+            "Coque Petróleo", "Finos Carvão Vegetal", "Finos Carvão Mineral"
+        };
+
+        private readonly frmLeitoFusao frmLeito;
+        private readonly DataTable tabelaParametros = new DataTable();
+
+        public fmrPopUpParametrosLeito(frmLeitoFusao form, List<double> parametros)
+        {
+            InitializeComponent();
+            frmLeito = form;
+
+            tabelaParametros.Columns.Add("parametro", typeof(string));
+            tabelaParametros.Columns.Add("valor", typeof(double));
+            tabelaParametros.Columns.Add("unidade", typeof(string));
+            for (int i = 0; i < parametros.Count; i++)
+                tabelaParametros.Rows.Add(nomesParametros[i], parametros[i], i < 7 ? "---" : "(kg/t)");
+        }
+
+        private void fmrPopUpParametrosLeito_Load(object sender, EventArgs e)
+        {
+            gcParametros.DataSource = tabelaParametros;
+        }
+
+        private void btAplicar_Click(object sender, EventArgs e)
+        {
+            gvParametros.UpdateCurrentRow();
+
+            var parametros = new List<double>();
+            foreach (DataRow linha in tabelaParametros.Rows)
+                parametros.Add(linha["valor"] == DBNull.Value ? 0 : Convert.ToDouble(linha["valor"]));
+
+            frmLeito.getParametrosLeito(parametros);
+            Close();
+        }
+
+        private void btCancelar_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
