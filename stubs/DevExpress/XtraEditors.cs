@@ -402,7 +402,7 @@ namespace DevExpress.XtraEditors
 
     public partial class LabelControl : Label
     {
-        public LabelControl() { Appearance = new AppearanceObject(); }
+        public LabelControl() { Appearance = new AppearanceObject(); AutoSize = true; }
         public AppearanceObject Appearance { get; private set; }
     }
 

@@ -1,6 +1,8 @@
 // Stand-in for DevExpress (not served by any registry): the members the fusion-bed form uses, added to
 // the XtraGrid, XtraEditors and XtraBars stand-in. A view's CustomRowFilter hides the rows its handler
-// marks; a GroupControl shows its custom header buttons and raises CustomButtonClick when one is pressed.
+// marks; a GroupControl shows its custom header buttons and raises CustomButtonClick when one is pressed;
+// a grid takes a sequence (not only a list) as its rows, opens a combo editor on cells that edit with a
+// RepositoryItemComboBox, and shows numbers in their column's DisplayFormat.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -182,6 +184,16 @@ namespace DevExpress.XtraGrid
                 view.FocusedColumn = view.Columns.ColumnByFieldName(Columns[CurrentCell.ColumnIndex].DataPropertyName);
         }
 
+        /// <summary>A cell shows its value in the numeric DisplayFormat of its column.</summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnAdded(e);
+            var view = MainView as ColumnView;
+            var coluna = view == null ? null : view.Columns.ColumnByFieldName(e.Column.DataPropertyName);
+            if (coluna != null && coluna.DisplayFormat.FormatType == Utils.FormatType.Numeric && !string.IsNullOrEmpty(coluna.DisplayFormat.FormatString))
+                e.Column.DefaultCellStyle.Format = coluna.DisplayFormat.FormatString.Replace("{0:", "").Replace("}", "");
+        }
+
         /// <summary>Rows that the view's CustomRowFilter hides are not shown.</summary>
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
@@ -254,11 +266,17 @@ namespace DevExpress.XtraGrid
     public partial class GridControl
     {
         /// <summary>The rows of a DataSource that is a sequence and no list, read once into a list of its
-        /// item type; null for any other DataSource.</summary>
+        /// item type; null for any other DataSource. A list that later learns its item type (a BindingSource
+        /// given its first item) is bound again, so that the cells show the item's fields.</summary>
         private System.Collections.IList linhasEnumeradas;
+        private System.ComponentModel.IBindingList listaVinculada;
 
-        private static System.Collections.IList ListaDe(object fonte)
+        private System.Collections.IList PreparaFonte(object fonte)
         {
+            if (listaVinculada != null) listaVinculada.ListChanged -= ListaMudou;
+            listaVinculada = fonte as System.ComponentModel.IBindingList;
+            if (listaVinculada != null) listaVinculada.ListChanged += ListaMudou;
+
             if (fonte == null || fonte is string || fonte is System.Collections.IList || fonte is System.ComponentModel.IListSource
                 || !(fonte is System.Collections.IEnumerable)) return null;
             var tipo = typeof(object);
@@ -267,6 +285,13 @@ namespace DevExpress.XtraGrid
             var lista = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(tipo));
             foreach (var item in (System.Collections.IEnumerable)fonte) lista.Add(item);
             return lista;
+        }
+
+        private void ListaMudou(object sender, System.ComponentModel.ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != System.ComponentModel.ListChangedType.PropertyDescriptorChanged) return;
+            base.DataSource = null;
+            base.DataSource = dataSource;
         }
     }
 }

@@ -60,7 +60,7 @@ namespace DevExpress.XtraGrid
             set
             {
                 dataSource = value;
-                linhasEnumeradas = ListaDe(value);
+                linhasEnumeradas = PreparaFonte(value);
                 MontaColunas();
                 try { base.DataSource = linhasEnumeradas ?? value; } catch (Exception) { }
                 var view = MainView as ColumnView;

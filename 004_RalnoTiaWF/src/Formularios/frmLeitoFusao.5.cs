@@ -58,10 +58,12 @@ namespace RalnoTia.WF.Formularios
             var matrizId = Convert.ToInt16(ibuscaIndexLeito.matrizLeitoId);
 
             matrizLeito = _serviceMatrizLeito.CarregaMatrizLeitoByCodigo(matrizId, DadosUsuario.forno);
+            auxMatrizLeito = matrizLeito;
             if (matrizLeito != null)
             {
                 bdsMatrizLeito.Clear();
-                bdsMatrizLeito.DataSource = matrizLeito;
+                // A list, not the query: Mono's BindingSource resets a query's enumerator, which LINQ refuses.
+                bdsMatrizLeito.DataSource = matrizLeito.ToList();
             }
 
             gcVolumeMaterial.DataSource = matrizLeito;

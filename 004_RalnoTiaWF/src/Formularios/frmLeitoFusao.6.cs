@@ -140,7 +140,7 @@ namespace RalnoTia.WF.Formularios
                         .Where(p => p.nomeSimulacao == _nomeSimulacao);
                     // The simulation grid replaces the lab grids, and DesabilitarSimulacao undoes
                     // this swap.
-                    bdsMatrizLeito.DataSource = matrizSimulacao;
+                    bdsMatrizLeito.DataSource = matrizSimulacao.ToList();
 
                     gcSimulacao.Visible = true;
                     gridLeito.Visible = false;
@@ -156,7 +156,7 @@ namespace RalnoTia.WF.Formularios
             modoSimulacao = false;
             // Rebinding to auxMatrizLeito brings back the burden rows that AtualizaMatrizSimulacao
             // replaced with simulation records.
-            bdsMatrizLeito.DataSource = auxMatrizLeito;
+            bdsMatrizLeito.DataSource = auxMatrizLeito?.ToList();
 
             gcSimulacao.Visible = false;
             gridLeito.Visible = true;
@@ -169,6 +169,7 @@ namespace RalnoTia.WF.Formularios
 
         private void tmBotaoSimulacao_Tick(object sender, EventArgs e)
             {
+            btDadosSimulacao.Visible = modoSimulacao;
         }
 
         private void btSelecaoLaboratorio_Click(object sender, EventArgs e)

@@ -113,7 +113,6 @@ namespace RalnoTia.WF.Formularios
                         // OverflowException.
                         matrizLeito = _serviceMatrizLeito.CarregaMatrizLeitoByCodigo(Convert.ToInt16(indexLeitoAssociado.matrizLeitoId), DadosUsuario.forno)             
                                                         .Where(p => p.idTipo != 4 && p.idTipo != 5); //COMPONENTES DA CARGA E SIMULAÇÃO NÃO FAZEM PARTE DO LEITO
-                        auxMatrizLeito = matrizLeito;
                         simulacaoLeito = _serviceSimulacaoMatriz.CarregaSimulacaoMatrizByCodigo(Convert.ToInt16(indexLeitoAssociado.matrizLeitoId));
                         
                         // _numeroSimulacao holds the number of distinct simulation names, or -1
@@ -125,6 +124,9 @@ namespace RalnoTia.WF.Formularios
                     else matrizLeito = _serviceMatrizLeito.CarregaMatrizLeitoByForno(DadosUsuario.Forno).Where(p => p.idTipo != 4 && p.idTipo != 5); //COMPONENTES DA CARGA E SIMULAÇÃO NÃO FAZEM PARTE DO LEITO
                 }
             }
+
+            // Kept to bring the bed's rows back when a simulation is disabled.
+            auxMatrizLeito = matrizLeito;
 
             // The binding source and the three grids share the same sequence. When it is a
             // filtered query, each consumer enumerates it again.

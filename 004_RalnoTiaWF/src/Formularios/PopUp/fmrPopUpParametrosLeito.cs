@@ -7,16 +7,22 @@ namespace RalnoTia.WF.Formularios.PopUp
 {
     /// <summary>
     /// Edits the fifteen fusion-bed parameters that the bed form hands over, in its order: the
-    /// ferrous charge, the hot metal and five weights, then the specific consumptions of the
-    /// residues and fuels. Applying hands them back to the form, which recalculates the bed.
+    /// hot-metal inputs it reads from rows 3, 1 and 6 to 10 of its hot-metal grid (Si, C, the four
+    /// yields and the desulfurization factor), then the specific consumptions of the residues and
+    /// fuels. Applying hands them back to the form, which recalculates the bed.
     /// </summary>
     public partial class fmrPopUpParametrosLeito : Form
     {
         private static readonly string[] nomesParametros =
         {
-            "Carga Ferrífera", "Gusa", "Peso Granulares", "Peso Granulares Nut", "Peso Carvão", "Peso Sinter",
-            "Peso Finos de Carvão", "Pó de Balão", "Lama", "Carvão Vegetal", "Coque", "Nut Coque",
+            "Si", "C", "Rendimento Fe", "Rendimento Mn", "Rendimento P", "Rendimento S",
+            "Fator de Dessulfuração", "Pó de Balão", "Lama", "Carvão Vegetal", "Coque", "Nut Coque",
             "Coque Petróleo", "Finos Carvão Vegetal", "Finos Carvão Mineral"
+        };
+        private static readonly string[] unidadesParametros =
+        {
+            "(%)", "(%)", "(%)", "(%)", "(%)", "(%)", "---", "(kg/t)", "(kg/t)", "(kg/t)", "(kg/t)", "(kg/t)",
+            "(kg/t)", "(kg/t)", "(kg/t)"
         };
 
         private readonly frmLeitoFusao frmLeito;
@@ -31,7 +37,7 @@ namespace RalnoTia.WF.Formularios.PopUp
             tabelaParametros.Columns.Add("valor", typeof(double));
             tabelaParametros.Columns.Add("unidade", typeof(string));
             for (int i = 0; i < parametros.Count; i++)
-                tabelaParametros.Rows.Add(nomesParametros[i], parametros[i], i < 7 ? "---" : "(kg/t)");
+                tabelaParametros.Rows.Add(nomesParametros[i], parametros[i], unidadesParametros[i]);
         }
 
         private void fmrPopUpParametrosLeito_Load(object sender, EventArgs e)

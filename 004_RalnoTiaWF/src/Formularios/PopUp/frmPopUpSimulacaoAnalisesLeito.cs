@@ -9,7 +9,8 @@ namespace RalnoTia.WF.Formularios.PopUp
 {
     /// <summary>
     /// The simulations of the bed's analyses. The rows handed over are the stored simulations of the
-    /// bed, or the bed's own analyses when it has none. A simulation picked and applied replaces the
+    /// bed, or the bed's own analyses when it has none; the simulations stored for the bed since are
+    /// listed too. A simulation picked and applied replaces the
     /// bed's analyses on the bed form; disabling brings the bed's own back. The analyses shown can be
     /// edited and stored as a new simulation under a name of its own.
     /// </summary>
@@ -27,6 +28,10 @@ namespace RalnoTia.WF.Formularios.PopUp
             simulacoes = simulacaoLeito.ToList();
             numeroSimulacoes = numeroSimulacao;
             _serviceSimulacaoMatriz = new SimulacaoMatrizService(Sessao.RetornaConexaoBD());
+
+            // With the bed's own analyses come the simulations stored for the bed since.
+            var codigoLeito = simulacoes.Select(p => p.codigoLeito).FirstOrDefault();
+            simulacoes.AddRange(_serviceSimulacaoMatriz.CarregaSimulacaoMatrizByCodigo(codigoLeito).Where(p => !simulacoes.Contains(p)).ToList());
         }
 
         private void frmPopUpSimulacaoAnalisesLeito_Load(object sender, EventArgs e)
