@@ -204,7 +204,18 @@ namespace RalnoTia.Tests
             Assert.Equal(cao, receita.resultadoPercentEscoriaCaO.Value, 6);
             Assert.Equal(basicidade, receita.resultadoEscoriaCaOSiO2.Value, 6);
 
-            // The furnace now holds the first rows and the recipe's copy: the recipe is loaded by the user.
+            // The main window opens the active bed: the saved figures as they were stored, uncalculated.
+            using (var tela = Tela.Abrir(new frmLeitoFusao { modoLeitoAtivo = true }))
+            {
+                Assert.Equal(nome, Tela.Campo<LabelControl>(tela, "lblNomeReceitaAtiva").Text);
+                Assert.Equal("Ativada", Tela.Campo<LabelControl>(tela, "lblStatus").Text);
+                Assert.Equal(30, Valor(View(tela, "gcComposicao"), 0));
+                var escoria = View(tela, "gcEscoria");
+                Assert.Equal(cao, Valor(escoria, 2), 6);
+                Assert.Equal(basicidade, Valor(escoria, 9), 6);
+            }
+
+            // Outside it the furnace shows its first rows and the recipe's copy: the user loads the recipe.
             using (var tela = Tela.Abrir(new frmLeitoFusao()))
             {
                 ComDialogo<frmPopUpCarregaReceita>(() => Tela.Clicar(tela, "simpleButton3"), dialogo =>
@@ -213,15 +224,10 @@ namespace RalnoTia.Tests
                     receitas.FocusedRowHandle = Linha(receitas, "nomeReceita", nome);
                     Tela.Clicar(dialogo, "btCarregar");
                 });
-
                 Assert.Equal(nome, Tela.Campo<LabelControl>(tela, "lblNomeReceitaAtiva").Text);
-                Assert.Equal("Ativada", Tela.Campo<LabelControl>(tela, "lblStatus").Text);
                 Assert.Equal(6, View(tela, "gridComponentesCarga").RowCount);
                 Assert.Equal(minerio, Minerio(tela), 1.0);
-                Assert.Equal(30, Valor(View(tela, "gcComposicao"), 0));
-                var escoria = View(tela, "gcEscoria");
-                Assert.Equal(cao, Valor(escoria, 2), 6);
-                Assert.Equal(basicidade, Valor(escoria, 9), 6);
+                Assert.Equal(cao, Valor(View(tela, "gcEscoria"), 2), 6);
             }
         }
 
