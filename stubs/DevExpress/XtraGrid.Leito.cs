@@ -266,17 +266,11 @@ namespace DevExpress.XtraGrid
     public partial class GridControl
     {
         /// <summary>The rows of a DataSource that is a sequence and no list, read once into a list of its
-        /// item type; null for any other DataSource. A list that later learns its item type (a BindingSource
-        /// given its first item) is bound again, so that the cells show the item's fields.</summary>
+        /// item type; null for any other DataSource.</summary>
         private System.Collections.IList linhasEnumeradas;
-        private System.ComponentModel.IBindingList listaVinculada;
 
-        private System.Collections.IList PreparaFonte(object fonte)
+        private static System.Collections.IList PreparaFonte(object fonte)
         {
-            if (listaVinculada != null) listaVinculada.ListChanged -= ListaMudou;
-            listaVinculada = fonte as System.ComponentModel.IBindingList;
-            if (listaVinculada != null) listaVinculada.ListChanged += ListaMudou;
-
             if (fonte == null || fonte is string || fonte is System.Collections.IList || fonte is System.ComponentModel.IListSource
                 || !(fonte is System.Collections.IEnumerable)) return null;
             var tipo = typeof(object);
@@ -285,13 +279,6 @@ namespace DevExpress.XtraGrid
             var lista = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(tipo));
             foreach (var item in (System.Collections.IEnumerable)fonte) lista.Add(item);
             return lista;
-        }
-
-        private void ListaMudou(object sender, System.ComponentModel.ListChangedEventArgs e)
-        {
-            if (e.ListChangedType != System.ComponentModel.ListChangedType.PropertyDescriptorChanged) return;
-            base.DataSource = null;
-            base.DataSource = dataSource;
         }
     }
 }

@@ -19,6 +19,10 @@ namespace RalnoTia.WF.Formularios
             this.mnuCadastros = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuLotes = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCorridas = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAnalises = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCadAnaliseNovo = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCadAnalise = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuConsultaAnalises = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuAgenda = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuProcesso = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuConstantes = new System.Windows.Forms.ToolStripMenuItem();
@@ -26,6 +30,7 @@ namespace RalnoTia.WF.Formularios
             this.mnuCarbonoStandard = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuColunaCarga = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuLeitoFusao = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPirometrias = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRelatorioOperacional = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuEscolhaForno = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSair = new System.Windows.Forms.ToolStripMenuItem();
@@ -41,6 +46,7 @@ namespace RalnoTia.WF.Formularios
             // 
             this.mnuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuCadastros,
+            this.mnuAnalises,
             this.mnuProcesso,
             this.mnuRelatorioOperacional,
             this.mnuAgenda,
@@ -68,11 +74,39 @@ namespace RalnoTia.WF.Formularios
             this.mnuCorridas.Text = "Corridas";
             this.mnuCorridas.Click += new System.EventHandler(this.mnuCorridas_Click);
             // 
+            // mnuAnalises
+            // 
+            this.mnuAnalises.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuCadAnaliseNovo,
+            this.mnuCadAnalise,
+            this.mnuConsultaAnalises});
+            this.mnuAnalises.Name = "mnuAnalises";
+            this.mnuAnalises.Text = "Análises";
+            // 
+            // mnuCadAnaliseNovo
+            // 
+            this.mnuCadAnaliseNovo.Name = "mnuCadAnaliseNovo";
+            this.mnuCadAnaliseNovo.Text = "Cadastro de Análises";
+            this.mnuCadAnaliseNovo.Click += new System.EventHandler(this.mnuCadAnaliseNovo_Click);
+            // 
+            // mnuCadAnalise
+            // 
+            this.mnuCadAnalise.Name = "mnuCadAnalise";
+            this.mnuCadAnalise.Text = "Análise de Lote";
+            this.mnuCadAnalise.Click += new System.EventHandler(this.mnuCadAnalise_Click);
+            // 
+            // mnuConsultaAnalises
+            // 
+            this.mnuConsultaAnalises.Name = "mnuConsultaAnalises";
+            this.mnuConsultaAnalises.Text = "Consulta de Análises";
+            this.mnuConsultaAnalises.Click += new System.EventHandler(this.mnuConsultaAnalises_Click);
+            // 
             // mnuProcesso
             // 
             this.mnuProcesso.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuCarbonoStandard,
             this.mnuColunaCarga,
+            this.mnuPirometrias,
             this.mnuAlarmes,
             this.mnuConstantes,
             this.mnuLeitoFusao});
@@ -90,6 +124,12 @@ namespace RalnoTia.WF.Formularios
             this.mnuColunaCarga.Name = "mnuColunaCarga";
             this.mnuColunaCarga.Text = "Coluna de Carga";
             this.mnuColunaCarga.Click += new System.EventHandler(this.mnuColunaCarga_Click);
+            // 
+            // mnuPirometrias
+            // 
+            this.mnuPirometrias.Name = "mnuPirometrias";
+            this.mnuPirometrias.Text = "Pirometrias";
+            this.mnuPirometrias.Click += new System.EventHandler(this.mnuPirometrias_Click);
             // 
             // mnuAlarmes
             // 
@@ -174,10 +214,15 @@ namespace RalnoTia.WF.Formularios
         private System.Windows.Forms.ToolStripMenuItem mnuCadastros;
         private System.Windows.Forms.ToolStripMenuItem mnuLotes;
         private System.Windows.Forms.ToolStripMenuItem mnuCorridas;
+        private System.Windows.Forms.ToolStripMenuItem mnuAnalises;
+        private System.Windows.Forms.ToolStripMenuItem mnuCadAnaliseNovo;
+        private System.Windows.Forms.ToolStripMenuItem mnuCadAnalise;
+        private System.Windows.Forms.ToolStripMenuItem mnuConsultaAnalises;
         private System.Windows.Forms.ToolStripMenuItem mnuAgenda;
         private System.Windows.Forms.ToolStripMenuItem mnuProcesso;
         private System.Windows.Forms.ToolStripMenuItem mnuCarbonoStandard;
         private System.Windows.Forms.ToolStripMenuItem mnuColunaCarga;
+        private System.Windows.Forms.ToolStripMenuItem mnuPirometrias;
         private System.Windows.Forms.ToolStripMenuItem mnuAlarmes;
         private System.Windows.Forms.ToolStripMenuItem mnuConstantes;
         private System.Windows.Forms.ToolStripMenuItem mnuLeitoFusao;
