@@ -233,10 +233,6 @@ namespace DevExpress.XtraGrid
                 Controls.Add(combo);
                 combo.BringToFront();
                 combo.Focus();
-                view.FocusedColumn = coluna;
-                view.FocusedRowHandle = linha;
-                view.ActiveEditor = combo;
-                view.OnShownEditor();
                 combo.SelectionChangeCommitted += delegate
                 {
                     var valor = combo.SelectedItem;
@@ -244,6 +240,10 @@ namespace DevExpress.XtraGrid
                     view.SetRowCellValue(linha, coluna, valor);
                 };
                 combo.Leave += delegate { BeginInvoke((MethodInvoker)FechaEditorCombo); };
+                view.FocusedColumn = coluna;
+                view.FocusedRowHandle = linha;
+                view.ActiveEditor = combo;
+                view.OnShownEditor();
                 if (combo.Items.Count > 0) combo.DroppedDown = true;
             });
         }
