@@ -2,7 +2,7 @@
 // the XtraGrid, XtraEditors and XtraBars stand-in. A view's CustomRowFilter hides the rows its handler
 // marks; a GroupControl shows its custom header buttons and raises CustomButtonClick when one is pressed;
 // a grid takes a sequence (not only a list) as its rows, opens a combo editor on cells that edit with a
-// RepositoryItemComboBox, and shows numbers in their column's DisplayFormat.
+// RepositoryItemComboBox.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -182,16 +182,6 @@ namespace DevExpress.XtraGrid
             var view = MainView as ColumnView;
             if (view != null && CurrentCell != null && CurrentCell.ColumnIndex >= 0)
                 view.FocusedColumn = view.Columns.ColumnByFieldName(Columns[CurrentCell.ColumnIndex].DataPropertyName);
-        }
-
-        /// <summary>A cell shows its value in the numeric DisplayFormat of its column.</summary>
-        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
-        {
-            base.OnColumnAdded(e);
-            var view = MainView as ColumnView;
-            var coluna = view == null ? null : view.Columns.ColumnByFieldName(e.Column.DataPropertyName);
-            if (coluna != null && coluna.DisplayFormat.FormatType == Utils.FormatType.Numeric && !string.IsNullOrEmpty(coluna.DisplayFormat.FormatString))
-                e.Column.DefaultCellStyle.Format = coluna.DisplayFormat.FormatString.Replace("{0:", "").Replace("}", "");
         }
 
         /// <summary>Rows that the view's CustomRowFilter hides are not shown.</summary>

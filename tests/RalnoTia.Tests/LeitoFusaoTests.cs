@@ -307,6 +307,26 @@ namespace RalnoTia.Tests
         }
 
         [Fact]
+        public void DiagramaDeEscoriaRecebeOsValoresDoCalculo()
+        {
+            Matriz(Codigo);
+            using (var tela = Tela.Abrir(new frmLeitoFusao()))
+            {
+                PreencheLeito(tela);
+                var escoria = View(tela, "gcEscoria");
+                ComDialogo<frmPopUpDiagramaEscoria>(() => Tela.Clicar(tela, "btDiagramaEscoria"), dialogo =>
+                {
+                    var info = View(dialogo, "gcEscoria");
+                    Assert.Equal(string.Format("{0:N2} %", Valor(escoria, 2)), info.GetRowCellValue(Linha(info, "Materia", "CaO"), "Analise"));
+                    Assert.Equal(string.Format("{0:N2} %", Valor(escoria, 0)), info.GetRowCellValue(Linha(info, "Materia", "SiO2"), "Analise"));
+                    Assert.Equal(string.Format("{0:N2} ", Valor(escoria, 9)), info.GetRowCellValue(Linha(info, "Materia", "Cao / SiO2"), "Analise"));
+                    Assert.Equal(string.Format("{0:N2} poise", Valor(escoria, 12)), info.GetRowCellValue(Linha(info, "Materia", "Viscosidade"), "Analise"));
+                    dialogo.Close();
+                });
+            }
+        }
+
+        [Fact]
         public void LeitoDeUmaReceitaAbertoForaDoModoAtivoMostraAReceitaDesativada()
         {
             Matriz(Codigo);
