@@ -87,10 +87,15 @@ namespace DevExpress.XtraGrid
                 view.FocaPrimeiraLinha();
         }
 
-        /// <summary>A banded column is headed by its band's caption above its own.</summary>
+        /// <summary>A banded column is headed by its band's caption above its own. A cell shows its value
+        /// in the numeric DisplayFormat of its column.</summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             base.OnColumnAdded(e);
+            var columnView = MainView as ColumnView;
+            var formato = columnView == null ? null : columnView.Columns.ColumnByFieldName(e.Column.DataPropertyName);
+            if (formato != null && formato.DisplayFormat.FormatType == FormatType.Numeric && !string.IsNullOrEmpty(formato.DisplayFormat.FormatString))
+                e.Column.DefaultCellStyle.Format = formato.DisplayFormat.FormatString.Replace("{0:", "").Replace("}", "");
             var view = MainView as BandedGridView;
             var coluna = view == null ? null : view.Columns.ColumnByFieldName(e.Column.DataPropertyName) as BandedGridColumn;
             if (coluna != null && coluna.OwnerBand != null && !string.IsNullOrEmpty(coluna.OwnerBand.Caption))

@@ -62,8 +62,9 @@ namespace DevExpress.XtraGrid
                 var anterior = dataSource as IBindingList;
                 if (anterior != null) anterior.ListChanged -= ListaMudou;
                 dataSource = value;
+                linhasEnumeradas = PreparaFonte(value);
                 MontaColunas();
-                try { base.DataSource = value; } catch (Exception) { }
+                try { base.DataSource = linhasEnumeradas ?? value; } catch (Exception) { }
                 var lista = value as IBindingList;
                 if (lista != null) lista.ListChanged += ListaMudou;
                 var view = MainView as ColumnView;
@@ -86,7 +87,7 @@ namespace DevExpress.XtraGrid
         /// <summary>The rows the grid shows, as a list.</summary>
         internal IList Linhas
         {
-            get { return dataSource == null ? null : ListBindingHelper.GetList(dataSource, DataMember) as IList; }
+            get { return linhasEnumeradas ?? (dataSource == null ? null : ListBindingHelper.GetList(dataSource, DataMember) as IList); }
         }
 
         /// <summary>One DataGridView column for each visible column of the view; the data's own columns
@@ -350,7 +351,7 @@ namespace DevExpress.XtraGrid.Views.Base
             OnCellValueChanged(rowHandle, Columns.ColumnByFieldName(fieldName), value);
         }
 
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { SetRowCellValue(rowHandle, column.FieldName, value); }
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value); }
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
 

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using RalnoTia.Dominio.Entidade;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.WF.Formularios.PopUp;
-using RalnoTia.WF.MdiBase;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -59,10 +58,12 @@ namespace RalnoTia.WF.Formularios
             var matrizId = Convert.ToInt16(ibuscaIndexLeito.matrizLeitoId);
 
             matrizLeito = _serviceMatrizLeito.CarregaMatrizLeitoByCodigo(matrizId, DadosUsuario.forno);
+            auxMatrizLeito = matrizLeito;
             if (matrizLeito != null)
             {
                 bdsMatrizLeito.Clear();
-                bdsMatrizLeito.DataSource = matrizLeito;
+                // A list, not the query: Mono's BindingSource resets a query's enumerator, which LINQ refuses.
+                bdsMatrizLeito.DataSource = matrizLeito.ToList();
             }
 
             gcVolumeMaterial.DataSource = matrizLeito;
@@ -203,9 +204,7 @@ namespace RalnoTia.WF.Formularios
                         view.SetRowCellValue(i, consumoEspecifica, parametros[10].ToString());
                     if (nomeMateriaPrima.Equals("Nut Coque"))
                         view.SetRowCellValue(i, consumoEspecifica, parametros[11].ToString());
-                    // The name matched here is "Petróleo", while the packing side reads "Coque
-                    // Petróleo". Each side applies only to a row with its own exact name.
-                    if (nomeMateriaPrima.Equals("Petróleo"))
+                    if (nomeMateriaPrima.Equals("Coque Petróleo"))
                         view.SetRowCellValue(i, consumoEspecifica, parametros[12].ToString());
                     if (nomeMateriaPrima.Equals("Finos Carvão Vegetal"))
                         view.SetRowCellValue(i, consumoEspecifica, parametros[13].ToString());

@@ -5,17 +5,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Container;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using RalnoTia.Dominio.Entidade;
-using RalnoTia.InfraEstrutura.Data.DAO;
-using RalnoTia.InfraEstrutura.Data.Repositorio;
 using RalnoTia.Servico;
 using RalnoTia.Servico.Servicos;
 using RalnoTia.WF.Classes;
@@ -145,7 +140,7 @@ namespace RalnoTia.WF.Formularios
                         .Where(p => p.nomeSimulacao == _nomeSimulacao);
                     // The simulation grid replaces the lab grids, and DesabilitarSimulacao undoes
                     // this swap.
-                    bdsMatrizLeito.DataSource = matrizSimulacao;
+                    bdsMatrizLeito.DataSource = matrizSimulacao.ToList();
 
                     gcSimulacao.Visible = true;
                     gridLeito.Visible = false;
@@ -161,7 +156,7 @@ namespace RalnoTia.WF.Formularios
             modoSimulacao = false;
             // Rebinding to auxMatrizLeito brings back the burden rows that AtualizaMatrizSimulacao
             // replaced with simulation records.
-            bdsMatrizLeito.DataSource = auxMatrizLeito;
+            bdsMatrizLeito.DataSource = auxMatrizLeito?.ToList();
 
             gcSimulacao.Visible = false;
             gridLeito.Visible = true;
@@ -174,6 +169,7 @@ namespace RalnoTia.WF.Formularios
 
         private void tmBotaoSimulacao_Tick(object sender, EventArgs e)
             {
+            btDadosSimulacao.Visible = modoSimulacao;
         }
 
         private void btSelecaoLaboratorio_Click(object sender, EventArgs e)

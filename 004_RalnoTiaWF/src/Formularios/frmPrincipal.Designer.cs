@@ -29,6 +29,7 @@ namespace RalnoTia.WF.Formularios
             this.mnuAlarmes = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCarbonoStandard = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuColunaCarga = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuLeitoFusao = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPirometrias = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRelatorioOperacional = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRelatorioEscoria = new System.Windows.Forms.ToolStripMenuItem();
@@ -115,6 +116,7 @@ namespace RalnoTia.WF.Formularios
             this.mnuPirometrias,
             this.mnuAlarmes,
             this.mnuConstantes,
+            this.mnuLeitoFusao,
             this.mnuRelatorioEscoria});
             this.mnuProcesso.Name = "mnuProcesso";
             this.mnuProcesso.Text = "Processo";
@@ -148,6 +150,12 @@ namespace RalnoTia.WF.Formularios
             this.mnuConstantes.Name = "mnuConstantes";
             this.mnuConstantes.Text = "Configurar Constantes";
             this.mnuConstantes.Click += new System.EventHandler(this.mnuConstantes_Click);
+            // 
+            // mnuLeitoFusao
+            // 
+            this.mnuLeitoFusao.Name = "mnuLeitoFusao";
+            this.mnuLeitoFusao.Text = "Leito de Fusão";
+            this.mnuLeitoFusao.Click += new System.EventHandler(this.mnuLeitoFusao_Click);
             // 
             // mnuRelatorioEscoria
             // 
@@ -265,6 +273,7 @@ namespace RalnoTia.WF.Formularios
         private System.Windows.Forms.ToolStripMenuItem mnuPirometrias;
         private System.Windows.Forms.ToolStripMenuItem mnuAlarmes;
         private System.Windows.Forms.ToolStripMenuItem mnuConstantes;
+        private System.Windows.Forms.ToolStripMenuItem mnuLeitoFusao;
         private System.Windows.Forms.ToolStripMenuItem mnuRelatorioOperacional;
         private System.Windows.Forms.ToolStripMenuItem mnuRelatorioEscoria;
         private System.Windows.Forms.ToolStripMenuItem mnuModelo;
