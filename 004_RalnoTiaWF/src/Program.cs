@@ -31,6 +31,13 @@ namespace RalnoTia.WF
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // As WinForms does on Windows, an exception that a form does not catch is shown and the
+            // program goes on; Mono would end the program.
+            Application.ThreadException += (s, e) =>
+            {
+                if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+                    Application.Exit();
+            };
 
             inicioProg frm = new inicioProg();
             frmLogin login = new frmLogin();

@@ -116,7 +116,7 @@ namespace RalnoTia.WF.Formularios
                             }
                             // This rebinds the residue grid to the active constant analyses. It
                             // runs once per row, so the grid reflects every change made so far.
-                            bdsAnaliseResiduos.DataSource = _serviceAnaliseResiduo.Selecionar(1000).Where(p => p.Origem.Equals("Constante") && p.AnalisePilha.Equals("Ativado"));
+                            bdsAnaliseResiduos.DataSource = _serviceAnaliseResiduo.Selecionar(1000).Where(p => p.Origem.Equals("Constante") && p.AnalisePilha.Equals("Ativado")).ToList();
 
                         }
                         catch (Exception exc)

@@ -97,7 +97,7 @@ namespace RalnoTia.WF.Formularios
                 // Both the binding source and the grid get the same filtered sequence here, while
                 // in the other branch the grid is bound through bdsAnaliseResiduos. Code that
                 // reads rows back should not assume one binding path.
-                bdsAnaliseResiduos.DataSource = residuo;
+                bdsAnaliseResiduos.DataSource = residuo.ToList();
                 gridLeito.DataSource = residuo;
             }
 
