@@ -207,9 +207,9 @@ namespace RalnoTia.WF
                 //OBTENDO OS DADOS PARA AS FORMULAÇÕES
                 lblTemperaturaGusa.Text = string.Format("{0:N0} °C", TemperaturaGusa.Valor);
                 lblTemperaturaTeoricaChama.Text = string.Format("{0:N0} °C", TemperaturaTeoricaChama.Valor);
-                // This value comes from the index service by its fixed name and index, not from
-                // the factory, and it has no alarm limits applied.
-                var ZonaCombustao = _indicesGALTENEXService.RetornaValorResumoIndice(1, "Comprimento da Zona de Combustão");
+                // This value comes from the index service by its fixed name, for the chosen furnace,
+                // not from the factory, and it has no alarm limits applied.
+                var ZonaCombustao = _indicesGALTENEXService.RetornaValorResumoIndice(DadosUsuario.forno, "Comprimento da Zona de Combustão");
                 lblEnergiaCinetica.Text = string.Format("{0:N2} m", ZonaCombustao.valor);
                 lblVelocidadeArVentaneiras.Text = string.Format("{0:N0} m/s", VelocidadeArVentaneiras.Valor);
                 lblVazaoOxigenioSopro.Text = string.Format("{0:N0} Nm³/h", VazaoOxigenioSopro.Valor);

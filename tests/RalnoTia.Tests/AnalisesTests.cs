@@ -104,6 +104,8 @@ namespace RalnoTia.Tests
                 var quimica = Tela.Campo<GridView>(tela, "gvGrade");
                 quimica.SetRowCellValue(2, "Valor", "5,25");
                 quimica.SetRowCellValue(6, "Valor", "64,3");
+                quimica.SetRowCellValue(22, "Valor", "1,5");
+                quimica.SetRowCellValue(23, "Valor", "2,5");
                 Tela.Campo<GridView>(tela, "gridView1").SetRowCellValue(0, "Valor", "12,5");
                 Assert.Contains("Análise salva com sucesso", Clica(tela, "btnSalvar"));
             }
@@ -117,6 +119,21 @@ namespace RalnoTia.Tests
                 Assert.Equal("5,25", linhas.First(l => (string)l["-"] == "SiO2")["Análise - 1"]);
                 Assert.Equal("64,30", linhas.First(l => (string)l["-"] == "Fet")["Análise - 1"]);
                 Assert.Equal("Interna", linhas.First(l => (string)l["-"] == "Origem")["Análise - 1"]);
+
+                // Editar, as btEditaAnalise opens it for analysis number 1: SiO2 changed, Cu kept.
+                int id = Tela.Campo<List<int>>(tela, "listaId")[0];
+                using (var popup = Tela.Abrir(new frmPopUpEditaAnalise((DataTable)Tela.Campo<GridControl>(tela, "gridControl1").DataSource, 1, id, tela, false)))
+                {
+                    Tela.Campo<GridView>(popup, "gridView1").SetRowCellValue(6, "Analise1", "4,35");
+                    Assert.Contains("Análise alterada com Sucesso.", Clica(popup, "btSalvarEdicaoAnalises"));
+                }
+                using (var c = Novo())
+                {
+                    var editada = new AnaliseService(c.Db).SelecionarByID(id);
+                    Assert.Equal(4.35, editada.AnaliseSiO2);
+                    Assert.Equal(1.5, editada.AnaliseCU);
+                    Assert.Equal(2.5, editada.AnaliseBaO);
+                }
             }
         }
 

@@ -97,7 +97,9 @@ namespace RalnoTia.Tests
             Variavel(forno, "PressaoSopro", 1.2, 1.5, 2.5);
             Variavel(forno, "TemperaturaSopro", 1000, 800, 950);
             var zona = Inclui(new IndicesGALTENEXVariaveis { variavel = "Comprimento da Zona de Combustão", unidade = "m" });
-            Inclui(new IndicesGALTENEX { variavel = zona, forno = 1, dataHora = DateTime.Now, valor = 1.25 });
+            Inclui(new IndicesGALTENEX { variavel = zona, forno = forno, dataHora = DateTime.Now, valor = 1.25 });
+            // Furnace 1's length, newer, is not this furnace's.
+            Inclui(new IndicesGALTENEX { variavel = zona, forno = 1, dataHora = DateTime.Now.AddMinutes(1), valor = 1.65 });
             Inclui(new BoletimCorrida { forno = forno, DataHora = DateTime.Now.AddHours(-3), pesoReal = 30 });
             Inclui(new BoletimCorrida { forno = forno, DataHora = DateTime.Now.AddHours(-1), pesoReal = 42.5 });
 

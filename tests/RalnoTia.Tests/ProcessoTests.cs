@@ -237,6 +237,26 @@ namespace RalnoTia.Tests
             Assert.Equal(78.97, Convert.ToDouble(Sql(Program.ConectionStringGateway, ultimo, 233)), 2);
         }
 
+        /// <summary>A mode change is stored as a thermal-level row tagged "AltModo: " and the login; it is
+        /// no calculation, so the charts leave it out.</summary>
+        [Fact]
+        public void GraficosDoNivelTermicoDeixamForaAsTrocasDeModo()
+        {
+            DadosNivelTermico();
+            Inclui(new NivelTermico { usuario = "AltModo: operador", temperaturaGusa = 1300, forno = 1, modo = true,
+                data = DateTime.Now.ToShortDateString(), dataHora = DateTime.Now.AddSeconds(-3) });
+
+            using (var tela = AbreCarbonoStandard())
+            {
+                Tela.Campo<DateEdit>(tela, "txtDe").DateTime = DateTime.Now.AddSeconds(-10);
+                Tela.Campo<DateEdit>(tela, "txtAte").DateTime = DateTime.Now.AddSeconds(-1);
+                Tela.Clicar(tela, "btnConsultar");
+                var temperaturas = Tela.Campo<DevExpress.XtraCharts.ChartControl>(tela, "chartTemperatura").Series.Single().Points.Select(p => p.Values[0]).ToList();
+                Assert.Contains(1450.0, temperaturas);
+                Assert.DoesNotContain(1300.0, temperaturas);
+            }
+        }
+
         [Fact]
         public void NovoCarbonoStandardFechaOAnterior()
         {

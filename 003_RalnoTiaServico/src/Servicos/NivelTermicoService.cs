@@ -49,11 +49,10 @@ namespace RalnoTia.Servico.Servicos
         /// <returns></returns>
         public IEnumerable<NivelTermico> getInfoGraficos(DateTime inicio, DateTime fim, int forno)
         {
-            // Rows whose usuario equals "ModTermico" or "AltModo:%" are left out. The second is an
-            // exact comparison, so "%" is matched literally and works as no wildcard. Both bounds
-            // are inclusive.
+            // Rows whose usuario equals "ModTermico" or begins with "AltModo:" (the mode changes)
+            // are left out. Both bounds are inclusive.
             var consulta = (from n in _db.Set<NivelTermico>()
-                            where n.forno == forno && n.dataHora >= inicio && n.dataHora <= fim && n.usuario != "ModTermico" && n.usuario != "AltModo:%"
+                            where n.forno == forno && n.dataHora >= inicio && n.dataHora <= fim && n.usuario != "ModTermico" && !n.usuario.StartsWith("AltModo:")
                             select n).ToList().OrderBy(p => p.dataHora);
             
             return consulta;
@@ -78,7 +77,7 @@ namespace RalnoTia.Servico.Servicos
             // data is matched as an exact string, so the caller must pass the same text format
             // that is stored.
             var consulta = (from n in _db.Set<NivelTermico>()
-                            where n.forno == forno && n.data == data && n.usuario != "ModTermico" && n.usuario != "AltModo:%"
+                            where n.forno == forno && n.data == data && n.usuario != "ModTermico" && !n.usuario.StartsWith("AltModo:")
                             select n).ToList().OrderBy(p => p.dataHora);
 
             return consulta;
@@ -90,7 +89,7 @@ namespace RalnoTia.Servico.Servicos
         public IEnumerable<NivelTermico> getUtilSemana(DateTime inicio, DateTime fim, int forno)
         {
             var consulta = (from n in _db.Set<NivelTermico>()
-                            where n.forno == forno && n.dataHora >= inicio && n.dataHora <= fim && n.usuario != "ModTermico" && n.usuario != "AltModo:%"
+                            where n.forno == forno && n.dataHora >= inicio && n.dataHora <= fim && n.usuario != "ModTermico" && !n.usuario.StartsWith("AltModo:")
                             select n).ToList().OrderBy(p => p.dataHora);
 
             return consulta;

@@ -150,7 +150,7 @@ namespace RalnoTia.WF.Formularios
                     lista.SetValue(String.Format("{0:0.00}", analise.AnaliseSi), 13, t);
                     lista.SetValue(String.Format("{0:0.00}", analise.AnaliseP), 14, t);
                     lista.SetValue(String.Format("{0:0.00}", analise.AnaliseS), 15, t);
-                    lista.SetValue(String.Format("{0:0.00}", analise.AnaliseS), 16, t);
+                    lista.SetValue(String.Format("{0:0.00}", analise.AnalisePPC), 16, t);
                     lista.SetValue(String.Format("{0:0.00}", analise.AnaliseMnO), 17, t);
                     lista.SetValue(String.Format("{0:0.00}", analise.AnaliseH2), 18, t);
                     lista.SetValue(String.Format("{0:0.00}", analise.AnaliseN2), 19, t);
@@ -245,7 +245,7 @@ namespace RalnoTia.WF.Formularios
                         lista.SetValue(String.Format("{0:0.00}", analise.AnaliseSi), 13, externas);
                         lista.SetValue(String.Format("{0:0.00}", analise.AnaliseP), 14, externas);
                         lista.SetValue(String.Format("{0:0.00}", analise.AnaliseS), 15, externas);
-                        lista.SetValue(String.Format("{0:0.00}", analise.AnaliseS), 16, externas);
+                        lista.SetValue(String.Format("{0:0.00}", analise.AnalisePPC), 16, externas);
                         lista.SetValue(String.Format("{0:0.00}", analise.AnaliseMnO), 17, externas);
                         lista.SetValue(String.Format("{0:0.00}", analise.AnaliseH2), 18, externas);
                         lista.SetValue(String.Format("{0:0.00}", analise.AnaliseN2), 19, externas);

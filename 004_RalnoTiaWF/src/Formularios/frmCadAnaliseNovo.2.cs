@@ -229,9 +229,8 @@ namespace RalnoTia.WF.Formularios
                     }
 
                     // This if/else and the one for "Finos Carvão Vegetal" both set the same
-                    // controls, and the later one wins. So the charcoal panel stays visible only
-                    // when the second check also holds for the node. Reordering or merging these
-                    // blocks changes which panels a node ends up with.
+                    // controls, and the later one wins; it keeps the charcoal panel for both
+                    // charcoal nodes.
                     if (e.Node.Text == "Carvão Vegetal")
                     {
                         pnCarvaoVegetal.Visible = true;
@@ -275,10 +274,7 @@ namespace RalnoTia.WF.Formularios
                         ListaTipos(1, e.Node.Text);
                     }
 
-                    // For the node "Carvão Vegetal" this else branch runs after the block above
-                    // and hides pnCarvaoVegetal and the buttons again. Only "Finos Carvão Vegetal"
-                    // keeps them visible after both blocks run.
-                    if (e.Node.Text == "Finos Carvão Vegetal")
+                    if (e.Node.Text == "Finos Carvão Vegetal" || e.Node.Text == "Carvão Vegetal")
                     {
                         pnGasSup.Visible = true;
                         pnCarvaoVegetal.Visible = true;

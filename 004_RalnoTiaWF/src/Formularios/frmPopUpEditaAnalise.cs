@@ -202,9 +202,9 @@ namespace RalnoTia.WF.Formularios
                 else
                     analise.AnaliseCU = 0;
                 if (!dtlinha.Rows[26][1].ToString().Equals("-"))
-                    analise.AnaliseCU = Convert.ToDouble(dtlinha.Rows[26][1].ToString());
+                    analise.AnaliseBaO = Convert.ToDouble(dtlinha.Rows[26][1].ToString());
                 else
-                    analise.AnaliseCU = 0;
+                    analise.AnaliseBaO = 0;
                 if (!dtlinha.Rows[27][1].ToString().Equals("-"))
                     analise.AnaliseBaO = Convert.ToDouble(dtlinha.Rows[27][1].ToString());
                 else
