@@ -15,7 +15,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public partial class GridBand
     {
-        public GridBand() { Columns = new List<BandedGridColumn>(); Children = new GridBandCollection(); AppearanceHeader = new AppearanceObject(); Visible = true; }
+        public GridBand() { Columns = new GridBandColumnCollection(this); Children = new GridBandCollection(); AppearanceHeader = new AppearanceObject(); Visible = true; }
         public string Name { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; }
@@ -23,11 +23,18 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public bool Visible { get; set; }
         public FixedStyle Fixed { get; set; }
         public AppearanceObject AppearanceHeader { get; private set; }
-        public List<BandedGridColumn> Columns { get; private set; }
+        public GridBandColumnCollection Columns { get; private set; }
         public GridBandCollection Children { get; private set; }
     }
 
     public partial class GridBandCollection : List<GridBand> { }
+
+    public partial class GridBandColumnCollection : List<BandedGridColumn>
+    {
+        private readonly GridBand band;
+        public GridBandColumnCollection(GridBand band) { this.band = band; }
+        public new void Add(BandedGridColumn coluna) { coluna.OwnerBand = band; base.Add(coluna); }
+    }
 
     public partial class BandedGridView : Grid.GridView
     {
