@@ -38,6 +38,13 @@ namespace DevExpress.XtraGrid
                 var view = MainView as ColumnView;
                 if (view != null && CurrentCell != null) view.FocusedRowHandle = CurrentCell.RowIndex;
             };
+            // DataGridView does not resolve a dotted DataPropertyName: the view gives the nested value.
+            CellFormatting += (s, e) =>
+            {
+                var view = MainView as ColumnView;
+                if (view != null && e.RowIndex >= 0 && e.ColumnIndex >= 0 && (Columns[e.ColumnIndex].DataPropertyName ?? "").Contains("."))
+                    e.Value = view.GetRowCellValue(e.RowIndex, Columns[e.ColumnIndex].DataPropertyName);
+            };
         }
 
         public List<BaseView> ViewCollection { get; private set; }
@@ -249,7 +256,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
     /// <summary>Rows are the items of the grid's DataSource, in its order; a row handle is the item's index.
-    /// A column whose FieldName is no member of the rows keeps its values in the view.</summary>
+    /// A dotted FieldName reads a nested property; a column whose FieldName is no member of the rows keeps its values in the view.</summary>
     public partial class ColumnView : BaseView
     {
         private int focusedRowHandle = -1;
@@ -320,6 +327,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (linha == null) return null;
             var prop = Propriedade(fieldName);
             if (prop != null) return prop.GetValue(linha);
+            if (fieldName != null && fieldName.Contains("."))
+                return fieldName.Split('.').Aggregate(linha, (item, campo) => { var p = item == null ? null : TypeDescriptor.GetProperties(item).Find(campo, true); return p == null ? null : p.GetValue(item); });
             object valor;
             return naoVinculados.TryGetValue(Tuple.Create(linha, fieldName), out valor) ? valor : null;
         }
