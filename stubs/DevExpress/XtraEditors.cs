@@ -438,6 +438,13 @@ namespace DevExpress.XtraEditors
     public partial class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl() { Appearance = new AppearanceObject(); }
+
+        /// <summary>The panel hands its children its own colour, whatever transparent colour its form hands down.</summary>
+        public override Color ForeColor
+        {
+            get { return base.ForeColor.A == 0 ? SystemColors.ControlText : base.ForeColor; }
+            set { base.ForeColor = value; }
+        }
         public AppearanceObject Appearance { get; private set; }
         public new BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
