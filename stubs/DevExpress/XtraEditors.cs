@@ -287,10 +287,15 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Opening the calendar of an empty editor gives it the day the calendar shows (Mono
-        /// raises no event when that day is clicked).</summary>
+        /// raises no event when that day is clicked). Mono draws no day whose text is taller than the
+        /// calendar's cells, one font Height high (none in the default font): the calendar's font shrinks till they fit.</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             if (vazio) OnValueChanged(EventArgs.Empty);
+            var fonte = Font;
+            while (TextRenderer.MeasureText("30", fonte).Height > fonte.Height && fonte.Size > 6)
+                fonte = new Font(fonte.FontFamily, fonte.Size - 0.25F, fonte.Style);
+            CalendarFont = fonte;
             base.OnMouseDown(e);
         }
     }
