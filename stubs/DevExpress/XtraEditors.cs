@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -269,7 +270,11 @@ namespace DevExpress.XtraEditors
         protected override void OnValueChanged(EventArgs eventargs)
         {
             if (!definindo) vazio = false;
-            Format = vazio ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
+            // A mask with a time of day ("g", "G") shows and takes the date and the time.
+            var mascara = Properties.Mask.EditMask;
+            var hora = mascara == "g" || mascara == "G";
+            CustomFormat = vazio ? " " : hora ? CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns(mascara[0])[0] : CustomFormat;
+            Format = vazio || hora ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
             base.OnValueChanged(eventargs);
             if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
         }
