@@ -63,6 +63,26 @@ namespace RalnoTia.Tests
         }
 
         [Fact]
+        public void LoteInseridoECanceladoVoltaAConsulta()
+        {
+            using (var tela = Tela.Abrir(new frmCadLote()))
+            {
+                var tab = Tela.Campo<TabControl>(tela, "tab");
+                Tela.Clicar(tela, "btnIncluir");
+                Assert.Equal(2, tab.TabCount);
+                var mensagens = Mensagens.Capturar(() => { Tela.Clicar(tela, "btnCancelar"); Application.DoEvents(); }, DialogResult.Yes);
+                Assert.Contains("Deseja realmente sair do cadastro de Lotes?", string.Join("|", mensagens));
+                Assert.Equal(new[] { "Consulta" }, tab.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
+                Assert.True(tab.SelectedTab.Visible);
+
+                Tela.Clicar(tela, "btnIncluir");
+                Mensagens.Capturar(() => { tab.SelectedIndex = 0; Application.DoEvents(); }, DialogResult.Yes);
+                Assert.Equal(new[] { "Consulta" }, tab.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
+                Assert.True(tab.SelectedTab.Visible);
+            }
+        }
+
+        [Fact]
         public void CorridaCadastradaERepetidaRecusada()
         {
             int dia = new Random().Next(100, 999);

@@ -330,7 +330,9 @@ namespace RalnoTia.WF.Formularios
 
                     if (result == DialogResult.Yes)
                     {
-                        tab.Controls.Remove(tabPage2);
+                        // Cadastro goes once the selection is done: Mono's TabControl still reaches the
+                        // page it leaves after Selecting.
+                        BeginInvoke(new Action(() => tab.Controls.Remove(tabPage2)));
 
                         bdsPrincipal.CancelEdit();
 
