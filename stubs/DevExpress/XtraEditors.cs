@@ -6,6 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -269,7 +270,11 @@ namespace DevExpress.XtraEditors
         protected override void OnValueChanged(EventArgs eventargs)
         {
             if (!definindo) vazio = false;
-            Format = vazio ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
+            // A mask with a time of day ("g", "G") shows and takes the date and the time.
+            var mascara = Properties.Mask.EditMask;
+            var hora = mascara == "g" || mascara == "G";
+            CustomFormat = vazio ? " " : hora ? CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns(mascara[0])[0] : CustomFormat;
+            Format = vazio || hora ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short;
             base.OnValueChanged(eventargs);
             if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
         }
@@ -287,10 +292,15 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Opening the calendar of an empty editor gives it the day the calendar shows (Mono
-        /// raises no event when that day is clicked).</summary>
+        /// raises no event when that day is clicked). Mono draws no day whose text is taller than the
+        /// calendar's cells, one font Height high (none in the default font): the calendar's font shrinks till they fit.</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             if (vazio) OnValueChanged(EventArgs.Empty);
+            var fonte = Font;
+            while (TextRenderer.MeasureText("30", fonte).Height > fonte.Height && fonte.Size > 6)
+                fonte = new Font(fonte.FontFamily, fonte.Size - 0.25F, fonte.Style);
+            CalendarFont = fonte;
             base.OnMouseDown(e);
         }
     }
@@ -438,6 +448,13 @@ namespace DevExpress.XtraEditors
     public partial class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl() { Appearance = new AppearanceObject(); }
+
+        /// <summary>The panel hands its children its own colour, whatever transparent colour its form hands down.</summary>
+        public override Color ForeColor
+        {
+            get { return base.ForeColor.A == 0 ? SystemColors.ControlText : base.ForeColor; }
+            set { base.ForeColor = value; }
+        }
         public AppearanceObject Appearance { get; private set; }
         public new BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
