@@ -44,6 +44,12 @@ namespace DevExpress.XtraGrid
                 var view = MainView as ColumnView;
                 if (view != null && e.RowIndex >= 0 && e.ColumnIndex >= 0 && (Columns[e.ColumnIndex].DataPropertyName ?? "").Contains("."))
                     e.Value = view.GetRowCellValue(e.RowIndex, Columns[e.ColumnIndex].DataPropertyName);
+                // A double with no format shows as on .NET Framework (15 significant digits), not in Mono's round-trip form.
+                if (e.Value is double && string.IsNullOrEmpty(e.CellStyle.Format))
+                {
+                    e.Value = ((double)e.Value).ToString("G15", e.CellStyle.FormatProvider);
+                    e.FormattingApplied = true;
+                }
             };
         }
 
@@ -97,13 +103,15 @@ namespace DevExpress.XtraGrid
             get { return linhasEnumeradas ?? (dataSource == null ? null : ListBindingHelper.GetList(dataSource, DataMember) as IList); }
         }
 
-        /// <summary>One DataGridView column for each visible column of the view; the data's own columns
-        /// when the view defines none.</summary>
+        /// <summary>One DataGridView column for each visible column of the view (not of a hidden band),
+        /// sortable unless the column or the view forbids it; the data's own columns when the view defines none.</summary>
         internal void MontaColunas()
         {
             var view = MainView as ColumnView;
             if (view == null) return;
-            var visiveis = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            var grade = view as Views.Grid.GridView;
+            var visiveis = view.Columns.Where(c => c.Visible && !(c is Views.BandedGrid.BandedGridColumn b && b.OwnerBand != null && !b.OwnerBand.Visible))
+                .OrderBy(c => c.VisibleIndex).ToList();
             AutoGenerateColumns = visiveis.Count == 0;
             if (visiveis.Count == 0) return;
             Columns.Clear();
@@ -114,7 +122,28 @@ namespace DevExpress.XtraGrid
                     DataPropertyName = coluna.FieldName,
                     HeaderText = coluna.Caption ?? coluna.FieldName,
                     ReadOnly = !coluna.OptionsColumn.AllowEdit,
+                    SortMode = coluna.OptionsColumn.AllowSort == DefaultBoolean.Default ? (grade == null || grade.OptionsCustomization.AllowSort
+                        ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable)
+                        : coluna.OptionsColumn.AllowSort == DefaultBoolean.True ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable,
+                    Tag = coluna,
                 });
+            Larguras();
+        }
+
+        /// <summary>With the view's ColumnAutoWidth the visible columns share the grid's width in proportion to
+        /// their Width; without it each is as wide as its Width. A column with no Width counts as 75.</summary>
+        internal void Larguras()
+        {
+            var view = MainView as Views.Grid.GridView;
+            if (view == null) return;
+            foreach (DataGridViewColumn c in Columns)
+            {
+                var coluna = c.Tag as GridColumn;
+                if (coluna == null) continue;
+                var largura = coluna.Width > 0 ? coluna.Width : 75;
+                c.AutoSizeMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.None;
+                if (view.OptionsView.ColumnAutoWidth) c.FillWeight = largura; else c.Width = largura;
+            }
         }
 
         public void BeginInit() { }
@@ -129,7 +158,7 @@ namespace DevExpress.XtraGrid.Columns
 
     public partial class OptionsColumn
     {
-        public OptionsColumn() { AllowEdit = true; AllowFocus = true; }
+        public OptionsColumn() { AllowEdit = true; AllowFocus = true; AllowSort = DefaultBoolean.Default; }
         public bool AllowEdit { get; set; }
         public bool AllowFocus { get; set; }
         public bool ReadOnly { get; set; }
@@ -155,7 +184,8 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public string Caption { get; set; }
         public string FieldName { get; set; }
-        public int Width { get; set; }
+        public int Width { get { return width; } set { width = value; if (View != null && View.GridControl != null) View.GridControl.Larguras(); } }
+        private int width;
         public int MinWidth { get; set; }
         public AppearanceObject AppearanceCell { get; private set; }
         public AppearanceObject AppearanceHeader { get; private set; }
@@ -396,6 +426,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridOptionsCustomization
     {
+        public GridOptionsCustomization() { AllowSort = true; }
         public bool AllowColumnMoving { get; set; }
         public bool AllowColumnResizing { get; set; }
         public bool AllowFilter { get; set; }
@@ -412,6 +443,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public partial class GridOptionsView
     {
+        public GridOptionsView() { ColumnAutoWidth = true; }
         public bool ShowGroupPanel { get; set; }
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowIndicator { get; set; }
