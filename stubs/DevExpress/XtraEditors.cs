@@ -328,6 +328,12 @@ namespace DevExpress.XtraEditors
             set { var i = Items.IndexOf(value); if (i >= 0) SelectedIndex = i; else Text = Convert.ToString(value); }
         }
 
+        /// <summary>Text that is none of the items leaves none chosen (Mono keeps the one chosen before).</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { if (FindStringExact(value) < 0) SelectedIndex = -1; base.Text = value; }
+        }
 
         protected override void OnTextChanged(EventArgs e)
         {

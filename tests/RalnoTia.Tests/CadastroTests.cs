@@ -79,6 +79,27 @@ namespace RalnoTia.Tests
                 Mensagens.Capturar(() => { tab.SelectedIndex = 0; Application.DoEvents(); }, DialogResult.Yes);
                 Assert.Equal(new[] { "Consulta" }, tab.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
                 Assert.True(tab.SelectedTab.Visible);
+
+                // "No", through Cancelar or the tab, stays in Cadastro with the lot being entered, which can then be saved.
+                int codigo = new Random().Next(100000, 999999);
+                Tela.Clicar(tela, "btnIncluir");
+                Tela.Campo<TextEdit>(tela, "txtCodigoLoteUsina").Text = codigo.ToString();
+                foreach (Action sair in new Action[] { () => Tela.Clicar(tela, "btnCancelar"), () => tab.SelectedIndex = 0 })
+                {
+                    mensagens = Mensagens.Capturar(() => { sair(); Application.DoEvents(); }, DialogResult.No);
+                    Assert.Contains("Deseja realmente sair do cadastro de Lotes?", Assert.Single(mensagens));
+                    Assert.Equal(new[] { "Consulta", "Cadastro" }, tab.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray());
+                    Assert.Equal("Cadastro", tab.SelectedTab.Text);
+                    Assert.True(tab.SelectedTab.Visible);
+                    Assert.False(tab.TabPages[0].Visible);
+                    Assert.Equal(0, ((Lote)Tela.Campo<BindingSource>(tela, "bdsPrincipal").Current).Id);
+                    Assert.Equal(codigo.ToString(), Tela.Campo<TextEdit>(tela, "txtCodigoLoteUsina").Text);
+                }
+                Tela.Campo<TextEdit>(tela, "txtCodigoMateriaPrima").Text = codigo.ToString();
+                Tela.Campo<TextEdit>(tela, "txtCodigoLoteFornecedor").Text = "12";
+                Tela.Campo<TextEdit>(tela, "txtPesoFornecedor").Text = "30";
+                Assert.Contains("Lote salvo com Sucesso!", string.Join("|", Mensagens.Capturar(() => Tela.Clicar(tela, "btnSalvar"))));
+                Assert.Equal(codigo, new LoteService(Sessao.RetornaConexaoBD()).ListaLotesByMaterial(codigo).Single().CodigoLoteUsina);
             }
         }
 

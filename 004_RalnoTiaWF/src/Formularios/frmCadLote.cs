@@ -170,11 +170,15 @@ namespace RalnoTia.WF.Formularios
         /// </summary>
         private void btnCancelar_Click(object sender, EventArgs e)
         {
+            tab.SelectedIndex = 0;
+
+            // "No" to leaving Cadastro (tab_Selecting) keeps it, with the lot being entered.
+            if (tab.SelectedIndex != 0)
+                return;
+
             bdsPrincipal.CancelEdit();
 
             CarregarDadosDecrescente();
-
-            tab.SelectedIndex = 0;
 
             tab.Controls.Remove(tabPage2);
         }
@@ -342,7 +346,11 @@ namespace RalnoTia.WF.Formularios
                     }
                     else
                     {
-                        tab.SelectTab(1);
+                        // Cancelling keeps Cadastro and the lot being entered; selecting it again here
+                        // would leave Mono's TabControl with Cadastro's header over Consulta's page, and
+                        // Mono repaints no header after a cancel (it drew Consulta's behind the question).
+                        e.Cancel = true;
+                        tab.Invalidate();
                     }
                 }
 
