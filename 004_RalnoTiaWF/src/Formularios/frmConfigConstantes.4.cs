@@ -1885,8 +1885,8 @@ namespace RalnoTia.WF.Formularios
             this.BtnSalvarAlarmes.ToolTip = "Salvar cadastro";
             this.BtnSalvarAlarmes.ToolTipTitle = "Salvar";
             this.BtnSalvarAlarmes.Click += new System.EventHandler(this.BtnSalvarAlarmes_Click);
-            base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-            base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            base.AutoScaleDimensions = new System.Drawing.SizeF(96f, 96f);
+            base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.White;
             base.ClientSize = new System.Drawing.Size(1127, 627);
             base.ControlBox = false;
