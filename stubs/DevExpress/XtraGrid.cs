@@ -122,9 +122,8 @@ namespace DevExpress.XtraGrid
                     DataPropertyName = coluna.FieldName,
                     HeaderText = coluna.Caption ?? coluna.FieldName,
                     ReadOnly = !coluna.OptionsColumn.AllowEdit,
-                    SortMode = coluna.OptionsColumn.AllowSort == DefaultBoolean.Default ? (grade == null || grade.OptionsCustomization.AllowSort
-                        ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable)
-                        : coluna.OptionsColumn.AllowSort == DefaultBoolean.True ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable,
+                    SortMode = (coluna.OptionsColumn.AllowSort == DefaultBoolean.Default ? grade == null || grade.OptionsCustomization.AllowSort
+                        : coluna.OptionsColumn.AllowSort == DefaultBoolean.True) ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable,
                     Tag = coluna,
                 });
             Larguras();
