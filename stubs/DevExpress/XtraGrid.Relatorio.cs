@@ -122,7 +122,8 @@ namespace DevExpress.XtraGrid.Columns
         public HeaderObjectImageOptions ImageOptions { get { return imageOptions; } }
         public Data.UnboundColumnType UnboundType { get; set; }
         public bool ShowUnboundExpressionMenu { get; set; }
-        public void BestFit() { }
+        /// <summary>Gives the column the width that shows its caption and cells.</summary>
+        public void BestFit() { Width = GetBestWidth(); }
     }
 
     public partial class GridColumnCollection

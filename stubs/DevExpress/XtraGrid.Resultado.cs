@@ -1,6 +1,6 @@
 // Stand-in for DevExpress (not served by any registry): the grid members used by the model results,
 // the index summary and the slag forms, added to the XtraGrid stand-in. A banded view's columns are
-// BandedGridColumns, and the grid heads each one with its band's caption above its own. When rows come
+// BandedGridColumns, and the grid heads them with their bands' captions, one row for each level of bands. When rows come
 // to a bound list that had none, the view focuses the first (raising FocusedRowChanged). Print and
 // painting settings are kept and not used; custom-drawn cells draw nothing.
 using System;
@@ -87,23 +87,84 @@ namespace DevExpress.XtraGrid
                 view.FocaPrimeiraLinha();
         }
 
-        /// <summary>A banded column is headed by its band's caption above its own. A cell shows its value
-        /// in the numeric DisplayFormat of its column.</summary>
+        /// <summary>A cell shows its value in the numeric or date DisplayFormat of its column.</summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             base.OnColumnAdded(e);
             var columnView = MainView as ColumnView;
             var formato = columnView == null ? null : columnView.Columns.ColumnByFieldName(e.Column.DataPropertyName);
-            if (formato != null && formato.DisplayFormat.FormatType == FormatType.Numeric && !string.IsNullOrEmpty(formato.DisplayFormat.FormatString))
+            if (formato != null && (formato.DisplayFormat.FormatType == FormatType.Numeric || formato.DisplayFormat.FormatType == FormatType.DateTime) && !string.IsNullOrEmpty(formato.DisplayFormat.FormatString))
                 e.Column.DefaultCellStyle.Format = formato.DisplayFormat.FormatString.Replace("{0:", "").Replace("}", "");
-            var view = MainView as BandedGridView;
-            var coluna = view == null ? null : view.Columns.ColumnByFieldName(e.Column.DataPropertyName) as BandedGridColumn;
-            if (coluna != null && coluna.OwnerBand != null && !string.IsNullOrEmpty(coluna.OwnerBand.Caption))
+        }
+
+        private int niveisDeBandas;
+        private int AlturaDaBanda { get { return (ColumnHeadersDefaultCellStyle.Font ?? Font).Height + 6; } }
+
+        /// <summary>The bands that hold a banded column, from the top band down to its own.</summary>
+        private static List<GridBand> Bandas(BandedGridView view, DataGridViewColumn coluna)
+        {
+            var bandas = new List<GridBand>();
+            var banded = coluna.Tag as BandedGridColumn;
+            for (var banda = banded == null ? null : banded.OwnerBand; banda != null; banda = Pai(view.Bands, banda)) bandas.Insert(0, banda);
+            return bandas;
+        }
+
+        private static GridBand Pai(IEnumerable<GridBand> bandas, GridBand filha)
+        {
+            foreach (var banda in bandas)
             {
-                e.Column.HeaderText = coluna.OwnerBand.Caption + Environment.NewLine + e.Column.HeaderText;
-                ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
-                ColumnHeadersHeight = Math.Max(ColumnHeadersHeight, 2 * Font.Height + 8);
+                if (banda.Children.Contains(filha)) return banda;
+                var pai = Pai(banda.Children, filha);
+                if (pai != null) return pai;
             }
+            return null;
+        }
+
+        /// <summary>A banded view's headers leave a row above the columns' own captions for each level of bands.</summary>
+        internal void EspacoDasBandas()
+        {
+            var view = MainView as BandedGridView;
+            niveisDeBandas = view == null ? 0 : Columns.Cast<DataGridViewColumn>().Select(c => Bandas(view, c).Count).DefaultIfEmpty(0).Max();
+            if (niveisDeBandas == 0) return;
+            ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
+            ColumnHeadersHeight = Math.Max(ColumnHeadersHeight, niveisDeBandas * AlturaDaBanda + 2 * Font.Height + 8);
+        }
+
+        /// <summary>Under the bands' rows, a column's header shows its own caption.</summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (niveisDeBandas == 0 || e.RowIndex != -1 || e.ColumnIndex < 0 || e.Handled) return;
+            e.PaintBackground(e.CellBounds, false);
+            var area = Rectangle.FromLTRB(e.CellBounds.Left, e.CellBounds.Top + niveisDeBandas * AlturaDaBanda, e.CellBounds.Right, e.CellBounds.Bottom);
+            TextRenderer.DrawText(e.Graphics, Convert.ToString(e.Value), e.CellStyle.Font ?? Font, area, SystemColors.ControlText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
+            e.Handled = true;
+        }
+
+        /// <summary>Each band's caption shows once, over the columns it holds.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            var view = MainView as BandedGridView;
+            if (view == null || niveisDeBandas == 0 || !ColumnHeadersVisible) return;
+            var colunas = Columns.Cast<DataGridViewColumn>().Where(c => c.Displayed).OrderBy(c => c.DisplayIndex).ToList();
+            var bandas = colunas.Select(c => Bandas(view, c)).ToList();
+            var fonte = ColumnHeadersDefaultCellStyle.Font ?? Font;
+            for (int nivel = 0; nivel < niveisDeBandas; nivel++)
+                for (int i = 0, j; i < colunas.Count; i = j)
+                {
+                    var banda = nivel < bandas[i].Count ? bandas[i][nivel] : null;
+                    for (j = i + 1; j < colunas.Count && (nivel < bandas[j].Count ? bandas[j][nivel] : null) == banda; j++) { }
+                    if (banda == null) continue;
+                    var inicio = GetColumnDisplayRectangle(colunas[i].Index, false);
+                    var fim = GetColumnDisplayRectangle(colunas[j - 1].Index, false);
+                    var area = new Rectangle(inicio.Left, nivel * AlturaDaBanda, fim.Right - inicio.Left, AlturaDaBanda);
+                    e.Graphics.FillRectangle(SystemBrushes.Control, area);
+                    e.Graphics.DrawRectangle(SystemPens.ControlDark, area.X, area.Y, area.Width - 1, area.Height - 1);
+                    TextRenderer.DrawText(e.Graphics, banda.Caption, fonte, area, SystemColors.ControlText,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                }
         }
     }
 }
@@ -141,8 +202,18 @@ namespace DevExpress.XtraGrid.Columns
 {
     public partial class GridColumn
     {
-        /// <summary>The width the column has, at least its MinWidth.</summary>
-        public int GetBestWidth() { return Math.Max(Width, MinWidth); }
+        /// <summary>The width that shows the column's caption and the text of its cells, at least its MinWidth.</summary>
+        public int GetBestWidth()
+        {
+            var grade = View == null ? null : View.GridControl;
+            if (grade == null) return Math.Max(Width, MinWidth);
+            var largura = TextRenderer.MeasureText(Caption ?? FieldName ?? "", grade.ColumnHeadersDefaultCellStyle.Font ?? grade.Font).Width;
+            var coluna = grade.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == this);
+            if (coluna != null)
+                foreach (DataGridViewRow linha in grade.Rows)
+                    largura = Math.Max(largura, TextRenderer.MeasureText(Convert.ToString(linha.Cells[coluna.Index].FormattedValue), grade.Font).Width);
+            return Math.Max(largura + 12, MinWidth);
+        }
     }
 }
 

@@ -103,14 +103,15 @@ namespace DevExpress.XtraGrid
             get { return linhasEnumeradas ?? (dataSource == null ? null : ListBindingHelper.GetList(dataSource, DataMember) as IList); }
         }
 
-        /// <summary>One DataGridView column for each visible column of the view (not of a hidden band),
+        /// <summary>One DataGridView column for each visible column of the view (in a banded view, of a visible band),
         /// sortable unless the column or the view forbids it; the data's own columns when the view defines none.</summary>
         internal void MontaColunas()
         {
             var view = MainView as ColumnView;
             if (view == null) return;
             var grade = view as Views.Grid.GridView;
-            var visiveis = view.Columns.Where(c => c.Visible && !(c is Views.BandedGrid.BandedGridColumn b && b.OwnerBand != null && !b.OwnerBand.Visible))
+            var bandas = view as Views.BandedGrid.BandedGridView;
+            var visiveis = view.Columns.Where(c => c.Visible && !(c is Views.BandedGrid.BandedGridColumn b && (b.OwnerBand == null ? bandas != null && bandas.Bands.Count > 0 : !b.OwnerBand.Visible)))
                 .OrderBy(c => c.VisibleIndex).ToList();
             AutoGenerateColumns = visiveis.Count == 0;
             if (visiveis.Count == 0) return;
@@ -127,10 +128,12 @@ namespace DevExpress.XtraGrid
                     Tag = coluna,
                 });
             Larguras();
+            EspacoDasBandas();
         }
 
         /// <summary>With the view's ColumnAutoWidth the visible columns share the grid's width in proportion to
-        /// their Width; without it each is as wide as its Width. A column with no Width counts as 75.</summary>
+        /// their Width; without it each is as wide as its Width. A column with no Width counts as 75, and none is
+        /// narrower than its MinWidth.</summary>
         internal void Larguras()
         {
             var view = MainView as Views.Grid.GridView;
@@ -139,7 +142,8 @@ namespace DevExpress.XtraGrid
             {
                 var coluna = c.Tag as GridColumn;
                 if (coluna == null) continue;
-                var largura = coluna.Width > 0 ? coluna.Width : 75;
+                var largura = Math.Max(coluna.Width > 0 ? coluna.Width : 75, coluna.MinWidth);
+                c.MinimumWidth = Math.Max(coluna.MinWidth, 2);
                 c.AutoSizeMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.None;
                 if (view.OptionsView.ColumnAutoWidth) c.FillWeight = largura; else c.Width = largura;
             }
@@ -185,7 +189,8 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get; set; }
         public int Width { get { return width; } set { width = value; if (View != null && View.GridControl != null) View.GridControl.Larguras(); } }
         private int width;
-        public int MinWidth { get; set; }
+        public int MinWidth { get { return minWidth; } set { minWidth = value; if (View != null && View.GridControl != null) View.GridControl.Larguras(); } }
+        private int minWidth;
         public AppearanceObject AppearanceCell { get; private set; }
         public AppearanceObject AppearanceHeader { get; private set; }
         public OptionsColumn OptionsColumn { get; private set; }

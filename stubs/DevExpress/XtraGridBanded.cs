@@ -42,5 +42,9 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBandCollection Bands { get; private set; }
     }
 
-    public partial class AdvBandedGridView : BandedGridView { }
+    /// <summary>An advanced banded view lays its columns out by their widths unless told to fit them (ColumnAutoWidth is false by default).</summary>
+    public partial class AdvBandedGridView : BandedGridView
+    {
+        public AdvBandedGridView() { OptionsView.ColumnAutoWidth = false; }
+    }
 }
