@@ -1473,8 +1473,8 @@ namespace RalnoTia.WF.Formularios
             // 
             // frmResultadoModelo
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(1138, 714);
             this.Controls.Add(this.pnVisible);
             this.Controls.Add(this.panel1);

@@ -1048,8 +1048,8 @@ namespace RalnoTia.WF.Formularios {
             // 
             // frmResultadoModeloHist
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(1138, 714);
             this.Controls.Add(this.tabResultadoModelo);
             this.Controls.Add(this.panel4);
