@@ -109,6 +109,15 @@ namespace Microsoft.Reporting.WinForms
                 AutoGenerateColumns = true,
             };
             tabela.MouseMove += (s, e) => OnMouseMove(e);
+            // A double shows as on .NET Framework (15 significant digits), not in Mono's round-trip form.
+            tabela.CellFormatting += (s, e) =>
+            {
+                if (e.Value is double)
+                {
+                    e.Value = ((double)e.Value).ToString("G15", e.CellStyle.FormatProvider);
+                    e.FormattingApplied = true;
+                }
+            };
             Controls.Add(tabela);
         }
 
