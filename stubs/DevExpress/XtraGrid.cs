@@ -147,6 +147,7 @@ namespace DevExpress.XtraGrid
                 c.AutoSizeMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.None;
                 if (view.OptionsView.ColumnAutoWidth) c.FillWeight = largura; else c.Width = largura;
             }
+            PerformLayout();
         }
 
         public void BeginInit() { }
