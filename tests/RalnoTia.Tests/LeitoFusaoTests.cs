@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -258,7 +259,18 @@ namespace RalnoTia.Tests
                 var escoria = View(tela, "gcEscoria");
                 double minerio = Minerio(tela), volume = Valor(escoria, 8);
 
-                Parametros(tela, new Dictionary<string, double> { { "Rendimento Fe", 95 }, { "Carvão Vegetal", 900 }, { "Coque Petróleo", 50 } });
+                // A click on the Valor header first: each value still lands in the row it is typed into.
+                ComDialogo<fmrPopUpParametrosLeito>(() => Tela.Clicar(tela, "btParametrosLeito"), dialogo =>
+                {
+                    var parametros = View(dialogo, "gcParametros");
+                    var linhas = new[] { "Rendimento Fe", "Carvão Vegetal", "Coque Petróleo" }.Select(p => Linha(parametros, "parametro", p)).ToList();
+                    typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tela.Campo<GridControl>(dialogo, "gcParametros"),
+                        new object[] { new DataGridViewCellMouseEventArgs(1, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                    parametros.SetRowCellValue(linhas[0], "valor", 95.0);
+                    parametros.SetRowCellValue(linhas[1], "valor", 900.0);
+                    parametros.SetRowCellValue(linhas[2], "valor", 50.0);
+                    Tela.Clicar(dialogo, "btAplicar");
+                });
 
                 var componentes = View(tela, "gridComponentesCarga");
                 Assert.Equal(900, Convert.ToDouble(componentes.GetRowCellValue(Linha(componentes, "nomeMateriaPrima", "Carvão Vegetal"), "consumoEspecifico")));

@@ -44,6 +44,7 @@ namespace RalnoTia.WF.Formularios.PopUp
             this.colUnidade});
             this.gvParametros.GridControl = this.gcParametros;
             this.gvParametros.Name = "gvParametros";
+            this.gvParametros.OptionsCustomization.AllowSort = false;
             this.gvParametros.OptionsView.ShowGroupPanel = false;
             this.gvParametros.OptionsView.ShowIndicator = false;
             // 
