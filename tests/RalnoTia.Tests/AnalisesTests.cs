@@ -62,6 +62,13 @@ namespace RalnoTia.Tests
             arvore.SelectedNode = Nos(arvore.Nodes).First(n => n.Text == no);
         }
 
+        /// <summary>What the user sees at the middle of the named control: the topmost visible control of its parent there.</summary>
+        private static Control Visto(Form tela, string nome)
+        {
+            var controle = Tela.Campo<Control>(tela, nome);
+            return controle.Parent.GetChildAtPoint(controle.Location + new System.Drawing.Size(controle.Width / 2, controle.Height / 2), GetChildAtPointSkip.Invisible);
+        }
+
         private static string Clica(Form tela, string botao, DialogResult resposta = DialogResult.OK)
         {
             return string.Join("|", Mensagens.Capturar(() => Tela.Clicar(tela, botao), resposta));
@@ -144,7 +151,10 @@ namespace RalnoTia.Tests
             var dia = DateTime.Today.AddDays(-1);
             using (var tela = Tela.Abrir(new frmCadAnaliseNovo()))
             {
+                // Straight after Carvão Vegetal, whose grid the charcoal node shows over the tap panel.
+                Seleciona(tela, "Carvão Vegetal");
                 Seleciona(tela, "Ferro Gusa");
+                Assert.Equal("pnCorrida2", Visto(tela, "pnCorrida2").Name);
                 Assert.Contains("Favor inserir informações de Data, Corrida e Forno.", Clica(tela, "btnSalvarCorrida"));
 
                 Tela.Campo<DateEdit>(tela, "dtDe").EditValue = dia;
@@ -174,7 +184,9 @@ namespace RalnoTia.Tests
             var forno = NovoForno();
             using (var tela = Tela.Abrir(new frmCadAnaliseNovo()))
             {
+                Seleciona(tela, "Carvão Vegetal");
                 Seleciona(tela, "Escória");
+                Assert.Equal("pnCorrida2", Visto(tela, "pnCorrida2").Name);
                 Tela.Campo<DateEdit>(tela, "dtDe").EditValue = DateTime.Today;
                 Tela.Campo<TextEdit>(tela, "txtNumCorridaDia").Text = "8";
                 Tela.Campo<LookUpEdit>(tela, "cbForno").Text = forno.Descricao;

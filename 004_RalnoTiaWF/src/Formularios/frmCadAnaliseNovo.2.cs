@@ -49,6 +49,7 @@ namespace RalnoTia.WF.Formularios
                 pnCorrida2.Visible = true;
                 pnInicioTop.Visible = true;
                 panel3.Visible = true;
+                pnCarvaoVegetal.Visible = false;
 
                 // Ferro Gusa and Escória share cbForno and lblforno and move them to different
                 // spots. Each branch has to set both Location and Visible, or the controls keep
