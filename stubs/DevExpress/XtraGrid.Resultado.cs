@@ -98,6 +98,8 @@ namespace DevExpress.XtraGrid
         }
 
         private int niveisDeBandas;
+        /// <summary>Each grid column's bands, found when the columns are made rather than at every paint.</summary>
+        private Dictionary<DataGridViewColumn, List<GridBand>> bandasDasColunas;
         private int AlturaDaBanda { get { return (ColumnHeadersDefaultCellStyle.Font ?? Font).Height + 6; } }
 
         /// <summary>The bands that hold a banded column, from the top band down to its own.</summary>
@@ -124,7 +126,8 @@ namespace DevExpress.XtraGrid
         internal void EspacoDasBandas()
         {
             var view = MainView as BandedGridView;
-            niveisDeBandas = view == null ? 0 : Columns.Cast<DataGridViewColumn>().Select(c => Bandas(view, c).Count).DefaultIfEmpty(0).Max();
+            bandasDasColunas = Columns.Cast<DataGridViewColumn>().ToDictionary(c => c, c => view == null ? new List<GridBand>() : Bandas(view, c));
+            niveisDeBandas = bandasDasColunas.Values.Select(b => b.Count).DefaultIfEmpty(0).Max();
             if (niveisDeBandas == 0) return;
             ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
             ColumnHeadersHeight = Math.Max(ColumnHeadersHeight, niveisDeBandas * AlturaDaBanda + 2 * Font.Height + 8);
@@ -146,10 +149,10 @@ namespace DevExpress.XtraGrid
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            var view = MainView as BandedGridView;
-            if (view == null || niveisDeBandas == 0 || !ColumnHeadersVisible) return;
+            if (niveisDeBandas == 0 || !ColumnHeadersVisible) return;
             var colunas = Columns.Cast<DataGridViewColumn>().Where(c => c.Displayed).OrderBy(c => c.DisplayIndex).ToList();
-            var bandas = colunas.Select(c => Bandas(view, c)).ToList();
+            List<GridBand> semBandas = new List<GridBand>(), doGrupo;
+            var bandas = colunas.Select(c => bandasDasColunas.TryGetValue(c, out doGrupo) ? doGrupo : semBandas).ToList();
             var fonte = ColumnHeadersDefaultCellStyle.Font ?? Font;
             for (int nivel = 0; nivel < niveisDeBandas; nivel++)
                 for (int i = 0, j; i < colunas.Count; i = j)
