@@ -100,7 +100,8 @@ namespace DevExpress.XtraGrid
         private int niveisDeBandas;
         /// <summary>Each grid column's bands, found when the columns are made rather than at every paint.</summary>
         private Dictionary<DataGridViewColumn, List<GridBand>> bandasDasColunas;
-        private int AlturaDaBanda { get { return (ColumnHeadersDefaultCellStyle.Font ?? Font).Height + 6; } }
+        /// <summary>The height of each level of bands.</summary>
+        private int[] alturasDasBandas = new int[0];
 
         /// <summary>The bands that hold a banded column, from the top band down to its own.</summary>
         private static List<GridBand> Bandas(BandedGridView view, DataGridViewColumn coluna)
@@ -128,9 +129,42 @@ namespace DevExpress.XtraGrid
             var view = MainView as BandedGridView;
             bandasDasColunas = Columns.Cast<DataGridViewColumn>().ToDictionary(c => c, c => view == null ? new List<GridBand>() : Bandas(view, c));
             niveisDeBandas = bandasDasColunas.Values.Select(b => b.Count).DefaultIfEmpty(0).Max();
+            AlturaDosCabecalhos();
+        }
+
+        /// <summary>Each level of bands is as high as its tallest caption, wrapped over the band's columns where the
+        /// band's header asks for it; under them the column captions get the lines the most wrapped of them needs.</summary>
+        private void AlturaDosCabecalhos()
+        {
             if (niveisDeBandas == 0) return;
+            var fonte = ColumnHeadersDefaultCellStyle.Font ?? Font;
+            var colunas = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && bandasDasColunas.ContainsKey(c)).ToList();
+            alturasDasBandas = Enumerable.Range(0, niveisDeBandas).Select(nivel => colunas.Where(c => nivel < bandasDasColunas[c].Count)
+                .GroupBy(c => bandasDasColunas[c][nivel]).Select(g => AlturaDoTexto(g.Key.Caption, fonte, g.Sum(c => c.Width),
+                    g.Key.AppearanceHeader.TextOptions.WordWrap == WordWrap.Wrap)).DefaultIfEmpty(fonte.Height).Max() + 6).ToArray();
             ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
-            ColumnHeadersHeight = Math.Max(ColumnHeadersHeight, niveisDeBandas * AlturaDaBanda + 2 * Font.Height + 8);
+            ColumnHeadersHeight = alturasDasBandas.Sum() + colunas.Select(c => AlturaDoTexto(c.HeaderText, fonte, c.Width, true)).DefaultIfEmpty(fonte.Height).Max() + 8;
+        }
+
+        /// <summary>The height of a text on one line, or wrapped at its spaces (a word wider than the space stays whole, cut).</summary>
+        private static int AlturaDoTexto(string texto, Font fonte, int largura, bool quebra)
+        {
+            if (!quebra) return fonte.Height;
+            largura = (texto ?? "").Split(' ').Max(palavra => Math.Max(TextRenderer.MeasureText(palavra, fonte).Width, largura));
+            return TextRenderer.MeasureText(texto ?? "", fonte, new Size(largura, 1000), TextFormatFlags.WordBreak).Height;
+        }
+
+        /// <summary>Rows are as high as DevExpress draws them, the text and 3 px above and below it.</summary>
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            RowTemplate.Height = Font.Height + 6;
+        }
+
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnWidthChanged(e);
+            AlturaDosCabecalhos();
         }
 
         /// <summary>Under the bands' rows, a column's header shows its own caption.</summary>
@@ -139,7 +173,7 @@ namespace DevExpress.XtraGrid
             base.OnCellPainting(e);
             if (niveisDeBandas == 0 || e.RowIndex != -1 || e.ColumnIndex < 0 || e.Handled) return;
             e.PaintBackground(e.CellBounds, false);
-            var area = Rectangle.FromLTRB(e.CellBounds.Left, e.CellBounds.Top + niveisDeBandas * AlturaDaBanda, e.CellBounds.Right, e.CellBounds.Bottom);
+            var area = Rectangle.FromLTRB(e.CellBounds.Left, e.CellBounds.Top + alturasDasBandas.Sum(), e.CellBounds.Right, e.CellBounds.Bottom);
             TextRenderer.DrawText(e.Graphics, Convert.ToString(e.Value), e.CellStyle.Font ?? Font, area, SystemColors.ControlText,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
             e.Handled = true;
@@ -162,11 +196,12 @@ namespace DevExpress.XtraGrid
                     if (banda == null) continue;
                     var inicio = GetColumnDisplayRectangle(colunas[i].Index, false);
                     var fim = GetColumnDisplayRectangle(colunas[j - 1].Index, false);
-                    var area = new Rectangle(inicio.Left, nivel * AlturaDaBanda, fim.Right - inicio.Left, AlturaDaBanda);
+                    var area = new Rectangle(inicio.Left, alturasDasBandas.Take(nivel).Sum(), fim.Right - inicio.Left, alturasDasBandas[nivel]);
                     e.Graphics.FillRectangle(SystemBrushes.Control, area);
                     e.Graphics.DrawRectangle(SystemPens.ControlDark, area.X, area.Y, area.Width - 1, area.Height - 1);
                     TextRenderer.DrawText(e.Graphics, banda.Caption, fonte, area, SystemColors.ControlText,
-                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis
+                        | (banda.AppearanceHeader.TextOptions.WordWrap == WordWrap.Wrap ? TextFormatFlags.WordBreak : 0));
                 }
         }
     }

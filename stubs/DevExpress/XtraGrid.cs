@@ -27,6 +27,7 @@ namespace DevExpress.XtraGrid
             AutoGenerateColumns = false;
             AllowUserToAddRows = false;
             RowHeadersVisible = false;
+            RowTemplate.Height = Font.Height + 6;
             CellValueChanged += (s, e) =>
             {
                 var view = MainView as ColumnView;
