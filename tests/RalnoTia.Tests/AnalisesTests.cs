@@ -248,6 +248,10 @@ namespace RalnoTia.Tests
             var dia = DateTime.Today.AddDays(-new Random().Next(10, 3000));
             using (var tela = Tela.Abrir(new frmCadAnaliseNovo()))
             {
+                // A root node after the charcoal one leaves no charcoal date or buttons to act on a hidden grid.
+                Seleciona(tela, "Finos Carvão Vegetal");
+                Seleciona(tela, "Matérias Primas");
+                Assert.False(Tela.Campo<Control>(tela, "pnGasSup").Visible);
                 Seleciona(tela, "Finos Carvão Vegetal");
                 Tela.Campo<DateEdit>(tela, "dtAnaliseGas").EditValue = dia;
                 Assert.Contains("Análise de Carvão adicionda, favor inserir as informações.", Clica(tela, "btAdicionarAnalise", DialogResult.Yes));

@@ -50,6 +50,7 @@ namespace RalnoTia.WF.Formularios
                 pnInicioTop.Visible = true;
                 panel3.Visible = true;
                 pnCarvaoVegetal.Visible = false;
+                pnGasSup.Visible = false;
 
                 // Ferro Gusa and Escória share cbForno and lblforno and move them to different
                 // spots. Each branch has to set both Location and Visible, or the controls keep
