@@ -109,6 +109,8 @@ namespace Microsoft.Reporting.WinForms
                 AutoGenerateColumns = true,
             };
             tabela.MouseMove += (s, e) => OnMouseMove(e);
+            // Each column is as wide as its header and values.
+            tabela.DataBindingComplete += (s, e) => tabela.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
             // A double shows as on .NET Framework (15 significant digits), not in Mono's round-trip form.
             tabela.CellFormatting += (s, e) =>
             {
