@@ -179,7 +179,7 @@ namespace DevExpress.XtraGrid
             e.Handled = true;
         }
 
-        /// <summary>Each band's caption shows once, over the columns it holds.</summary>
+        /// <summary>Each band's caption shows once, over the columns it holds; a band without child bands reaches down to them.</summary>
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
@@ -196,7 +196,8 @@ namespace DevExpress.XtraGrid
                     if (banda == null) continue;
                     var inicio = GetColumnDisplayRectangle(colunas[i].Index, false);
                     var fim = GetColumnDisplayRectangle(colunas[j - 1].Index, false);
-                    var area = new Rectangle(inicio.Left, alturasDasBandas.Take(nivel).Sum(), fim.Right - inicio.Left, alturasDasBandas[nivel]);
+                    var niveis = Enumerable.Range(i, j - i).All(k => bandas[k].Count == nivel + 1) ? niveisDeBandas - nivel : 1;
+                    var area = new Rectangle(inicio.Left, alturasDasBandas.Take(nivel).Sum(), fim.Right - inicio.Left, alturasDasBandas.Skip(nivel).Take(niveis).Sum());
                     e.Graphics.FillRectangle(SystemBrushes.Control, area);
                     e.Graphics.DrawRectangle(SystemPens.ControlDark, area.X, area.Y, area.Width - 1, area.Height - 1);
                     TextRenderer.DrawText(e.Graphics, banda.Caption, fonte, area, SystemColors.ControlText,
