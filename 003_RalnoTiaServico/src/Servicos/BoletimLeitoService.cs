@@ -20,9 +20,9 @@ namespace RalnoTia.Servico.Servicos
         }
         public BoletimLeito ListaBoletimByForno(int forno, int top)
         {
-            // Take(top) is applied before the furnace filter and without ordering, so the result
-            // depends on which rows the database returns first.
-            var retorno = _db.Set<BoletimLeito>().Take(top).Where(p => p.forno == forno).OrderByDescending(p => p.Id).FirstOrDefault();
+            // The furnace filter and ordering by Id are applied before Take(top), so the newest
+            // row of the furnace is returned.
+            var retorno = _db.Set<BoletimLeito>().Where(p => p.forno == forno).OrderByDescending(p => p.Id).Take(top).FirstOrDefault();
             return retorno;
         }
 
