@@ -149,7 +149,7 @@ namespace RalnoTia.Servico.Servicos
         /// </summary>
         public IndicesGALTENEX SelecionarVariavel(string variavel)
         {
-            IndicesGALTENEX retorno = _db.IndicesGALTENEX.Include("Variavel").Where(p => p.variavel.variavel == variavel).FirstOrDefault();
+            IndicesGALTENEX retorno = _db.IndicesGALTENEX.Include("variavel").Where(p => p.variavel.variavel == variavel).FirstOrDefault();
             return retorno == null ? new IndicesGALTENEX() : retorno;
         }
     }
