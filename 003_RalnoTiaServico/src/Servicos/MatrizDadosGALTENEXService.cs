@@ -45,9 +45,13 @@ namespace RalnoTia.Servico.Servicos
         public DateTime RetornaDataHist(int forno,DateTime data)
         {
             // The date is matched against text made with ToShortDateString, which depends on the
-            // current culture. If nothing is found, obj is null and reading dataHora throws.
+            // current culture. If nothing is found, the current time is returned instead.
             var aux = data.ToShortDateString();
             var obj = _db.MatrizDadosGALTENEX.Where(p => p.data == aux && p.forno == forno).OrderByDescending(x => x.dataHora).Take(1).FirstOrDefault();
+            if (obj == null)
+            {
+                return DateTime.Now;
+            }
             return Convert.ToDateTime(obj.dataHora);
         }
         public IEnumerable<MatrizDadosGALTENEX> RetornaMatriz(int forno, DateTime data)
