@@ -20,17 +20,17 @@ namespace RalnoTia.Servico.Servicos
 
         /// <summary>
         /// Builds the half-hour label matched against Intervalo1. Minute 45 at 14h gives "14:00 -
-        /// 14:30", and minute 10 at 14h gives "13:30 - 14:00". Minutes 0 and 30, and any intervalo
-        /// other than 1 or 2, leave dat as it was.
+        /// 14:30", and minute 10 at 14h gives "13:30 - 14:00". Minutes 0 and 30 give the half hour
+        /// just ended; any intervalo other than 1 or 2 leaves dat as it was.
         /// </summary>
         public Processo BalancoMatematico(int intervalo, DateTime data)
         {
             if (intervalo == 1)
             {
-                if (data.Minute > 30)
+                if (data.Minute >= 30)
                 {
                     // Only the first hour gets a leading zero. At minute 10 at 9h the result is
-                    // "08:30 - 9:00". At 0h the label becomes "0-1:30 - 0:00".
+                    // "08:30 - 9:00". At 0h the label becomes "23:30 - 0:00".
                     if (data.Hour < 10)
                     {
                         dat = "0" + data.Hour.ToString() + ":00 - " + data.Hour.ToString() + ":30";
@@ -42,15 +42,15 @@ namespace RalnoTia.Servico.Servicos
                     }
                 }
 
-                if ((data.Minute > 0) && (data.Minute < 30))
+                if (data.Minute < 30)
                 {
-                    if (data.Hour < 10)
+                    if ((data.Hour > 0) && (data.Hour < 10))
                     {
                         dat = "0" + ((data.Hour) - 1).ToString() + ":30 - " + data.Hour.ToString() + ":00";
                     }
                     else
                     {
-                        dat = ((data.Hour) - 1).ToString() + ":30 - " + data.Hour.ToString() + ":00";
+                        dat = ((data.Hour + 23) % 24).ToString() + ":30 - " + data.Hour.ToString() + ":00";
                     }
                 }
             }
@@ -58,7 +58,7 @@ namespace RalnoTia.Servico.Servicos
             // This branch builds exactly the same labels as intervalo 1.
             if (intervalo == 2)
             {
-                if (data.Minute > 30)
+                if (data.Minute >= 30)
                 {
                     if (data.Hour < 10)
                     {
@@ -71,15 +71,15 @@ namespace RalnoTia.Servico.Servicos
                     }
                 }
 
-                if ((data.Minute > 0) && (data.Minute < 30))
+                if (data.Minute < 30)
                 {
-                    if (data.Hour < 10)
+                    if ((data.Hour > 0) && (data.Hour < 10))
                     {
                         dat = "0" + ((data.Hour) - 1).ToString() + ":30 - " + data.Hour.ToString() + ":00";
                     }
                     else
                     {
-                        dat = ((data.Hour) - 1).ToString() + ":30 - " + data.Hour.ToString() + ":00";
+                        dat = ((data.Hour + 23) % 24).ToString() + ":30 - " + data.Hour.ToString() + ":00";
                     }
                 }
             }
