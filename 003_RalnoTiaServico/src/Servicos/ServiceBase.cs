@@ -100,7 +100,7 @@ namespace RalnoTia.Servico.Servicos
 
         public IEnumerable<T> SelecionarDecrescente(int top)
         {
-            return _db.Set<T>().Take<T>(top).ToList<T>().OrderByDescending(p => p.Id);
+            return _db.Set<T>().OrderByDescending(p => p.Id).Take<T>(top).ToList<T>();
         }
 
         public void Dispose()
