@@ -42,7 +42,7 @@ namespace RalnoTia.Servico.ServicosVariaveis
             }
             catch
             {
-
+                throw;
             }
         }
 
