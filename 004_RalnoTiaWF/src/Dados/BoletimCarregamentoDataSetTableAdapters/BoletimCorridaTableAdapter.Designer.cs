@@ -75,7 +75,7 @@ namespace RalnoTia.WF.Dados.BoletimCarregamentoDataSetTableAdapters {
                 insert.Parameters.Add(Parametro(coluna, global::System.Data.DataRowVersion.Current));
                 update.Parameters.Add(Parametro(coluna, global::System.Data.DataRowVersion.Current));
             }
-            insert.CommandText = "INSERT INTO [dbo].[BoletimCorrida] ([" + string.Join("], [", nomes) + "]) VALUES (@" + string.Join(", @", nomes) + ")";
+            insert.CommandText = "INSERT INTO [dbo].[BoletimCorrida] ([" + string.Join("], [", nomes) + "]) VALUES (@" + string.Join(", @", nomes) + "); SELECT * FROM [dbo].[BoletimCorrida] WHERE ([Id] = SCOPE_IDENTITY())";
             update.CommandText = "UPDATE [dbo].[BoletimCorrida] SET " + string.Join(", ", nomes.ConvertAll(n => "[" + n + "] = @" + n)) + " WHERE ([Id] = @Original_Id)";
             update.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
             delete.Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@Original_Id", global::System.Data.SqlDbType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "Id", global::System.Data.DataRowVersion.Original, false, null, "", "", ""));
