@@ -322,6 +322,9 @@ namespace RalnoTia.WF.Formularios
             if(descricao != null) 
                 problema = descricao.Split(delimitador);
 
+            if (problema.Length < 2)
+                problema = new string[] { problema[0], "" };
+
             if(descricao != "") 
             {
                 if (problema[1] == "--")
