@@ -38,7 +38,7 @@ namespace RalnoTia.WF.Formularios
             gridView1.Columns.Clear();
 
             // In all-lots mode this keeps the number of lots, which sizes the matrix when supplier
-            // results are shown (one supplier record per lot).
+            // or external results are shown (one record per lot).
             int linhaAnaliseFornecedor = 0;
             List<Analise> AnaliseExterna = new List<Analise>();
             List<Analise> analises = new List<Analise>();
@@ -84,7 +84,7 @@ namespace RalnoTia.WF.Formularios
                 else if (rbFornecedor.Checked)
                     linha = linhaAnaliseFornecedor + 2;
                 else if (!rbFornecedor.Checked)
-                    linha = analises.Count + 2;
+                    linha = (rbExternas.Checked ? Math.Max(analises.Count, linhaAnaliseFornecedor) : analises.Count) + 2;
 
                 // Field counts must match the label blocks below: 16 for granulometry (indexes
                 // 0–15) and 29 for chemistry (indexes 0–28). If neither option is checked this
