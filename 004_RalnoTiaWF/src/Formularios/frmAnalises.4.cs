@@ -415,9 +415,9 @@ namespace RalnoTia.WF.Formularios
             {
                 lblNumeroCorridaDia.Visible = false;
                 lstCorridas.Visible = false;
-                // Switching to "all taps" also shows the delete button, whatever the user's
-                // profile, until the next query sets it again by profile.
-                btExcluiAnaliseCorrida.Visible = true;
+                // Switching to "all taps" shows the delete button only for the profiles that may
+                // delete analyses.
+                btExcluiAnaliseCorrida.Visible = DadosUsuario.Perfil == "Laboratório" || DadosUsuario.perfil == "Administrador Usina" || DadosUsuario.perfil == "Administrador Sistema";
             }
             else
             {
