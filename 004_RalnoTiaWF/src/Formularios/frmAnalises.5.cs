@@ -615,13 +615,17 @@ namespace RalnoTia.WF.Formularios
                             boletimBD.gusaSi = 0;
 
 
-                            _serviceBoletimCorrida.Alterar(boletimBD);
+                            // A tap with no bulletin row comes back as an empty BoletimCorrida (Id 0),
+                            // which has nothing to reset.
+                            if (boletimBD.Id != 0)
+                                _serviceBoletimCorrida.Alterar(boletimBD);
 
 
                             MessageBox.Show("Análise da Corrida Número:" + codigo.ToString() + " Excluída com sucesso.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         catch
                         {
+                            MessageBox.Show("Erro ao atualizar o boletim da Corrida Número: " + codigo.ToString() + "! Favor entrar em contato com o Administrador do Sistema", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                     }
@@ -679,7 +683,10 @@ namespace RalnoTia.WF.Formularios
                             boletimBD.gusaSi = 0;
 
 
-                            _serviceBoletimCorrida.Alterar(boletimBD);
+                            // A tap with no bulletin row comes back as an empty BoletimCorrida (Id 0),
+                            // which has nothing to reset.
+                            if (boletimBD.Id != 0)
+                                _serviceBoletimCorrida.Alterar(boletimBD);
 
 
 
@@ -687,6 +694,7 @@ namespace RalnoTia.WF.Formularios
                         }
                         catch
                         {
+                            MessageBox.Show("Erro ao atualizar o boletim da Corrida Número: " + codigo.ToString() + "! Favor entrar em contato com o Administrador do Sistema", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
@@ -727,6 +735,12 @@ namespace RalnoTia.WF.Formularios
                         // With an empty listaId nothing is deleted and no message is shown.
                         if (listaId.Count() != 0)
                         {
+                            if (analiseExcluir < 1 || analiseExcluir > listaId.Count())
+                            {
+                                MessageBox.Show("Número de Análise inválido.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                return;
+                            }
+
                             var idSelecionada = listaId[analiseExcluir - 1];
 
 
