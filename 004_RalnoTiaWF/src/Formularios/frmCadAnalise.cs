@@ -343,12 +343,15 @@ namespace RalnoTia.WF.Formularios
 
         /// <summary>
         /// Fires on every text change of the combo, so the service is queried for each keystroke or
-        /// pick. txtCodigoLoteUsina must hold an integer, or Convert.ToInt32 throws inside this
-        /// handler.
+        /// pick. If txtCodigoLoteUsina does not hold an integer, the handler returns without
+        /// querying.
         /// </summary>
         private void lstOrigem_TextChanged(object sender, EventArgs e)
         {
-            Analise aa = this._servicoAnalise.ListaAnaliseFornecedor(Convert.ToInt32(this.txtCodigoLoteUsina.Text));
+            int codigoLote;
+            if (!int.TryParse(this.txtCodigoLoteUsina.Text, out codigoLote))
+                return;
+            Analise aa = this._servicoAnalise.ListaAnaliseFornecedor(codigoLote);
 
             // An Id other than zero means a supplier analysis already exists for this lot. The
             // returned object must not be null.
