@@ -87,7 +87,7 @@ namespace RalnoTia.WF.Formularios
                 try
                 {
                     // Commit the pending cell edit to the data row before the adapter writes the
-                    // table. A failed save is only logged, not shown to the user.
+                    // table. A failed save is logged and shown to the user.
                     if (View.UpdateCurrentRow())
                     {
                         analiseGasTopoTableAdapter.Update(this.mBFBancoDataSetGasTopo.AnaliseGasTopo);
@@ -99,6 +99,10 @@ namespace RalnoTia.WF.Formularios
                     // Only the first word of the user's name goes into the log.
                     Sessao.gravaLogSistema("- [Análise] - [Erro ao Atualizar Análises do Gás de Topo] - [Usuário: " + DadosUsuario.nome.Split(' ').First()
                     + "]");
+                    // The derived-column writes above run this handler again; only the user's own
+                    // edit reports the failure.
+                    if (e.Column.Name != "gasETACO" && e.Column.Name != "gasN2" && e.Column.Name != "gasCOCO2")
+                        MessageBox.Show("Erro ao atualizar as análises do Gás de Topo. As alterações não foram salvas.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
             }
@@ -286,12 +290,12 @@ namespace RalnoTia.WF.Formularios
             {
 
                 AnaliseCarvaoVegetal c = (AnaliseCarvaoVegetal)this.bdsCarvaoVegetal.Current;
-                // Only records with a nonzero Id are removed from the list and deleted through the
-                // service.
+                // Every record is removed from the list; only records with a nonzero Id are
+                // deleted through the service.
+                this.bdsCarvaoVegetal.Remove(c);
+
                 if (c.Id != 0)
                 {
-                    this.bdsCarvaoVegetal.Remove(c);
-
                     _serviceCarvaoVegetal.Excluir(c.Id);
                 }
 
@@ -319,7 +323,15 @@ namespace RalnoTia.WF.Formularios
 
 
             }
-            finally
+            catch (Exception ex)
+            {
+                MessageBox.Show("Erro ao salvar análise Carvão Vegetal: " + ex.Message, "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                Sessao.gravaLogSistema("- [Análise] - [Erro ao salvar análise Carvão Vegetal] - [Usuário: " + DadosUsuario.nome.Split(' ').First()
+                    + "] - [Forno: " + cbForno.Text +
+                        "]");
+                return;
+            }
             {
                 MessageBox.Show("Análise Carvão Vegetal salva com sucesso.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.None);
 
