@@ -17,8 +17,8 @@ namespace RalnoTia.WF.Formularios
         readonly List<TipoLote> _listaTipos;
         readonly MateriaPrimaService _servicoMaterial;
         /// <summary>
-        /// False suppresses the "leave the form?" prompt in tab_Selecting, so saving or editing can
-        /// return to the query tab without asking.
+        /// False suppresses the "leave the form?" prompt for the next tab change only
+        /// (tab_Selecting sets it back), so a save or an edit can change tabs without asking.
         /// </summary>
         private bool cancelar = true;
         private readonly Lote lote;
@@ -146,7 +146,7 @@ namespace RalnoTia.WF.Formularios
 
                 // Id 0 is a row never saved, so nothing is sent to the service and the user is
                 // asked to pick a stored lot.
-                if (x.Id > 0)
+                if (x != null && x.Id > 0)
                 {
                     _servico.Excluir(x.Id);
 
@@ -353,9 +353,9 @@ namespace RalnoTia.WF.Formularios
                         tab.Invalidate();
                     }
                 }
-
-                cancelar = true;
             }
+
+            cancelar = true;
         }
 
         /// <summary>
