@@ -28,6 +28,18 @@ namespace RalnoTia.WF.Formularios
 
         private void btnIncluir_Click(object sender, EventArgs e)
         {
+            int codigoValido, codigoDiaValido;
+            double pesoValido, temperaturaValida;
+            if (!int.TryParse(txtNumeroCorrida.Text, out codigoValido) ||
+                !int.TryParse(txtNumeroCorridaDia.Text, out codigoDiaValido) ||
+                !double.TryParse(txtPesoCorrida.Text, out pesoValido) ||
+                !double.TryParse(txtTemperaturaGusa.Text, out temperaturaValida))
+            {
+                MessageBox.Show("Preencha os campos numéricos corretamente.",
+                    "MBF Expert System", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
             var novoCorrida = new Corrida
             {
                 Usuario = txtUsuarioLogado.Text,
@@ -183,6 +195,8 @@ namespace RalnoTia.WF.Formularios
 
         private void btnExcluir_Click(object sender, EventArgs e)
         {
+            if (bdsPrincipal.Count == 0)
+                return;
             var corridaAtual = (Corrida)bdsPrincipal.CurrencyManager.Current;
             // An Id above zero marks a row that has been saved, so only those rows are offered for
             // deletion.
