@@ -1046,7 +1046,7 @@ namespace RalnoTia.WF.Formularios
             this.dateTimePicker2.CustomFormat = "\"dddd dd/MM/yy HH:mm\"";
             this.dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker2.Location = new System.Drawing.Point(330, 3);
-            this.dateTimePicker2.MaxDate = new System.DateTime(2024, 12, 31, 0, 0, 0, 0);
+            this.dateTimePicker2.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.dateTimePicker2.MinDate = new System.DateTime(2022, 9, 22, 0, 0, 0, 0);
             this.dateTimePicker2.Name = "dateTimePicker2";
             this.dateTimePicker2.Size = new System.Drawing.Size(213, 21);
@@ -1057,7 +1057,7 @@ namespace RalnoTia.WF.Formularios
             this.dateTimePicker1.CustomFormat = "\"dddd dd/MM/yy HH:mm\"";
             this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker1.Location = new System.Drawing.Point(111, 3);
-            this.dateTimePicker1.MaxDate = new System.DateTime(2024, 12, 31, 0, 0, 0, 0);
+            this.dateTimePicker1.MaxDate = System.Windows.Forms.DateTimePicker.MaximumDateTime;
             this.dateTimePicker1.MinDate = new System.DateTime(2022, 9, 22, 0, 0, 0, 0);
             this.dateTimePicker1.Name = "dateTimePicker1";
             this.dateTimePicker1.Size = new System.Drawing.Size(213, 21);
