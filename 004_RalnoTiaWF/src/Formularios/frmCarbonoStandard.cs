@@ -243,6 +243,7 @@ namespace RalnoTia.WF.Formularios
                             {
                                 MessageBox.Show("Erro ao alterar Carbono Standard para " + carbono.carbonoStandard.ToString() + " kg/t . \n Favor tentar novamente.", "GALTENEX System", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 Sessao.gravaLogSistema("- [Carbono Standard] - [Erro ao alterar Carbono Standard para " + carbono.carbonoStandard.ToString() + " kg/t.] - [Usuário: " + DadosUsuario.nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno.ToString() + "] - [Erro: " + ex.Message + " ]");
+                                return;
                             }
                             try
                             {
@@ -287,6 +288,7 @@ namespace RalnoTia.WF.Formularios
         private void btExclui_Click(object sender, EventArgs e)
         {
             CarbonoStandard carbono = (CarbonoStandard)bdsCarbono.Current;
+            if (carbono == null) return;
             bdsCarbono.Remove(carbono);
             _serviceCarbonoStandard.Excluir(carbono.Id);
         }
@@ -572,9 +574,9 @@ namespace RalnoTia.WF.Formularios
                         // A mode change is stored by inserting a new NivelTermico row tagged
                         // "AltModo: " plus the login. The session flag and UI change only when the
                         // insert returns non-null.
+                        geraTabelaNivelTermico(true);
                         nivelTermicoTab.modo = true;
                         nivelTermicoTab.usuario = "AltModo: " + DadosUsuario.login;
-                        geraTabelaNivelTermico(true);
                         if (_serviceNivelTermico.Incluir(nivelTermicoTab) != null)
                         {
                             DadosUsuario.ModoAutomatico = true;
@@ -896,7 +898,6 @@ namespace RalnoTia.WF.Formularios
                 save.FileName = chartCarbono.Titles[0].ToString().Replace(' ', '_').Replace("²", "").Replace("³", "").Replace("/", "-").Replace("%", "").Replace("\\", "") + DateTime.Now.ToString().Replace("/", "-").Replace(":", "_");
                 save.Title = "Exportar gráficos Nível Térmico PDF";
                 chartCarbono.OptionsPrint.SizeMode = PrintSizeMode.Zoom;
-                chartCarbono.Print();
                 chartTemperatura.OptionsPrint.SizeMode = PrintSizeMode.Zoom;
                 
 
