@@ -74,6 +74,7 @@ public partial class frmColunaCarga : Form {
 
         double finosInj = 0;
         while (reader.Read()) finosInj += Convert.ToDouble(reader["finosTaxaKgt"]);
+        reader.Close();
 
         // This always divides by 4, the TOP 4 limit. For example, 120 + 130 + 140 + 150 = 540
         // gives 135; fewer rows still divide by 4.
@@ -176,6 +177,9 @@ public partial class frmColunaCarga : Form {
 
         var vlrLabel2 = Math.Round((reservaCarbono2 / 12 + carbonoInj - csStandard) * 12, 0);
         lblReservaCarb2.Text = vlrLabel2 + " kg/t";
+
+        readerCarbono.Close();
+        ConMBF.Dispose();
     }
 
 
