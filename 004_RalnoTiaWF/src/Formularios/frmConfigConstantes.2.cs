@@ -319,6 +319,12 @@ namespace RalnoTia.WF.Formularios
             {
                 MessageBox.Show(ex.ToString());
             }
+            finally
+            {
+                if (dr != null) dr.Dispose();
+                if (cmd != null) cmd.Dispose();
+                conMBF.Dispose();
+            }
         }
 
         public void CarregaPadroesGALTENEX() {
