@@ -81,8 +81,8 @@ namespace RalnoTia.WF.Formularios
 
             var view = viewConfigCarga;
             // Only residue analyses with origin "Constante" and stack analysis "Ativado" are
-            // shown, ordered by Id. The query is deferred, so Count() and each later enumeration
-            // by the binding source or grid run it again.
+            // shown, ordered by Id. The query is deferred, so Count() and the later ToList() each
+            // run it.
             var residuo = _serviceAnaliseResiduo.Selecionar(1000).Where(p => p.Origem == "Constante" && p.AnalisePilha == "Ativado").OrderBy(p => p.Id);
             // When no row passes the filter, the grid falls back to whatever
             // CarregaAnaliseResiduos puts into bdsAnaliseResiduos instead of showing an empty
@@ -94,11 +94,10 @@ namespace RalnoTia.WF.Formularios
             }
             else
             {
-                // Both the binding source and the grid get the same filtered sequence here, while
-                // in the other branch the grid is bound through bdsAnaliseResiduos. Code that
-                // reads rows back should not assume one binding path.
+                // The binding source gets the filtered rows as a list and the grid is bound
+                // through bdsAnaliseResiduos, the same as in the other branch.
                 bdsAnaliseResiduos.DataSource = residuo.ToList();
-                gridLeito.DataSource = residuo;
+                gridLeito.DataSource = bdsAnaliseResiduos;
             }
 
             // Charge weight settings are loaded after the residue grid is bound.
