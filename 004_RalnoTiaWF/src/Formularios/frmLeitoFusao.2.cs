@@ -85,10 +85,10 @@ namespace RalnoTia.WF.Formularios
             if (leito != null)
             {
                 total = Convert.ToDouble(
-                    (leito.distribuicaoCargaSinter01 + leito.distribuicaoCargaSinter02)
-                    + leito.distribuicaoCargaPelota01 + leito.distribuicaoCargaPelota02 + leito.distribuicaoCargaMinerio01
-                    + leito.distribuicaoCargaMinerio02 + leito.distribuicaoCargaMinerio03 + leito.distribuicaoCargaMinerio04
-                    + leito.distribuicaoCargaMinerio05);
+                    ((leito.distribuicaoCargaSinter01 ?? 0) + (leito.distribuicaoCargaSinter02 ?? 0))
+                    + (leito.distribuicaoCargaPelota01 ?? 0) + (leito.distribuicaoCargaPelota02 ?? 0) + (leito.distribuicaoCargaMinerio01 ?? 0)
+                    + (leito.distribuicaoCargaMinerio02 ?? 0) + (leito.distribuicaoCargaMinerio03 ?? 0) + (leito.distribuicaoCargaMinerio04 ?? 0)
+                    + (leito.distribuicaoCargaMinerio05 ?? 0));
             }
 
             // Added last so it is always the final row, whether or not a recipe exists.
@@ -175,7 +175,13 @@ namespace RalnoTia.WF.Formularios
                     var materialName = Convert.ToString(view.GetFocusedRowCellValue("nomeMaterial"));
                     var codigoMaterial = _serviceMateriaPrima.GetCodigoByMaterial(materialName.ToString()).Codigo;
                     // The latest lot is the one with the highest Id.
-                    var codigoLoteUsina = _serviceLote.GetLoteByCodigoMaterial(codigoMaterial).OrderByDescending(p => p.Id).FirstOrDefault().CodigoLoteUsina;
+                    var loteUsina = _serviceLote.GetLoteByCodigoMaterial(codigoMaterial).OrderByDescending(p => p.Id).FirstOrDefault();
+                    if (loteUsina == null)
+                    {
+                        MessageBox.Show("Ainda não há lotes cadastrados para esse material.", "MBF Expert System", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
+                    var codigoLoteUsina = loteUsina.CodigoLoteUsina;
                     var pilha = view.GetFocusedRowCellValue(e.Column).ToString();
 
                     // This query is deferred. Count(), First() and Average() below each run the
