@@ -100,6 +100,13 @@ namespace RalnoTia.WF.Formularios
                 // is not necessarily the lot chosen in the codigoLote cell. FirstOrDefault gives
                 // null when the material has no lots.
                 var lote = _serviceLote.GetLoteByCodigoMaterial(codigoMaterial).OrderByDescending(p => p.Id).FirstOrDefault(); ;
+                if (lote == null)
+                {
+                    ((ComboBoxEdit)view.ActiveEditor).Properties.Items.Clear();
+                    MessageBox.Show("Não há lotes cadastrados para o Material Selecionado.", "MBF Expert System",
+                        MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
                 int codigoLote = lote.CodigoLoteUsina;
                 object columnValue = view.GetFocusedRowCellValue(view.Columns.ColumnByFieldName("nomePilha")) ?? " ";
 
