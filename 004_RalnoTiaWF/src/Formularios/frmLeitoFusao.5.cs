@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -50,9 +51,12 @@ namespace RalnoTia.WF.Formularios
 
             // The recipe's index entry is looked up among the first 1000 records that Selecionar
             // returns.
-            var ibuscaIndexLeito = _serviceIndexLeito.Selecionar(1000)
+            var ibuscaIndexLeito = leitoAtivo == null ? null : _serviceIndexLeito.Selecionar(1000)
                 .Where(p => p.receitaId == leitoAtivo.Id)
                 .FirstOrDefault();
+
+            if (ibuscaIndexLeito == null)
+                return;
 
             // Convert.ToInt16 throws OverflowException for a matrix id outside the Int16 range.
             var matrizId = Convert.ToInt16(ibuscaIndexLeito.matrizLeitoId);
@@ -637,7 +641,7 @@ namespace RalnoTia.WF.Formularios
             diferenca = ferroInicial - (valGusa - 100);
              
             //Ajuste da composição da gusa, mantendo o carbono e o silício iguais, fazendo o ferro equilibrar em 100%
-            while (!string.Format("{0:N2}", valGusa).Equals("100,00"))
+            while (!string.Format(CultureInfo.InvariantCulture, "{0:N2}", valGusa).Equals("100.00") && !double.IsNaN(valGusa) && !double.IsInfinity(valGusa))
             {
                 // In the loop, ore per tonne is rebuilt from the adjusted iron content
                 // (diferenca), without the loss-on-ignition term used in the first pass. For
