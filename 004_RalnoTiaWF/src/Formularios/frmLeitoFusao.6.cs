@@ -230,10 +230,11 @@ namespace RalnoTia.WF.Formularios
 
             for (var i = 0; i < advMatrizLeito.RowCount; i++)
             {
-                // Each name below expects a matching analysis in the filtered set. Only AL2O3,
+                // Rows whose name has no matching analysis in the filtered set are skipped. Only AL2O3,
                 // SIO2, SI, C, CAO, MN, H2O, S, P and FET are written. MGO and FEO keep whatever
                 // the row already holds.
                 var auxNomeMateria = view.GetRowCellValue(i, nomeMateriaPrima).ToString();
+                if (!analises.Any(p => p.Material.Equals(auxNomeMateria))) continue;
 
                 if (auxNomeMateria.Equals("Pó de Balão"))
                 {
