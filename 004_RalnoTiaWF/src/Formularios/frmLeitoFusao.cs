@@ -255,7 +255,7 @@ namespace RalnoTia.WF.Formularios
                 if (pelotaCount != 0) table.Rows.Add("Participação de Pelota", leito.participacaoPelota ?? default, "(%)");
                 else table.Rows.Add("Participação de Pelota", 0.0, "(%)");
 
-                participacaoTotal = Convert.ToDouble(leito.participacaoMinerio + leito.participacaoSinter + leito.participacaoPelota);
+                participacaoTotal = Convert.ToDouble((leito.participacaoMinerio ?? default) + (leito.participacaoSinter ?? default) + (leito.participacaoPelota ?? default));
             }
             else
             {
