@@ -124,6 +124,17 @@ namespace RalnoTia.WF.Formularios
 
             if (produto == 1)
             {
+                for (int i = 0; i < 5; i++)
+                {
+                    double valor;
+                    if (!dt.Rows[i][1].ToString().Equals("-") && !double.TryParse(dt.Rows[i][1].ToString(), out valor))
+                    {
+                        MessageBox.Show("Favor adicionar somente números.", "MBF Expert System",
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+                }
+
                 // A "-" cell is stored as 0, and any other text is parsed as a double in the
                 // current culture.
                 if (!dt.Rows[0][1].ToString().Equals("-"))
