@@ -256,7 +256,8 @@ namespace RalnoTia.WF.Formularios
                     consultaBoletimLeito = _serviceBoletimLeito.ListaBoletimByData(data.AddDays(-1).ToShortDateString(), DadosUsuario.forno);
                     inseriu = true;
                 }
-                foreach (var item in consultaBoletimLeito)
+                // Columns 3 to 14 hold at most 12 bulletins; column 15 holds the totals (Conta).
+                foreach (var item in consultaBoletimLeito.Take(QDE_COL - 4))
                 {
                     // Reloading discards any pending in-memory changes so the grid shows the
                     // stored values.
@@ -353,8 +354,8 @@ namespace RalnoTia.WF.Formularios
                 dados[0, col] = (col - 1).ToString();
                 try
                 {
-                    // A possibly null entry is still added, which makes column 3 editable further
-                    // down.
+                    // A possibly null entry is still added; column 3 stays read-only further down,
+                    // since no bulletin of the viewed day was loaded.
                     listaBoletimLeito.Add(boletimLeito);
                     if (inseriu == true)
                     {
@@ -362,8 +363,8 @@ namespace RalnoTia.WF.Formularios
                         // source record from the previous day is never modified. This copy is also
                         // saved without checking Program.auxSelecBD.
                         BoletimLeito itemTemp = new BoletimLeito();
-                        itemTemp.data = DateTime.Now.ToShortDateString();
-                        itemTemp.datahora = DateTime.Now;
+                        itemTemp.data = data.ToShortDateString();
+                        itemTemp.datahora = data.Date.Add(DateTime.Now.TimeOfDay);
                         itemTemp.forno = boletimLeito.forno;
                         itemTemp.GusaCarga = boletimLeito.GusaCarga;
                         // leitoCargaTotal and leitoHora are not copied onto the new record.
@@ -529,9 +530,8 @@ namespace RalnoTia.WF.Formularios
                 column2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 column2.BestFit();
                 // Grid column i is editable only when a bulletin was loaded for it. For example,
-                // with 2 bulletins, columns 3 and 4 are editable (2 > 1 and 2 > 2 is false… 2 > i
-                // - 2 holds for i = 3 only), so just column 3.
-                if (listaBoletimLeito.Count() > i - 2)
+                // with 2 bulletins, columns 3 and 4 are editable.
+                if (boletimAtual != null && listaBoletimLeito.Count() > i - 3)
                 {
                     column2.OptionsColumn.AllowEdit = true;
                 }
