@@ -1054,11 +1054,12 @@ namespace RalnoTia.WF.Formularios
             if (Classes.InputBox.InputBoxs("GALTENEX", "Insira o número da Alteração de Leito que será apagada: ", ref ret2) == DialogResult.OK)
             {
                 
-                int linha = Convert.ToInt16(ret2);
+                int linha;
+                if (!int.TryParse(ret2, out linha))
+                    linha = 0;
 
-                // Only the upper bound is checked here. Numbers of 0 or below reach the list index
-                // unchecked.
-                if (linha <= listaBoletimLeito.Count)
+                // Only numbers from 1 up to the list size reach the list index.
+                if (linha > 0 && linha <= listaBoletimLeito.Count)
                 {
 
                     BoletimLeito boletimLeitoExcluir = listaBoletimLeito[linha - 1];
