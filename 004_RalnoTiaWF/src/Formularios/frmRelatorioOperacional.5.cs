@@ -152,8 +152,8 @@ namespace RalnoTia.WF.Formularios
 
 
 
-            // This divides by the fechamentoGusa1 already on the record, which is zero on a new
-            // record; fechamentoGusa1 is only recalculated from the tapping weights further down.
+            // This divides by the day's fechamentoGusa1, calculated here from the tapping weights.
+            boletim.fechamentoGusa1 = listaBoletimCorridaTabela.Sum(p => p.pesoReal);
             if (boletim.fechamentoGusa1 != 0)
             {
                 boletim.MPEnfornado1 = boletim.MPConsumo1 / boletim.fechamentoGusa1;
@@ -333,17 +333,16 @@ namespace RalnoTia.WF.Formularios
             //Info Mensal #2
             try
             {
-                // Average throws on an empty sequence, so if any single element has no non-zero
-                // readings, the catch below zeroes all twelve hot-metal and slag averages, not
-                // just that element.
+                // An element with no non-zero readings averages to zero without affecting the
+                // other hot-metal and slag averages.
                 if (listaAnaliseCorrida.Count() != 0)
                 {
 
-                    boletim.analiseC = listaAnaliseCorrida.Where(p => p.AnaliseC != 0).Average(p => p.AnaliseC);
-                    boletim.analiseMn = listaAnaliseCorrida.Where(p => p.AnaliseMn != 0).Average(p => p.AnaliseMn);
+                    boletim.analiseC = listaAnaliseCorrida.Where(p => p.AnaliseC != 0).Select(p => p.AnaliseC).DefaultIfEmpty(0).Average();
+                    boletim.analiseMn = listaAnaliseCorrida.Where(p => p.AnaliseMn != 0).Select(p => p.AnaliseMn).DefaultIfEmpty(0).Average();
                     boletim.analiseSi = listaAnaliseCorrida.Where(p => p.AnaliseSi != 0).Average(p => p.AnaliseSi);
-                    boletim.analiseS = listaAnaliseCorrida.Where(p => p.AnaliseS != 0).Average(p => p.AnaliseS);
-                    boletim.analiseP = listaAnaliseCorrida.Where(p => p.AnaliseP != 0).Average(p => p.AnaliseP);
+                    boletim.analiseS = listaAnaliseCorrida.Where(p => p.AnaliseS != 0).Select(p => p.AnaliseS).DefaultIfEmpty(0).Average();
+                    boletim.analiseP = listaAnaliseCorrida.Where(p => p.AnaliseP != 0).Select(p => p.AnaliseP).DefaultIfEmpty(0).Average();
                     // Fe is taken by difference. For example, C 4.2 + Mn 0.3 + Si 0.5 + S 0.02 + P
                     // 0.1 = 5.12 gives Fe 94.88.
                     boletim.analiseFe = 100 - (boletim.analiseC + boletim.analiseMn + boletim.analiseSi + boletim.analiseS + boletim.analiseP);
@@ -360,11 +359,11 @@ namespace RalnoTia.WF.Formularios
                 if (listaAnaliseEscoria.Count() != 0)
                 {
                     boletim.analiseSiO2 = listaAnaliseEscoria.Where(p => p.AnaliseSiO2 != 0).Average(p => p.AnaliseSiO2);
-                    boletim.analiseAl2O3 = listaAnaliseEscoria.Where(p => p.AnaliseAl2O3 != 0).Average(p => p.AnaliseAl2O3);
-                    boletim.analiseCaO = listaAnaliseEscoria.Where(p => p.AnaliseCaO != 0).Average(p => p.AnaliseCaO);
-                    boletim.analiseMgO = listaAnaliseEscoria.Where(p => p.AnaliseMgO != 0).Average(p => p.AnaliseMgO);
-                    boletim.analiseMnO = listaAnaliseEscoria.Where(p => p.AnaliseMnO != 0).Average(p => p.AnaliseMnO);
-                    boletim.analiseFeO = listaAnaliseEscoria.Where(p => p.AnaliseFeO != 0).Average(p => p.AnaliseFeO);
+                    boletim.analiseAl2O3 = listaAnaliseEscoria.Where(p => p.AnaliseAl2O3 != 0).Select(p => p.AnaliseAl2O3).DefaultIfEmpty(0).Average();
+                    boletim.analiseCaO = listaAnaliseEscoria.Where(p => p.AnaliseCaO != 0).Select(p => p.AnaliseCaO).DefaultIfEmpty(0).Average();
+                    boletim.analiseMgO = listaAnaliseEscoria.Where(p => p.AnaliseMgO != 0).Select(p => p.AnaliseMgO).DefaultIfEmpty(0).Average();
+                    boletim.analiseMnO = listaAnaliseEscoria.Where(p => p.AnaliseMnO != 0).Select(p => p.AnaliseMnO).DefaultIfEmpty(0).Average();
+                    boletim.analiseFeO = listaAnaliseEscoria.Where(p => p.AnaliseFeO != 0).Select(p => p.AnaliseFeO).DefaultIfEmpty(0).Average();
                 }
                 else
                 {
@@ -441,9 +440,8 @@ namespace RalnoTia.WF.Formularios
                     boletim.dadosTopoCOCO2 = listaProcesso.Average(p => p.CoCo2);
                     boletim.dadosTopoETACO = listaProcesso.Average(p => p.EtaCo);
                     boletim.dadosFornoPermeabilidade = listaProcesso.Average(p => p.Permeabilidade);
-                    // Last() throws if the charging table is empty; this is not inside a try
-                    // block.
-                    boletim.dadosFornoCargaHora = listaCarregamentoTabela.Last().cargaMedia;
+                    // The last charge rate is used; an empty charging table gives zero.
+                    boletim.dadosFornoCargaHora = listaCarregamentoTabela.Count() != 0 ? listaCarregamentoTabela.Last().cargaMedia : 0;
                     boletim.dadosFornoTemperaturaGusa = listaProcesso.Average(p => p.TemperaturaGusa);
                     // This replaces the charcoal-per-charge value set earlier from forno_T
                     // whenever process data exist.
@@ -481,7 +479,7 @@ namespace RalnoTia.WF.Formularios
                     boletim.dadosTopoCOCO2 = listaProcesso.Average(p => p.CoCo2);
                     boletim.dadosTopoETACO = listaProcesso.Average(p => p.EtaCO);
                     boletim.dadosFornoPermeabilidade = listaProcesso.Average(p => p.Permeabilidade);
-                    boletim.dadosFornoCargaHora = listaCarregamentoTabela.Last().cargaMedia;
+                    boletim.dadosFornoCargaHora = listaCarregamentoTabela.Count() != 0 ? listaCarregamentoTabela.Last().cargaMedia : 0;
                     boletim.dadosFornoTemperaturaGusa = listaProcesso.Average(p => p.TemperaturaGusa);
                     // This replaces the charcoal-per-charge value set earlier from forno_T
                     // whenever averages exist.
