@@ -377,7 +377,7 @@ namespace RalnoTia.WF.Formularios
                                         {
                                             if (carbonoTotal2.Count < (rows - 1))
                                             {
-                                                if (carbonoTotal2 != null)
+                                                if ((carbonoTotal2.Count) == 0)
                                                     carbonoTotal2.Add(ritimoCarbonoValor);
                                                 else
                                                     carbonoTotal2.Add((carbonoTotal2.Last() + ritimoCarbonoValor));
@@ -500,20 +500,20 @@ namespace RalnoTia.WF.Formularios
             btImprimirRelatorio.Visible = false;
 
             // The date is passed as a short date string, so its format follows the current
-            // culture. First() throws if no closing record exists for that date and furnace.
+            // culture. The fields fall back to 0 if no closing record exists for that date and furnace.
             var boletimFechamento = _serviceBoletimFechamento.getBoletimByData((dtConsultaBoletim.DateTime.Date).ToShortDateString(), DadosUsuario.forno);
 
-            if (boletimFechamento.First().infoSucata1.HasValue)//Sucata
+            if (boletimFechamento.Any() && boletimFechamento.First().infoSucata1.HasValue)//Sucata
                 txtGeracaoSucata.Text = boletimFechamento.First().infoSucata1.ToString();
             else
                 txtGeracaoSucata.Text = "0";
 
-            if (boletimFechamento.First().infoDensidade1.HasValue)
+            if (boletimFechamento.Any() && boletimFechamento.First().infoDensidade1.HasValue)
                 txtDensidadeCarvao.Text = boletimFechamento.First().infoDensidade1.ToString();
             else
                 txtDensidadeCarvao.Text = "0";
 
-            if (boletimFechamento.First().infoCarvaoVegetal1.HasValue)
+            if (boletimFechamento.Any() && boletimFechamento.First().infoCarvaoVegetal1.HasValue)
                 txtCarvaoVegetal.Text = boletimFechamento.First().infoCarvaoVegetal1.ToString();
             else
                 txtCarvaoVegetal.Text = "0";
@@ -553,6 +553,7 @@ namespace RalnoTia.WF.Formularios
         /// </summary>
         public void salvarInformacoesCarregamento()
         {
+                bool erroAoSalvar = false;
                 if (editouCarregamento == true)
                 {
                     DevExpress.XtraGrid.Views.Grid.GridView gridView1 = (c.FocusedView as DevExpress.XtraGrid.Views.Grid.GridView);
@@ -581,15 +582,17 @@ namespace RalnoTia.WF.Formularios
                     catch (Exception ex)
                     {
                         Sessao.gravaLogSistema("- [Relatório Operacional] - [Erro Salvar Boletim Carregamento do Dia " + dtConsultaBoletim.DateTime.Date.ToShortDateString() + "] - [Usuário: " + DadosUsuario.Nome.Split(' ').First() + "] - [Forno: " + DadosUsuario.forno + "] - [MSG ERRO: " + ex.Message + "]");
+                        erroAoSalvar = true;
+                        MessageBox.Show("Erro ao salvar Boletim Carregamento. Tente novamente.\n" + ex.Message, "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     finally
                     {
-                        editouCarregamento = false;
+                        editouCarregamento = erroAoSalvar;
                     }
                 }
 
-            // Clears the flag on every path, including when UpdateCurrentRow refused the row.
-            editouCarregamento = false;
+            // Clears the flag on every path except a failed save, including when UpdateCurrentRow refused the row.
+            editouCarregamento = erroAoSalvar;
 
         }
 
