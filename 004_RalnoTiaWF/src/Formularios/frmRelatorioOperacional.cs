@@ -95,7 +95,7 @@ namespace RalnoTia.WF.Formularios
                     // day's records being ordered by numeroCorridaDia and numbered from 1 with no
                     // gaps. The equality check below confirms the record found really is that tap
                     // before it is written.
-                    if(listaBoletimCorrida[listaCorridasRealizadas[i].CodigoCorridaDia - 1].status == 0 || listaBoletimCorrida[listaCorridasRealizadas[i].CodigoCorridaDia - 1].status == 2)
+                    if(listaCorridasRealizadas[i].CodigoCorridaDia - 1 < listaBoletimCorrida.Count && (listaBoletimCorrida[listaCorridasRealizadas[i].CodigoCorridaDia - 1].status == 0 || listaBoletimCorrida[listaCorridasRealizadas[i].CodigoCorridaDia - 1].status == 2))
                     {
                         // A lab analysis is written only when the record's numeroCorridaDia
                         // matches the analysis's CodigoCorridaDia. If the numbering has a gap, no
@@ -119,7 +119,7 @@ namespace RalnoTia.WF.Formularios
                 {
                     // Slag is copied only while the status is 0 or 1. A record already at 2 or 3
                     // keeps its slag values, so re-running this method does not overwrite them.
-                    if ((listaBoletimCorrida[listaAnaliseCorridaEscoria[i].CodigoCorridaDia - 1].status == 0 ||
+                    if (listaAnaliseCorridaEscoria[i].CodigoCorridaDia - 1 < listaBoletimCorrida.Count && (listaBoletimCorrida[listaAnaliseCorridaEscoria[i].CodigoCorridaDia - 1].status == 0 ||
                          listaBoletimCorrida[listaAnaliseCorridaEscoria[i].CodigoCorridaDia - 1].status == 1) && listaAnaliseCorridaEscoria.Count != 0)
                     {
                         if (listaBoletimCorrida[listaAnaliseCorridaEscoria[i].CodigoCorridaDia - 1].numeroCorridaDia == listaAnaliseCorridaEscoria[i].CodigoCorridaDia)
@@ -240,9 +240,9 @@ namespace RalnoTia.WF.Formularios
             GridColumn column = advBandedGridView1.Columns.ColumnByFieldName("comprimento");
 
 
-            Double t = Convert.ToDouble(advBandedGridView1.GetRowCellValue(0, column));
+            Double t = Convert.ToDouble(advBandedGridView1.GetRowCellValue(1, column));
 
-            // A temporary value is written into row 1, then row 0's length value. Each write
+            // A temporary value is written into row 1, then row 1's own length value. Each write
             // raises CellValueChanged, which recalculates durations, weights and rate for every
             // row when the form opens. The two writes differ, so the last one always changes the
             // cell.
@@ -394,7 +394,7 @@ namespace RalnoTia.WF.Formularios
                                             // expected weight.
                                             var val = _serviceBoletimCarregamento.getBoletimByData(dtConsultaBoletim.DateTime.ToShortDateString(),DadosUsuario.forno).Where(p => p.hora == auxhora).FirstOrDefault();
 
-                                            view.SetRowCellValue(i, fundidasGusaCarga, val.gusaCarga);
+                                            if (val != null) view.SetRowCellValue(i, fundidasGusaCarga, val.gusaCarga);
                                             view.SetRowCellValue(i, columnSuper, user);
 
 
