@@ -131,6 +131,7 @@ namespace RalnoTia.WF.Formularios
         {
             var gridBand = new GridBand();
             gridBand.Caption = gridBandCaption;
+            bandedView.Bands.Add(gridBand);
             var aux = Convert.ToInt32(gridBand.Caption.Length);
             int columnsCount = columnNames.Length;
             var columns = new BandedGridColumn[columnsCount];
@@ -397,8 +398,8 @@ namespace RalnoTia.WF.Formularios
 
         private void tabBalancoMassa_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
-            // Reloads the mass balance only while the inputs grid has no rows.
-            if (bdGridViewEntradas.RowCount == 0)
+            // Reloads the mass balance only once the inputs grid has rows.
+            if (((GridView)lblCarga.MainView).RowCount != 0)
             {
                 {
                     try
