@@ -263,14 +263,18 @@ namespace RalnoTia.WF
             {
                 string stringConexao = Program.ConectionString;
                 string sql = "INSERT INTO [LogProcesso] (Descricao,DataHora) VALUES (@Descricao,@DataHora)";
-                SqlConnection conexaoBanco = new SqlConnection(stringConexao);
-                conexaoBanco.Open();
+                using (SqlConnection conexaoBanco = new SqlConnection(stringConexao))
+                {
+                    conexaoBanco.Open();
 
-                SqlCommand comando = new SqlCommand(sql, conexaoBanco);
-                comando.Parameters.AddWithValue("@Descricao", log ?? "");
-                comando.Parameters.AddWithValue("@DataHora", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
-                comando.ExecuteNonQuery();
-                conexaoBanco.Close();
+                    using (SqlCommand comando = new SqlCommand(sql, conexaoBanco))
+                    {
+                        comando.Parameters.AddWithValue("@Descricao", log ?? "");
+                        comando.Parameters.AddWithValue("@DataHora", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                        comando.ExecuteNonQuery();
+                    }
+                    conexaoBanco.Close();
+                }
             }
             catch { }
         }
