@@ -394,8 +394,7 @@ namespace RalnoTia.WF
         /// <summary>
         /// Draws the catalogue's variable of this group and item over the range: its column of the
         /// averages (Medias, or getGraficos for a range that starts within the last five days),
-        /// averaged per interval of lstIntervalo. A range without averages leaves the chart empty
-        /// (CriaPena stops at the axis limits of the first and last row), and the error is logged.
+        /// averaged per interval of lstIntervalo. A range without averages leaves the chart empty.
         /// </summary>
         void AtualizaGrafico(string grupo, string item, DateTime de, DateTime ate)
         {

@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -133,7 +134,7 @@ namespace RalnoTia.Resources
                     {
                         table.Rows[i][0] = string.Format("{0:0.0}", table.Rows[i][0]);
                     }
-                    table.Columns.RemoveAt(1);
+                    if (table.Columns.Contains("variavel")) table.Columns.Remove("variavel");
                 }
                 else if (variavel == "UmidadeRelativaAr" || decimais == "m" || decimais == "m/s" || decimais == "g/Nm³" || decimais == "ºC" || decimais == "Kw")
                 {
@@ -277,7 +278,7 @@ namespace RalnoTia.Resources
             diagram.AxisX.WholeRange.Auto = true;
             diagram.AxisX.WholeRange.AlwaysShowZeroLevel = true;
             diagram.AxisX.WholeRange.AutoSideMargins = false;
-            if (media == true)
+            if (table != null && table.Rows.Count != 0 && media == true)
             {
 
                 DataRow firstLine = table.Rows[(table.Rows.Count - 1)];
@@ -285,7 +286,7 @@ namespace RalnoTia.Resources
                 diagram.AxisX.WholeRange.MaxValue = firstLine[1];
                 diagram.AxisX.WholeRange.MinValue = lastLine[1];
             }
-            else
+            else if (table != null && table.Rows.Count != 0)
             {
                 DataRow rowNearLine = table.Rows[(table.Rows.Count - 1)];
                 DataRow rowFarLine = (table.Rows.Count != 0) ? table.Rows[0] : null;
@@ -406,7 +407,7 @@ namespace RalnoTia.Resources
             series.ToolTipHintDataMember = variavel;
             series.ToolTipPointPattern = "{V:F1}";
 
-            DataRow firstLine = table.Rows[(table.Rows.Count - 1)];
+            DataRow firstLine = (table.Rows.Count != 0) ? table.Rows[(table.Rows.Count - 1)] : null;
             DataRow lastLine = (table.Rows.Count != 0) ? table.Rows[0] : null;
             if (medias == false)
             {
@@ -419,8 +420,11 @@ namespace RalnoTia.Resources
                 diagram.AxisX.WholeRange.Auto = true;
                 diagram.AxisX.WholeRange.AlwaysShowZeroLevel = true;
                 diagram.AxisX.WholeRange.AutoSideMargins = false;
-                diagram.AxisX.WholeRange.MaxValue = firstLine[1];
-                diagram.AxisX.WholeRange.MinValue = lastLine[1];
+                if (firstLine != null)
+                {
+                    diagram.AxisX.WholeRange.MaxValue = firstLine[1];
+                    diagram.AxisX.WholeRange.MinValue = lastLine[1];
+                }
                 diagram.AxisX.VisualRange.Auto = true;
                 diagram.ScrollingOptions.UseMouse = true;
                 diagram.AxisX.Alignment = AxisAlignment.Near;
@@ -453,7 +457,7 @@ namespace RalnoTia.Resources
             {
                 nomeEixoY = "%";
             }
-            else
+            else if (table.Rows.Count != 0)
                 nomeEixoY = table.Rows[0][2].ToString();
             diagram.AxisY.Title.Text = nomeEixoY;
             diagram.AxisY.Title.Font = new Font("Arial", 14, FontStyle.Bold);
@@ -484,7 +488,10 @@ namespace RalnoTia.Resources
 
         public static double adicionaLinhaCartaControle(string nome, int indice, Color cor, DataTable table, XYDiagram diagram, int limite)
         {
-            double lsc = CartaControle(table, limite)[indice];
+            List<double> carta = CartaControle(table, limite);
+            if (carta.Count <= indice)
+                return 0;
+            double lsc = carta[indice];
             ConstantLine constantLine1 = new ConstantLine(nome + ": " + Math.Round(lsc, 2).ToString());
             diagram.AxisY.ConstantLines.Add(constantLine1);
             constantLine1.AxisValue = lsc;
@@ -1001,8 +1008,9 @@ namespace RalnoTia.Resources
                 table.ArgumentDataMember = "dt";
                 table.ArgumentScaleType = ScaleType.DateTime; ;
                 table.Visible = true;
-                firstLine = tableSerie.Rows[(tableSerie.Rows.Count - 1)];
-                lastLine = (tableSerie.Rows.Count != 0) ? tableSerie.Rows[0] : null;
+                if (tableSerie.Rows.Count != 0)
+                    firstLine = tableSerie.Rows[(tableSerie.Rows.Count - 1)];
+                lastLine = (tableSerie.Rows.Count != 0) ? tableSerie.Rows[0] : lastLine;
             }
 
             XYDiagram diagram = (XYDiagram)chart.Diagram;
@@ -1022,8 +1030,11 @@ namespace RalnoTia.Resources
             diagram.AxisX.WholeRange.AlwaysShowZeroLevel = true;
             diagram.AxisX.WholeRange.AutoSideMargins = false;
 
-            diagram.AxisX.WholeRange.MaxValue = firstLine[1];
-            diagram.AxisX.WholeRange.MinValue = lastLine[1];
+            if (firstLine != null)
+            {
+                diagram.AxisX.WholeRange.MaxValue = firstLine[1];
+                diagram.AxisX.WholeRange.MinValue = lastLine[1];
+            }
 
 
             return series;
@@ -1036,8 +1047,8 @@ namespace RalnoTia.Resources
             string decimais = "";
             string conexao = Program.ConectionString;
             string query = "SELECT AVG([" + variavel.Replace("]", "]]") + "]) as [" + variavel.Replace("]", "]]") + "], CAST(" + tot + " as DateTime) as [dt] FROM [MBFBanco].[dbo].[getPesos] WHERE Forno ='" + DadosUsuario.Forno.ToString() + "'" +
-                " AND DataHora BETWEEN '" + DataInicial.ToString()
-                + "' AND '" + DataFInal.ToString() + "' Group By " + tot + " order by " + tot;
+                " AND DataHora BETWEEN '" + DataInicial.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture)
+                + "' AND '" + DataFInal.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "' Group By " + tot + " order by " + tot;
             SqlConnection strCon = new SqlConnection(conexao);
             strCon.Open();
             SqlCommand cmd = new SqlCommand(query, strCon);
