@@ -307,8 +307,10 @@ namespace RalnoTia.WF
                     txtConsumo.Text = ajustes.ConsumoEspecificoAr.ToString();
                 }
 
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Não foi possível salvar o consumo específico de ar: " + ex.Message, "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             else
                 MessageBox.Show("Seu Usuário não possui permissão para alterar Set Point.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -419,11 +421,16 @@ namespace RalnoTia.WF
 
         private void btnExpPDF_Click(object sender, EventArgs e)
         {
+            if (chartControl1.Titles.Count == 0)
+            {
+                MessageBox.Show("Nenhum gráfico para exportar.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             save.Filter = "PDF|*.pdf";
             // The file name is the chart title with spaces turned into underscores, "/" into "-",
             // and "²", "³", "%" and "\" dropped, followed by the current time with "/" and ":"
             // replaced. For example, the title "Vazao Sopro Nm³/h" becomes "Vazao_Sopro_Nm-h" plus
-            // the time. A chart with no title makes Titles[0] throw.
+            // the time. A chart with no title is not exported.
             save.FileName = chartControl1.Titles[0].ToString().Replace(" ", "_").
                     Replace("²", "").Replace("³", "").Replace("/", "-").Replace("%", "").Replace("\\", "") + DateTime.Now.ToString().Replace("/", "-").Replace(":", "_");
             save.Title = "Exportar Gráficos PDF";
@@ -438,6 +445,11 @@ namespace RalnoTia.WF
 
         private void btnExpXLS_Click(object sender, EventArgs e)
         {
+            if (chartControl1.Titles.Count == 0)
+            {
+                MessageBox.Show("Nenhum gráfico para exportar.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             save.Filter = "Excel |*.xls";
             save.FileName = chartControl1.Titles[0].ToString().Replace(" ", "_").
                     Replace("²", "").Replace("³", "").Replace("/", "-").Replace("%", "").Replace("\\", "") + DateTime.Now.ToString().Replace("/", "-").Replace(":", "_");
