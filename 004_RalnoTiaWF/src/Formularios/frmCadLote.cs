@@ -679,13 +679,15 @@ namespace RalnoTia.WF.Formularios
 
                 var key = "INSERT INTO [LogProcesso] (Descricao,DataHora) VALUES (@Descricao,@DataHora)";
 
-                SqlConnection mConn = new SqlConnection(connectionString);
-                mConn.Open();
-                SqlCommand mCmd = new SqlCommand(key, mConn);
-                mCmd.Parameters.AddWithValue("@Descricao", log ?? "");
-                mCmd.Parameters.AddWithValue("@DataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"));
-                mCmd.ExecuteNonQuery();
-                mConn.Close();
+                using (SqlConnection mConn = new SqlConnection(connectionString))
+                {
+                    mConn.Open();
+                    SqlCommand mCmd = new SqlCommand(key, mConn);
+                    mCmd.Parameters.AddWithValue("@Descricao", log ?? "");
+                    mCmd.Parameters.AddWithValue("@DataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"));
+                    mCmd.ExecuteNonQuery();
+                    mConn.Close();
+                }
             }
             catch(Exception ex)
             { MessageBox.Show("ERRO LOG \n\n" + ex.Message); }

@@ -973,15 +973,17 @@ namespace RalnoTia.WF.Formularios
 
                 string connMBF = Program.ConectionString;
                 string insertOleDb = "INSERT INTO [LogProcesso] (Descricao,DataHora) VALUES (@descricao, @dataHora)";
-                SqlConnection conMBF = new SqlConnection(connMBF);
-                conMBF.Open();
-                SqlCommand cmdFiltro = new SqlCommand(insertOleDb, conMBF);
-                cmdFiltro.Parameters.AddWithValue("@descricao", log ?? "");
-                // The date is sent as "yyyy-MM-ddTHH:mm:ss", a form SQL Server reads the same
-                // under any language setting. Failures are swallowed.
-                cmdFiltro.Parameters.AddWithValue("@dataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"));
-                cmdFiltro.ExecuteNonQuery();
-                conMBF.Close();
+                using (SqlConnection conMBF = new SqlConnection(connMBF))
+                {
+                    conMBF.Open();
+                    SqlCommand cmdFiltro = new SqlCommand(insertOleDb, conMBF);
+                    cmdFiltro.Parameters.AddWithValue("@descricao", log ?? "");
+                    // The date is sent as "yyyy-MM-ddTHH:mm:ss", a form SQL Server reads the same
+                    // under any language setting. Failures are swallowed.
+                    cmdFiltro.Parameters.AddWithValue("@dataHora", DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"));
+                    cmdFiltro.ExecuteNonQuery();
+                    conMBF.Close();
+                }
 
             }
             catch (Exception)
