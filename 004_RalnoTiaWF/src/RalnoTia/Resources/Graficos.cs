@@ -67,7 +67,7 @@ namespace RalnoTia.Resources
                     if (var == variable.Variavel)
                     {
                         string[] desc = variable.DescricaoVariavel.Split('[', ']');
-                        decimais = desc[desc.Length - 2];
+                        decimais = desc.Length > 1 ? desc[desc.Length - 2] : "";
                     }
                 }
 
@@ -125,7 +125,7 @@ namespace RalnoTia.Resources
                     if (var == variable.Variavel)
                     {
                         string[] desc = variable.DescricaoVariavel.Split('[', ']');
-                        decimais = desc[desc.Length - 2];
+                        decimais = desc.Length > 1 ? desc[desc.Length - 2] : "";
                     }
                 }
                 if (var == "PressaoGasTopo" || var == "PressaoSopro")
@@ -637,7 +637,7 @@ namespace RalnoTia.Resources
                     if (variavel == variable.Variavel)
                     {
                         string[] desc = variable.DescricaoVariavel.Split('[', ']');
-                        decimais = desc[desc.Length - 2];
+                        decimais = desc.Length > 1 ? desc[desc.Length - 2] : "";
                     }
                 }
                 for (int i = 0; i < numRows; i++)
@@ -1069,7 +1069,7 @@ namespace RalnoTia.Resources
                 if (variavel == variable.Variavel)
                 {
                     string[] desc = variable.DescricaoVariavel.Split('[', ']');
-                    decimais = desc[desc.Length - 2];
+                    decimais = desc.Length > 1 ? desc[desc.Length - 2] : "";
                 }
             }
             return table;
