@@ -62,7 +62,7 @@ namespace RalnoTia.WF.Formularios
 
                     // Shows at most the 23 newest records of the furnace, and the label shows the
                     // newest one.
-                    List<CarbonoStandard> carbonoHistorico = _serviceCarbonoStandard.Selecionar(1000)
+                    List<CarbonoStandard> carbonoHistorico = _serviceCarbonoStandard.SelecionarConsulta()
                         .Where(p => p.forno == auxForno)
                         .OrderByDescending(p => p.Id)
                         .Take(23)
@@ -121,7 +121,7 @@ namespace RalnoTia.WF.Formularios
                 this.splashScreenManager1.SplashFormLocation = CordenadasMain;
                 this.splashScreenManager1.ShowWaitForm();
                 bdsCarbono.Clear();
-                List<CarbonoStandard> carbonoHistorico = _serviceCarbonoStandard.Selecionar(1000).Where(p => p.forno == DadosUsuario.forno).OrderByDescending(p => p.Id).Take(23).ToList();
+                List<CarbonoStandard> carbonoHistorico = _serviceCarbonoStandard.SelecionarConsulta().Where(p => p.forno == DadosUsuario.forno).OrderByDescending(p => p.Id).Take(23).ToList();
                 if (carbonoHistorico.Count() != 0)
                 {
                     foreach (var item in carbonoHistorico)

@@ -38,8 +38,8 @@ public partial class frmColunaCarga : Form {
         // Mean of right and left top-gas readings, e.g. (210 + 190) / 2 = 200.
         var tempGasTopo = (gasTopoDir.Valor + gasTopoEsq.Valor) / 2;
 
-        // The newest of the furnace's rows returned by Selecionar(1000) supplies the standard carbon.
-        var cs = _carbonoStandardServices.Selecionar(1000).Where(p => p.forno == DadosUsuario.forno).OrderByDescending(p => p.Id).FirstOrDefault();
+        // The newest of the furnace's rows supplies the standard carbon.
+        var cs = _carbonoStandardServices.SelecionarConsulta().Where(p => p.forno == DadosUsuario.forno).OrderByDescending(p => p.Id).FirstOrDefault();
 
         var tempGusa = vars.TemperaturaGusa();
 
