@@ -336,6 +336,7 @@ namespace RalnoTia.WF.Formularios
             DevExpress.XtraGrid.Views.BandedGrid.GridBand gridBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
 
             gridBand.Caption = gridBandCaption;
+            bandedView.Bands.Add(gridBand);
             int len = Convert.ToInt32(gridBand.Caption.Length);
 
             int colLen = columnNames.Length;
