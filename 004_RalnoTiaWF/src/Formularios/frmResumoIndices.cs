@@ -52,11 +52,15 @@ namespace RalnoTia.WF.Formularios
 
         private void btnExpPDF_Click(object sender, EventArgs e)
         {
+            if (abaControle.Titles.Count == 0)
+            {
+                MessageBox.Show("Nenhum gráfico para exportar.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             save.Filter = "PDF|*.pdf";
             // Characters that are not allowed or are unwanted in a file name are removed from the
             // chart title, and the timestamp has "/" and ":" replaced. For example, "Vazão m³/t"
-            // becomes "Vazão_m-t" followed by the date. Titles[0] requires the chart to hold at
-            // least one title.
+            // becomes "Vazão_m-t" followed by the date. A chart with no title is not exported.
             save.FileName = abaControle.Titles[0].ToString().Replace(" ", "_").Replace("²", "").Replace("³", "").Replace("/", "-").Replace("%", "").Replace("\\", "") + DateTime.Now.ToString().Replace("/", "-").Replace(":", "_");
             save.Title = "Exportar Gráficos PDF";
 
