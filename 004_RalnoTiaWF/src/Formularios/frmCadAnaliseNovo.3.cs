@@ -290,6 +290,7 @@ namespace RalnoTia.WF.Formularios
             {
 
                 AnaliseCarvaoVegetal c = (AnaliseCarvaoVegetal)this.bdsCarvaoVegetal.Current;
+                if (c == null) return;
                 // Every record is removed from the list; only records with a nonzero Id are
                 // deleted through the service.
                 this.bdsCarvaoVegetal.Remove(c);
