@@ -42,7 +42,6 @@ namespace RalnoTia.WF.Formularios
                 else if (editouCarregamento)
                 {
                     salvarInformacoesCarregamento();
-                    editouCarregamento = false;
                 }
                 if (tabControl1.SelectedIndex == 1)
                 {
@@ -227,12 +226,17 @@ namespace RalnoTia.WF.Formularios
 
         /// <summary>
         /// Saves the closing edits to the first bulletin for the selected date and furnace, then
-        /// rebinds the report. First() throws when no bulletin exists for that day.
+        /// rebinds the report. With no bulletin for that day it only says so.
         /// </summary>
         private void btVisualizaFechamento_Click(object sender, EventArgs e)
         {
 
-            var boletim = _serviceBoletimFechamento.getBoletimByData(dtConsultaBoletim.DateTime.Date.ToShortDateString(), DadosUsuario.forno).First();
+            var boletim = _serviceBoletimFechamento.getBoletimByData(dtConsultaBoletim.DateTime.Date.ToShortDateString(), DadosUsuario.forno).FirstOrDefault();
+            if (boletim == null)
+            {
+                MessageBox.Show("Não existe Fechamento do Dia para a data selecionada.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
 
             ColumnView view = gridInfo.FocusedView as ColumnView;
             if (listaQuebra != null)
