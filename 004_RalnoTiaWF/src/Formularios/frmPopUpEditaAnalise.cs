@@ -109,6 +109,17 @@ namespace RalnoTia.WF.Formularios
             // already in this table.
             dtlinha = (DataTable)gridControl1.DataSource;
 
+            for (int i = 5; i <= (granu ? 14 : 27); i++)
+            {
+                double valor;
+                if (!dtlinha.Rows[i][1].ToString().Equals("-") && !double.TryParse(dtlinha.Rows[i][1].ToString(), out valor))
+                {
+                    MessageBox.Show("Favor adicionar somente números.", "TORTAZO Expert System",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+            }
+
             // granu selects the field map. Chemical analyses read rows 5 to 27, and sieve analyses
             // read rows 5 to 14. Rows must arrive in exactly that order, because each row index is
             // tied to one property.
