@@ -726,9 +726,11 @@ namespace RalnoTia.WF.Formularios
                 if (result == DialogResult.OK)
                 {
                     // The typed number is the 1-based position of the analysis in the current
-                    // listing, mapped through listaId. Text that is not a whole number makes
-                    // Convert.ToInt16 throw.
-                    int analiseExcluir = Convert.ToInt16(numeroAnaliseExcluir);
+                    // listing, mapped through listaId. Text that is not a whole number counts as
+                    // 0, which the range check below refuses.
+                    int analiseExcluir;
+                    if (!int.TryParse(numeroAnaliseExcluir, out analiseExcluir))
+                        analiseExcluir = 0;
 
                     if (MessageBox.Show("Deseja realmente excluir a Analise Número: " + analiseExcluir.ToString() + " ?", "GALTENEX", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
@@ -816,6 +818,12 @@ namespace RalnoTia.WF.Formularios
                     // The same 1-based number mapped through listaId gives the record id. The
                     // pop-up also receives the number and the grid's DataTable, so DataSource must
                     // be a DataTable here.
+                    int numeroAnalise;
+                    if (!int.TryParse(numeroAnaliseEditar, out numeroAnalise) || numeroAnalise < 1 || numeroAnalise > listaId.Count())
+                    {
+                        MessageBox.Show("Número de Análise inválido.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     int idAux = listaId[(Convert.ToInt16(numeroAnaliseEditar) - 1)];
 
                     frmPopUpEditaAnalise frm = new frmPopUpEditaAnalise((DataTable)gridControl1.DataSource, Convert.ToInt16(numeroAnaliseEditar), idAux, this, rbAnaliseGran.Checked);
@@ -833,6 +841,12 @@ namespace RalnoTia.WF.Formularios
 
             if (result == DialogResult.OK)
             {
+                int numeroAnalise;
+                if (!int.TryParse(numeroAnaliseEditar, out numeroAnalise) || numeroAnalise < 1 || numeroAnalise > listaId.Count())
+                {
+                    MessageBox.Show("Número de Análise inválido.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 int idAux = listaId[(Convert.ToInt16(numeroAnaliseEditar) - 1)];
 
                 // Also passes produto, which selects hot metal (1) or slag (2) in the same way as
