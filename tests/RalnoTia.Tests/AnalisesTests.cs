@@ -262,6 +262,13 @@ namespace RalnoTia.Tests
                 carvao.SetRowCellValue(0, "cinzas", 3d);
                 Assert.Equal(67d, carvao.GetRowCellValue(0, "CF"));
                 Assert.Contains("Análise Carvão Vegetal salva com sucesso.", Clica(tela, "btSalvarAnalise"));
+
+                // An analysis added and not saved leaves the list when it is deleted.
+                Clica(tela, "btAdicionarAnalise", DialogResult.Yes);
+                Assert.Equal(2, carvao.RowCount);
+                carvao.FocusedRowHandle = 1;
+                Assert.Contains("Análise excluída com sucesso!", Clica(tela, "simpleButton1", DialogResult.Yes));
+                Assert.Equal(1, carvao.RowCount);
             }
             using (var c = Novo())
             {
@@ -285,6 +292,8 @@ namespace RalnoTia.Tests
                 {
                     var grade = Tela.Campo<GridView>(popup, "gridView1");
                     Assert.Equal("Analise 1", grade.Columns[1].FieldName);
+                    grade.SetRowCellValue(0, "Analise 1", "");
+                    Assert.Contains("Favor adicionar somente números.", Clica(popup, "btSalvarEdicaoAnalises"));
                     grade.SetRowCellValue(0, "Analise 1", "0,47");
                     Assert.Contains("Análise Corrida número 5 alterada com sucesso.", Clica(popup, "btSalvarEdicaoAnalises"));
                 }
@@ -310,6 +319,12 @@ namespace RalnoTia.Tests
                 ListaGusa(tela, forno, dia.AddDays(-1), DateTime.Today);
                 Tela.Campo<GridView>(tela, "gridView1").FocusedRowHandle = 0;
                 Assert.Contains("Análise da Corrida Número:3 Excluída com sucesso.", Clica(tela, "btExcluiAnaliseCorrida", DialogResult.Yes));
+
+                // A tap with no bulletin has nothing to zero.
+                NovaAnaliseGusa(forno, dia, 4);
+                ListaGusa(tela, forno, dia.AddDays(-1), DateTime.Today);
+                Tela.Campo<GridView>(tela, "gridView1").FocusedRowHandle = 0;
+                Assert.Contains("Análise da Corrida Número:4 Excluída com sucesso.", Clica(tela, "btExcluiAnaliseCorrida", DialogResult.Yes));
             }
             using (var c = Novo())
             {

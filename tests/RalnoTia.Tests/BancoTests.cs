@@ -90,6 +90,10 @@ namespace RalnoTia.Tests
                 id = lote.Id;
                 lote.PesoUsina = 31.25;
                 servico.Alterar(lote);
+                // The descending listing, as the Cadastro forms load it, starts at the newest lot.
+                var novo = servico.Incluir(new Lote { NomeMaterial = "Minério", CodigoMaterial = 7, CodigoLoteUsina = 1002, PesoUsina = 30, DataCriacao = new DateTime(2024, 3, 2, 8, 0, 0), ValidadeLote = new DateTime(2024, 4, 1) });
+                Assert.Equal(novo.Id, servico.SelecionarDecrescente(1).Single().Id);
+                servico.Excluir(novo.Id);
             }
             using (var servico = new LoteService(new ConnectionFactory(eTipoConexao.SqlServer).CriaContexto()))
             {

@@ -100,6 +100,11 @@ namespace RalnoTia.Tests
                 Tela.Campo<TextEdit>(tela, "txtPesoFornecedor").Text = "30";
                 Assert.Contains("Lote salvo com Sucesso!", string.Join("|", Mensagens.Capturar(() => Tela.Clicar(tela, "btnSalvar"))));
                 Assert.Equal(codigo, new LoteService(Sessao.RetornaConexaoBD()).ListaLotesByMaterial(codigo).Single().CodigoLoteUsina);
+
+                // After a save, leaving a new lot asks again.
+                Tela.Clicar(tela, "btnIncluir");
+                mensagens = Mensagens.Capturar(() => { Tela.Clicar(tela, "btnCancelar"); Application.DoEvents(); }, DialogResult.Yes);
+                Assert.Contains("Deseja realmente sair do cadastro de Lotes?", string.Join("|", mensagens));
             }
         }
 
@@ -122,6 +127,11 @@ namespace RalnoTia.Tests
                 Assert.Equal("Operador Teste", corrida.Usuario);
 
                 Assert.Contains("Corrida Já Cadastrada.", string.Join("|", Mensagens.Capturar(cadastra)));
+
+                // The weight left empty, as after a save, is asked for.
+                Tela.Campo<TextEdit>(tela, "txtNumeroCorridaDia").Text = (dia + 1).ToString();
+                Tela.Campo<TextEdit>(tela, "txtPesoCorrida").Text = "";
+                Assert.Contains("Preencha os campos numéricos corretamente.", string.Join("|", Mensagens.Capturar(() => Tela.Clicar(tela, "btnIncluir"))));
             }
         }
     }

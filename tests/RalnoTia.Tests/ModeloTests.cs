@@ -118,6 +118,13 @@ namespace RalnoTia.Tests
                 Mensagens.Capturar(() => Tela.Campo<CheckBox>(tela, "checkMedia").Checked = true);
                 Assert.Equal(new[] { -10.0, 27.5, 65.0 }, limites());
                 Assert.Equal(2, grafico.Series.Single().Points.Count);
+
+                // A range without values draws an empty chart.
+                Mensagens.Capturar(() => Tela.Campo<CheckBox>(tela, "checkMedia").Checked = false);
+                Tela.Campo<DateEdit>(tela, "editDataInicial").DateTime = hoje.AddDays(-30);
+                Tela.Campo<DateEdit>(tela, "editDataFinal").DateTime = hoje.AddDays(-20);
+                Assert.Empty(Mensagens.Capturar(() => Tela.Clicar(tela, "btnConsultar")));
+                Assert.Empty(grafico.Series.Single().Points);
             }
         }
 
@@ -128,6 +135,8 @@ namespace RalnoTia.Tests
             var ultima = DateTime.Today.AddDays(-1).AddHours(12);
             Execucao(72, ultima.AddDays(-1), 1.0);
             Execucao(72, ultima, 1.2);
+            Inclui(new BalancoMassaGALTENEX { forno = 72, dataHora = ultima, data = ultima.ToShortDateString(), valor = 40, valorPercent = 10,
+                variavel = Variavel(() => new BalancoMassaVariaveisGALTENEX { variavel = "Oxigênio " + _sufixo, tipoBalanco = "O2", entradaSaida = true }) });
 
             frmResultadoModelo tela = null;
             Mensagens.Capturar(() => tela = Tela.Abrir(new frmResultadoModelo()));
@@ -150,6 +159,12 @@ namespace RalnoTia.Tests
                 Assert.Equal("1,32 %", Tela.Campo<Label>(tela, "labelC").Text);
                 Assert.Equal("2.520,00 °C", Tela.Campo<Label>(tela, "labelTempChama").Text);
                 Assert.Equal("1,08 m", Tela.Campo<Label>(tela, "labelCompZonaComb").Text);
+
+                // Each element's balance loads when its tab is chosen, also from a tab other than Fe's.
+                Mensagens.Capturar(() => Tela.Campo<XtraTabControl>(tela, "tabResultadoModelo").SelectedTabPage = Tela.Campo<XtraTabPage>(tela, "abaBalancoMassa"));
+                foreach (var aba in new[] { "balancoC", "balancoO" })
+                    Mensagens.Capturar(() => Tela.Campo<XtraTabControl>(tela, "tabBalancoMassa").SelectedTabPage = Tela.Campo<XtraTabPage>(tela, aba));
+                Assert.Equal("40,00", Valor(Tela.Campo<GridControl>(tela, "gcBalancoMassaO2Entrada"), 0, "valores"));
             }
         }
 

@@ -161,6 +161,8 @@ namespace RalnoTia.Tests
             Variavel(1, "TemperaturaGusa", "Temperatura do Gusa [ºC]", 1450);
             Inclui(new CarbonoStandard { forno = 1, carbonoStandard = 480, datahora = DateTime.Now, horaInicio = DateTime.Now.ToString(), data = DateTime.Now.ToShortDateString() });
             var pressao = Variavel(1, "PressaoSopro", descricao, 2.8, 1.5, 2.5);
+            string semUnidade = "Pressão de Topo " + _sufixo;
+            Variavel(1, "PressaoGasTopo", semUnidade, 2.8, 1.5, 2.5);
             var verificacao = typeof(frmAlarmes).GetMethod("timerAlarme_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
             var servico = new AlarmesService(Sessao.RetornaConexaoBD());
 
@@ -172,6 +174,7 @@ namespace RalnoTia.Tests
                 Assert.Equal("Valor acima do normal", aberto.Mensagem);
                 Assert.Equal(2.8, aberto.Valor);
                 Assert.Null(aberto.Data_Fim);
+                Assert.Equal("Valor acima do normal", servico.SelecionarAlarmeForno(semUnidade, 1).Mensagem);
 
                 Sql(Program.ConectionString, "UPDATE Variaveis SET Valor = @p0 WHERE Id = @p1", 2.0, pressao.Id);
                 verificacao.Invoke(alarmes, new object[] { alarmes.timerAlarme, EventArgs.Empty });

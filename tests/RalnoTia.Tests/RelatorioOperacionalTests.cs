@@ -162,6 +162,22 @@ namespace RalnoTia.Tests
                 Assert.Equal(55, salvas[1].pesoAcumulado);
                 Assert.Equal("01:15:00", salvas[1].duracao);
                 Assert.Equal("Marta", salvas[1].supervisor);
+
+                // Opening the report on a day of two taps keeps the second tap's own length.
+                var corridas = new BoletimCorridaService(db);
+                for (int n = 1; n <= 2; n++)
+                {
+                    var hoje = Corrida(37, n, DateTime.Today.AddHours(n), DateTime.Today.AddHours(n + 0.5), 10, 25);
+                    hoje.data = DateTime.Today.ToShortDateString();
+                    hoje.comprimento = 1 + n;
+                    corridas.Incluir(hoje);
+                }
+            }
+            DadosUsuario.forno = 37;
+            using (var form = new frmRelatorioOperacional())
+            {
+                Mensagens.Capturar(() => Tela.Abrir(form));
+                Assert.Equal(3d, Convert.ToDouble(Vista(form, "gridControl2").GetRowCellValue(1, "comprimento")));
             }
         }
 
@@ -174,6 +190,7 @@ namespace RalnoTia.Tests
                 Aba(form, 2);
                 var leito = Vista(form, "gcAlteracaoLeito");
                 Assert.Equal("Minério Lump", leito.GetRowCellValue(8, leito.Columns[2]));
+                Assert.True(leito.Columns[3].OptionsColumn.AllowEdit);
                 leito.SetRowCellValue(8, leito.Columns[3], "3200");
                 // The grand total of the materials, each weighted by the 240 charges of the change, is in the last row.
                 Assert.Equal(((50 + 3200) * 240d).ToString("N0"), leito.GetRowCellValue(33, leito.Columns[15]));
@@ -189,12 +206,28 @@ namespace RalnoTia.Tests
                 Assert.Equal(50, salvo.MF1_Valor);
                 Assert.Equal("Minério Lump", salvo.MF5_Nome);
             }
+
+            // The next day has no change yet: the last one is copied to that day.
+            using (var form = AbreDia(33))
+            {
+                Tela.Campo<DevExpress.XtraEditors.DateEdit>(form, "dtConsultaBoletim").DateTime = Dia.AddDays(1);
+                Mensagens.Capturar(() => Tela.Clicar(form, "btAtualizaBoletim"));
+                Aba(form, 2);
+            }
+            using (var db = new ConnectionFactory(eTipoConexao.SqlServer).CriaContexto())
+                Assert.Equal(3200, new BoletimLeitoService(db).ListaBoletimByData(Dia.AddDays(1).ToShortDateString(), 33).Single().MF5_Valor);
         }
 
         [Fact]
         public void FechamentoDoDiaCalculadoGravadoEMostradoNoRelatorio()
         {
             SemeiaDia(34);
+            // No phosphorus was measured that day.
+            using (var db = new ConnectionFactory(eTipoConexao.SqlServer).CriaContexto())
+            {
+                foreach (var analise in db.Set<AnaliseCorrida>().Where(p => p.forno == 34)) analise.AnaliseP = 0;
+                db.SaveChanges();
+            }
             using (var form = AbreDia(34))
             {
                 Aba(form, 3);
@@ -214,6 +247,9 @@ namespace RalnoTia.Tests
                 Assert.Equal(5000d * 24 / 55, fechamento.fechamentoCarbono2.Value, 6);
                 Assert.Equal("Sinter A", fechamento.MPNome1);
                 Assert.Equal(0.55, fechamento.analiseSi.Value, 6);
+                Assert.Equal(0, fechamento.analiseP.Value);
+                Assert.NotEqual(0, fechamento.MPConsumo1.Value);
+                Assert.Equal(fechamento.MPConsumo1.Value / 55, fechamento.MPEnfornado1.Value, 6);
             }
         }
 
