@@ -16,7 +16,7 @@ namespace RalnoTia.WF
 {
     public partial class frmPirometrias : Form
     {
-        private VariaveisFacotry factory;
+        private VariaveisFactory factory;
         private readonly IndicesGALTENEXService _indicesGALTENEXService;
         private readonly AjustesService _serviceAjustes;
         private readonly VariaveisService _serviceVariaveis;
@@ -80,7 +80,7 @@ namespace RalnoTia.WF
             {
                 // The factory is rebuilt on every load for the logged-in user's furnace, so
                 // readings always follow the current furnace.
-                factory = new VariaveisFacotry(DadosUsuario.forno);
+                factory = new VariaveisFactory(DadosUsuario.forno);
 
                 var COCO2 = factory.COCO2();
                 lblCOCO2.ForeColor = ValidaValor(COCO2.MinimoALR, COCO2.MaximoALR, COCO2.Valor);

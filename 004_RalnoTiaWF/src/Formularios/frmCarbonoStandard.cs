@@ -23,7 +23,7 @@ namespace RalnoTia.WF.Formularios
     {
         private readonly VariaveisService _serviceVariaveis = new VariaveisService(Sessao.RetornaConexaoBD());
         private readonly BoletimCorridaService _serviceBoletimCorria = new BoletimCorridaService(Sessao.RetornaConexaoBD());
-        private readonly VariaveisFacotry factory = new VariaveisFacotry(DadosUsuario.forno);
+        private readonly VariaveisFactory factory = new VariaveisFactory(DadosUsuario.forno);
         private string unidade;
         readonly string connMBF = Program.ConectionString;
         private readonly FornoService _serviceForno = new FornoService(Sessao.RetornaConexaoBD());

@@ -30,7 +30,7 @@ public partial class frmColunaCarga : Form {
     }
 
     private void CarregaColunaCarga() {
-        var vars = new VariaveisFacotry(DadosUsuario.forno);
+        var vars = new VariaveisFactory(DadosUsuario.forno);
 
         var gasTopoDir = vars.TemperaturaGasTopoDir();
         var gasTopoEsq = vars.TemperaturaGasTopoEsq();

@@ -12,7 +12,7 @@ namespace RalnoTia.Servico.ServicosVariaveis
     /// lookup below is an exact, case-sensitive match on Variavel and returns null when no row has
     /// that name.
     /// </summary>
-    public class VariaveisFacotry
+    public class VariaveisFactory
     {
         private readonly BaseContext _db;
         private readonly VariaveisService _servico;
@@ -26,7 +26,7 @@ namespace RalnoTia.Servico.ServicosVariaveis
         /// forno selects which furnace's readings are loaded. Nothing is loaded for any other
         /// furnace, so lookups only see rows returned for this number.
         /// </summary>
-        public VariaveisFacotry(int forno)
+        public VariaveisFactory(int forno)
         {
             try
             {
