@@ -5,7 +5,7 @@ namespace RalnoTia.WF.Dados {
     
     /// <summary>
     ///Represents a strongly typed in-memory cache of data: the members that MBFBancoDataSet.Designer.cs
-    ///and MBFBancoDataSet.2.Designer.cs leave out (the DataSet itself, the table's constructor, column
+    ///and MBFBancoDataSet.Designer.Colunas.cs leave out (the DataSet itself, the table's constructor, column
     ///accessors and events, the row class).
     ///</summary>
     public partial class MBFBancoDataSet : global::System.Data.DataSet {
