@@ -1,13 +1,13 @@
 namespace RalnoTia.Servico
 {
     /// <summary>
-    /// Supported database types for the connection; the member names are spelled as they are used.
+    /// Supported database types for the connection.
     /// </summary>
     public enum eTipoConexao
     {
         SqlServer,
         MySql,
-        Firebrid,
+        Firebird,
         Oracle
     }
 }

@@ -13,8 +13,8 @@ namespace RalnoTia.WF
 {
     static class Program
     {
-    public static string ConectionString;
-        public static string ConectionStringGateway;
+    public static string ConnectionString;
+        public static string ConnectionStringGateway;
         public static string atualizString;
         public static string dirlocal;
         public static string VersaoAtual;
@@ -261,7 +261,7 @@ namespace RalnoTia.WF
         {
             try
             {
-                string stringConexao = Program.ConectionString;
+                string stringConexao = Program.ConnectionString;
                 string sql = "INSERT INTO [LogProcesso] (Descricao,DataHora) VALUES (@Descricao,@DataHora)";
                 using (SqlConnection conexaoBanco = new SqlConnection(stringConexao))
                 {

@@ -23,7 +23,7 @@ namespace RalnoTia.WF
         private readonly BoletimCorridaService _serviceBoletimCorrida;
         private Ajustes ajustes;
         private DateTime dtInicial;
-        private Point CordenadasMain;
+        private Point CoordenadasMain;
 
         /// <summary>
         /// The SQL expression that groups the chart's averages for each choice of lstIntervalo, in
@@ -58,7 +58,7 @@ namespace RalnoTia.WF
             ajustes = _serviceAjustes.SelecionaAjuste(DadosUsuario.Forno);
             txtConsumo.Text = ajustes.ConsumoEspecificoAr.ToString();
 
-            foreach (var grupo in Pirometria.RetornaLIstaItensGraficoPirometria().GroupBy(p => p.Grupo))
+            foreach (var grupo in Pirometria.RetornaListaItensGraficoPirometria().GroupBy(p => p.Grupo))
                 mnuVariaveis.Nodes.Add(new TreeNode(grupo.Key, grupo.Select(p => new TreeNode(p.Item)).ToArray()));
             lstIntervalo.SelectedIndex = 0;
         }
@@ -366,9 +366,9 @@ namespace RalnoTia.WF
 
                 else if (txtDe.DateTime < txtAte.DateTime && txtDe.DateTime < DateTime.Now && txtAte.DateTime < DateTime.Now)
                 {
-                    CordenadasMain.X = 231;
-                    CordenadasMain.Y = 57;
-                    splashScreenManager5.SplashFormLocation = CordenadasMain;
+                    CoordenadasMain.X = 231;
+                    CoordenadasMain.Y = 57;
+                    splashScreenManager5.SplashFormLocation = CoordenadasMain;
                     splashScreenManager5.ShowWaitForm();
                     // The wait form is closed even when the chart update throws; the exception
                     // still reaches the caller after the finally block.
@@ -400,7 +400,7 @@ namespace RalnoTia.WF
         /// </summary>
         void AtualizaGrafico(string grupo, string item, DateTime de, DateTime ate)
         {
-            var pirometria = Pirometria.RetornaLIstaItensGraficoPirometria().First(p => p.Grupo == grupo && p.Item == item);
+            var pirometria = Pirometria.RetornaListaItensGraficoPirometria().First(p => p.Grupo == grupo && p.Item == item);
             chartControl1.Series.Clear();
             try
             {
@@ -519,7 +519,7 @@ namespace RalnoTia.WF
         /// </summary>
         void preencheDadosCorrida()
         {
-            var corrida = _serviceBoletimCorrida.SelecionarConsultaAsNoTraking()
+            var corrida = _serviceBoletimCorrida.SelecionarConsultaAsNoTracking()
                 .Where(p => p.forno == DadosUsuario.forno)
                 .OrderByDescending(p => p.DataHora).ThenByDescending(p => p.Id)
                 .FirstOrDefault();

@@ -27,7 +27,7 @@ namespace RalnoTia.Tests
         public AnalisesTests(ServidorSql servidor)
         {
             RalnoTia.WF.Properties.Settings.Default["MBFBancoConnectionString"] = servidor.ConnectionString + ";Enlist=false";
-            Program.ConectionString = servidor.ConnectionString;
+            Program.ConnectionString = servidor.ConnectionString;
             DadosUsuario.Nome = "Ana Maria Souza";
             DadosUsuario.Perfil = "Laboratório";
         }

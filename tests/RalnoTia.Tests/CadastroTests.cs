@@ -18,7 +18,7 @@ namespace RalnoTia.Tests
     {
         public CadastroTests(ServidorSql servidor)
         {
-            Program.ConectionString = servidor.ConnectionString;
+            Program.ConnectionString = servidor.ConnectionString;
             DadosUsuario.Nome = "Operador Teste";
         }
 

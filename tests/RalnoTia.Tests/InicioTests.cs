@@ -58,7 +58,7 @@ namespace RalnoTia.Tests
             var unidade = new UnidadeService(db).Incluir(new Unidade { Descricao = "Gusa", GrupoId = grupo.Id });
             var forno = new FornoService(db).Incluir(new Forno { Descricao = "Alto Forno " + grupo.Id, UnidadeId = unidade.Id });
 
-            using (var tela = Tela.Abrir(new frnEscolhaForno()))
+            using (var tela = Tela.Abrir(new frmEscolhaForno()))
             {
                 Tela.Campo<LookUpEdit>(tela, "lstForno").Text = forno.Descricao;
                 Tela.Clicar(tela, "btnConfirmar");

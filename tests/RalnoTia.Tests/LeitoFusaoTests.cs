@@ -28,7 +28,7 @@ namespace RalnoTia.Tests
 
         public LeitoFusaoTests(ServidorSql servidor)
         {
-            Program.ConectionString = servidor.ConnectionString;
+            Program.ConnectionString = servidor.ConnectionString;
             DadosUsuario.Nome = "Marta Ribeiro Lima";
             DadosUsuario.Forno = _forno;
         }
@@ -134,7 +134,7 @@ namespace RalnoTia.Tests
         /// <summary>Opens the bed parameters, types the values given and applies them.</summary>
         private static void Parametros(frmLeitoFusao tela, Dictionary<string, double> valores)
         {
-            ComDialogo<fmrPopUpParametrosLeito>(() => Tela.Clicar(tela, "btParametrosLeito"), dialogo =>
+            ComDialogo<frmPopUpParametrosLeito>(() => Tela.Clicar(tela, "btParametrosLeito"), dialogo =>
             {
                 var parametros = View(dialogo, "gcParametros");
                 foreach (var v in valores)
@@ -260,7 +260,7 @@ namespace RalnoTia.Tests
                 double minerio = Minerio(tela), volume = Valor(escoria, 8);
 
                 // A click on the Valor header first: each value still lands in the row it is typed into.
-                ComDialogo<fmrPopUpParametrosLeito>(() => Tela.Clicar(tela, "btParametrosLeito"), dialogo =>
+                ComDialogo<frmPopUpParametrosLeito>(() => Tela.Clicar(tela, "btParametrosLeito"), dialogo =>
                 {
                     var parametros = View(dialogo, "gcParametros");
                     var linhas = new[] { "Rendimento Fe", "Carvão Vegetal", "Coque Petróleo" }.Select(p => Linha(parametros, "parametro", p)).ToList();

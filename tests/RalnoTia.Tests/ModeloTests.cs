@@ -29,8 +29,8 @@ namespace RalnoTia.Tests
 
         public ModeloTests(ServidorSql servidor)
         {
-            Program.ConectionString = servidor.ConnectionString;
-            Program.ConectionStringGateway = new SqlConnectionStringBuilder(servidor.ConnectionString) { InitialCatalog = "Gateway" }.ConnectionString;
+            Program.ConnectionString = servidor.ConnectionString;
+            Program.ConnectionStringGateway = new SqlConnectionStringBuilder(servidor.ConnectionString) { InitialCatalog = "Gateway" }.ConnectionString;
             Program.auxSelecBD = "TA";
             Sessao.ConfiguraUsuarioPadrao();
             ObjetosBanco.Cria();
@@ -180,7 +180,7 @@ namespace RalnoTia.Tests
             Execucao(73, ontem.AddHours(12), 1.2);
 
             var escolha = new Timer { Interval = 50 };
-            escolha.Tick += (s, e) => { foreach (var f in Application.OpenForms.OfType<frnEscolhaForno>().ToList()) f.DialogResult = DialogResult.Cancel; };
+            escolha.Tick += (s, e) => { foreach (var f in Application.OpenForms.OfType<frmEscolhaForno>().ToList()) f.DialogResult = DialogResult.Cancel; };
             escolha.Start();
             var principal = Tela.Abrir(new frmPrincipal());
             escolha.Stop();

@@ -25,8 +25,8 @@ namespace RalnoTia.Tests
 
         public PirometriasTests(ServidorSql servidor)
         {
-            Program.ConectionString = servidor.ConnectionString;
-            Program.ConectionStringGateway = new SqlConnectionStringBuilder(servidor.ConnectionString) { InitialCatalog = "Gateway" }.ConnectionString;
+            Program.ConnectionString = servidor.ConnectionString;
+            Program.ConnectionStringGateway = new SqlConnectionStringBuilder(servidor.ConnectionString) { InitialCatalog = "Gateway" }.ConnectionString;
             Sessao.ConfiguraUsuarioPadrao();
             ObjetosBanco.Cria();
             DadosUsuario.Nome = "Operador Teste";
@@ -47,7 +47,7 @@ namespace RalnoTia.Tests
 
         private static double Valor(string sql, int id)
         {
-            using (var conexaoBanco = new SqlConnection(Program.ConectionString))
+            using (var conexaoBanco = new SqlConnection(Program.ConnectionString))
             {
                 conexaoBanco.Open();
                 var comando = new SqlCommand(sql, conexaoBanco);

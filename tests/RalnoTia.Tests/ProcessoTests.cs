@@ -27,8 +27,8 @@ namespace RalnoTia.Tests
         public ProcessoTests(ServidorSql servidor)
         {
             // As the start (inicioProg) sets them, on the automation network.
-            Program.ConectionString = servidor.ConnectionString;
-            Program.ConectionStringGateway = new SqlConnectionStringBuilder(servidor.ConnectionString) { InitialCatalog = "Gateway" }.ConnectionString;
+            Program.ConnectionString = servidor.ConnectionString;
+            Program.ConnectionStringGateway = new SqlConnectionStringBuilder(servidor.ConnectionString) { InitialCatalog = "Gateway" }.ConnectionString;
             Program.VersaoAtual = typeof(Program).Assembly.GetName().Version.ToString();
             Program.auxSelecBD = "TA";
             Sessao.ConfiguraUsuarioPadrao();
@@ -119,15 +119,15 @@ namespace RalnoTia.Tests
                 alarmes.SetRowCellValue(Linha(alarmes, "DescricaoVariavel", variavel.DescricaoVariavel), "MaximoALR", 900.0);
                 Assert.Contains("Salvo com Sucesso!", Texto(() => Tela.Clicar(tela, "BtnSalvarAlarmes")));
             }
-            Assert.Equal("4,5", Sql(Program.ConectionString, "SELECT Valor FROM Constantes WHERE Id = @p0", constante.Id));
-            Assert.Equal(900.0, Convert.ToDouble(Sql(Program.ConectionString, "SELECT MaximoALR FROM Variaveis WHERE Id = @p0", variavel.Id)));
+            Assert.Equal("4,5", Sql(Program.ConnectionString, "SELECT Valor FROM Constantes WHERE Id = @p0", constante.Id));
+            Assert.Equal(900.0, Convert.ToDouble(Sql(Program.ConnectionString, "SELECT MaximoALR FROM Variaveis WHERE Id = @p0", variavel.Id)));
         }
 
         [Fact]
         public void TipoDoFornecedorSalvoNaRedeTAERecusadoNaTI()
         {
             string codigo = "F" + _sufixo;
-            Sql(Program.ConectionString, "INSERT INTO auxFornecedorCPG (Codigo_Fornecedor, Tipo) VALUES (@p0, @p1)", codigo, "Calcário");
+            Sql(Program.ConnectionString, "INSERT INTO auxFornecedorCPG (Codigo_Fornecedor, Tipo) VALUES (@p0, @p1)", codigo, "Calcário");
 
             Program.auxSelecBD = "TI";
             using (var tela = Tela.Abrir(new frmConfigConstantes()))
@@ -136,7 +136,7 @@ namespace RalnoTia.Tests
                 fornecedores.SetRowCellValue(Linha(fornecedores, "Codigo_Fornecedor", codigo), "Tipo", "Dolomita");
                 Assert.Contains("Esta alteração só poderá ser salva pela operação ou perfil autorizado!", Texto(() => Tela.Clicar(tela, "btSalvarCargas"), DialogResult.Yes));
             }
-            Assert.Equal("Calcário", Sql(Program.ConectionString, "SELECT Tipo FROM auxFornecedorCPG WHERE Codigo_Fornecedor = @p0", codigo));
+            Assert.Equal("Calcário", Sql(Program.ConnectionString, "SELECT Tipo FROM auxFornecedorCPG WHERE Codigo_Fornecedor = @p0", codigo));
 
             Program.auxSelecBD = "TA";
             using (var tela = Tela.Abrir(new frmConfigConstantes()))
@@ -145,7 +145,7 @@ namespace RalnoTia.Tests
                 fornecedores.SetRowCellValue(Linha(fornecedores, "Codigo_Fornecedor", codigo), "Tipo", "Dolomita");
                 Assert.Contains("Dados Salvos com Sucesso!", Texto(() => Tela.Clicar(tela, "btSalvarCargas"), DialogResult.Yes));
             }
-            Assert.Equal("Dolomita", Sql(Program.ConectionString, "SELECT Tipo FROM auxFornecedorCPG WHERE Codigo_Fornecedor = @p0", codigo));
+            Assert.Equal("Dolomita", Sql(Program.ConnectionString, "SELECT Tipo FROM auxFornecedorCPG WHERE Codigo_Fornecedor = @p0", codigo));
         }
 
         /// <summary>The minute check as the main window runs it (frmAlarmes.timerAlarme); the value
@@ -157,7 +157,7 @@ namespace RalnoTia.Tests
             if (!new VariaveisService(Sessao.RetornaConexaoBD()).SelecionarByForno(3).Any(v => v.Variavel == "VazaoSopro"))
                 Variavel(3, "VazaoSopro", "Vazão de Sopro [Nm³/h]", 0);
             Variavel(1, "VazaoSopro", "Vazão de Sopro [Nm³/h]", 1500);
-            Sql(Program.ConectionString, "UPDATE Variaveis SET Valor = 1500 WHERE Variavel = 'VazaoSopro' AND Forno = 1");
+            Sql(Program.ConnectionString, "UPDATE Variaveis SET Valor = 1500 WHERE Variavel = 'VazaoSopro' AND Forno = 1");
             Variavel(1, "TemperaturaGusa", "Temperatura do Gusa [ºC]", 1450);
             Inclui(new CarbonoStandard { forno = 1, carbonoStandard = 480, datahora = DateTime.Now, horaInicio = DateTime.Now.ToString(), data = DateTime.Now.ToShortDateString() });
             var pressao = Variavel(1, "PressaoSopro", descricao, 2.8, 1.5, 2.5);
@@ -176,7 +176,7 @@ namespace RalnoTia.Tests
                 Assert.Null(aberto.Data_Fim);
                 Assert.Equal("Valor acima do normal", servico.SelecionarAlarmeForno(semUnidade, 1).Mensagem);
 
-                Sql(Program.ConectionString, "UPDATE Variaveis SET Valor = @p0 WHERE Id = @p1", 2.0, pressao.Id);
+                Sql(Program.ConnectionString, "UPDATE Variaveis SET Valor = @p0 WHERE Id = @p1", 2.0, pressao.Id);
                 verificacao.Invoke(alarmes, new object[] { alarmes.timerAlarme, EventArgs.Empty });
                 var fechado = servico.SelecionarAlarmeForno(descricao, 1);
                 Assert.Equal(aberto.Id, fechado.Id);
@@ -218,12 +218,12 @@ namespace RalnoTia.Tests
                 Variavel(1, "UmidadeCarvaoCPG", "Umidade [%]", 10, minProtecao: 0, maxProtecao: 20);
             }
             string contagem = "SELECT COUNT(*) FROM EscritaVariavel";
-            int antes = Convert.ToInt32(Sql(Program.ConectionStringGateway, contagem));
+            int antes = Convert.ToInt32(Sql(Program.ConnectionStringGateway, contagem));
 
             Program.auxSelecBD = "TI";
             using (var tela = AbreCarbonoStandard())
                 Assert.Contains("O GALTENEX não pode fazer o carregamento usando a rede TI", Texto(() => Tela.Clicar(tela, "btCarregarNivelTermico"), DialogResult.Yes));
-            Assert.Equal(antes, Convert.ToInt32(Sql(Program.ConectionStringGateway, contagem)));
+            Assert.Equal(antes, Convert.ToInt32(Sql(Program.ConnectionStringGateway, contagem)));
 
             Program.auxSelecBD = "TA";
             using (var tela = AbreCarbonoStandard())
@@ -233,11 +233,11 @@ namespace RalnoTia.Tests
                 Assert.Contains("Deseja enviar o peso 919 kg/carga de Biorredutor para o supervisório?", mensagens);
                 Assert.Contains("Informações Salvas com Sucesso.", mensagens);
             }
-            Assert.Equal(antes + 2, Convert.ToInt32(Sql(Program.ConectionStringGateway, contagem)));
+            Assert.Equal(antes + 2, Convert.ToInt32(Sql(Program.ConnectionStringGateway, contagem)));
             string ultimo = "SELECT valor FROM EscritaVariavel WHERE id = (SELECT MAX(id) FROM EscritaVariavel WHERE variavel_Id = @p0)";
-            Assert.Equal(919.0, Convert.ToDouble(Sql(Program.ConectionStringGateway, ultimo, 227)));
+            Assert.Equal(919.0, Convert.ToDouble(Sql(Program.ConnectionStringGateway, ultimo, 227)));
             // 70 % x 919 kg x 90 % - 500 kg of base charcoal.
-            Assert.Equal(78.97, Convert.ToDouble(Sql(Program.ConectionStringGateway, ultimo, 233)), 2);
+            Assert.Equal(78.97, Convert.ToDouble(Sql(Program.ConnectionStringGateway, ultimo, 233)), 2);
         }
 
         /// <summary>A mode change is stored as a thermal-level row tagged "AltModo: " and the login; it is
@@ -272,8 +272,8 @@ namespace RalnoTia.Tests
                 Tela.Campo<TextEdit>(tela, "txtCarbono").Text = "510";
                 Assert.Contains("Carbono Standard alterado com sucesso para 510 kg/t", Texto(() => Tela.Clicar(tela, "btSalvarAnomalia"), DialogResult.Yes));
             }
-            Assert.Equal(510.0, Convert.ToDouble(Sql(Program.ConectionString, "SELECT carbonoStandard FROM CarbonoStandard WHERE Id = (SELECT MAX(Id) FROM CarbonoStandard)")));
-            Assert.Equal("0 Dias - 2:0", Sql(Program.ConectionString, "SELECT totalHoras FROM CarbonoStandard WHERE Id = @p0", anterior.Id));
+            Assert.Equal(510.0, Convert.ToDouble(Sql(Program.ConnectionString, "SELECT carbonoStandard FROM CarbonoStandard WHERE Id = (SELECT MAX(Id) FROM CarbonoStandard)")));
+            Assert.Equal("0 Dias - 2:0", Sql(Program.ConnectionString, "SELECT totalHoras FROM CarbonoStandard WHERE Id = @p0", anterior.Id));
         }
 
         /// <summary>Furnace 7 has charges of its own; the newer carbon standard of furnace 8 is not
@@ -287,7 +287,7 @@ namespace RalnoTia.Tests
             Inclui(new CarbonoStandard { forno = 7, carbonoStandard = 500, datahora = DateTime.Now });
             Inclui(new CarbonoStandard { forno = 8, carbonoStandard = 450, datahora = DateTime.Now });
             for (int i = 0; i < 24; i++)
-                Sql(Program.ConectionString, "INSERT INTO CarbonoCarga (forno, Carbono, NumeroCarga) VALUES (7, @p0, @p1)", i < 12 ? 480 : 500, 101 + i);
+                Sql(Program.ConnectionString, "INSERT INTO CarbonoCarga (forno, Carbono, NumeroCarga) VALUES (7, @p0, @p1)", i < 12 ? 480 : 500, 101 + i);
             foreach (var finos in new[] { 120, 130, 140, 150 })
                 Inclui(new BoletimCarregamento { forno = 7, status = 1, DataHora = DateTime.Now, arVazao = 1500, finosTaxaKgt = finos });
             Inclui(new BoletimCarregamento { forno = 7, status = 1, DataHora = DateTime.Now, arVazao = 0, finosTaxaKgt = 999 });

@@ -28,7 +28,7 @@ namespace RalnoTia.Tests
         {
             // The typed DataSets connect with the program's setting, as App.config gives it: on this test's server.
             RalnoTia.WF.Properties.Settings.Default["MBFBancoConnectionString"] = servidor.ConnectionString + ";Enlist=false";
-            Program.ConectionString = servidor.ConnectionString;
+            Program.ConnectionString = servidor.ConnectionString;
             DadosUsuario.Nome = "Marta Ribeiro Lima";
             DadosUsuario.Unidade = "Gusa";
             DadosUsuario.Perfil = "Administrador Usina";

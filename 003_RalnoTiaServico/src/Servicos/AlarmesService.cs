@@ -50,7 +50,7 @@ namespace RalnoTia.Servico.Servicos
             try
             {
                 // If the query throws, the application is closed and null is returned.
-                return SelecionarConsultaAsNoTraking()
+                return SelecionarConsultaAsNoTracking()
                     .Where(p => p.Local == local && p.forno == forno).OrderByDescending(p => p.Id).Take(1).FirstOrDefault();
             }
             catch
@@ -82,7 +82,7 @@ namespace RalnoTia.Servico.Servicos
         }
         public Alarmes SelecionarAlarmeExibicao(string local)
         {
-            return SelecionarConsultaAsNoTraking()
+            return SelecionarConsultaAsNoTracking()
                     .Where(p => p.Local == local).OrderByDescending(p => p.Id).Take(1).FirstOrDefault();
         }
     }

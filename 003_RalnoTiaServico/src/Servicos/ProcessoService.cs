@@ -86,7 +86,7 @@ namespace RalnoTia.Servico.Servicos
 
             // The match is on the label alone, across all dates and furnaces, and the newest
             // DataHora wins. No change tracking is used.
-            var consulta = SelecionarConsultaAsNoTraking().Where(p => p.Intervalo1.Equals(dat)).OrderByDescending(a => a.DataHora).FirstOrDefault();
+            var consulta = SelecionarConsultaAsNoTracking().Where(p => p.Intervalo1.Equals(dat)).OrderByDescending(a => a.DataHora).FirstOrDefault();
 
             return consulta != null ? consulta : new Processo();
 
@@ -117,7 +117,7 @@ namespace RalnoTia.Servico.Servicos
         /// </summary>
         public Processo Historico(string intervalo)
         {
-            var consulta = SelecionarConsultaAsNoTraking().Where(p => p.Intervalo1 == intervalo).FirstOrDefault();
+            var consulta = SelecionarConsultaAsNoTracking().Where(p => p.Intervalo1 == intervalo).FirstOrDefault();
 
             return consulta != null ? consulta : new Processo();
         }

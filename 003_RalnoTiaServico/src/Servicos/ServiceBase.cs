@@ -113,7 +113,7 @@ namespace RalnoTia.Servico.Servicos
             return _db.Set<T>().AsQueryable();
         }
 
-        public IQueryable<T> SelecionarConsultaAsNoTraking()
+        public IQueryable<T> SelecionarConsultaAsNoTracking()
         {
             return _db.Set<T>().AsNoTracking();
         }

@@ -25,7 +25,7 @@ namespace RalnoTia.Servico.Servicos
         {
             // Read without change tracking, so edits to the returned object are not saved by the
             // context.
-            var obj = SelecionarConsultaAsNoTraking()
+            var obj = SelecionarConsultaAsNoTracking()
                 .Where(p => p.Variavel == variavel && p.Forno == forno)
                 .FirstOrDefault();
 
@@ -34,7 +34,7 @@ namespace RalnoTia.Servico.Servicos
 
         public Variaveis SelecionarDescricaoVariavel(string descricaoVariavel, int forno)
         {
-            var obj = SelecionarConsultaAsNoTraking()
+            var obj = SelecionarConsultaAsNoTracking()
                 .Where(p => p.DescricaoVariavel == descricaoVariavel && p.Forno == forno)
                 .FirstOrDefault();
 
@@ -47,7 +47,7 @@ namespace RalnoTia.Servico.Servicos
         /// </summary>
         public double CarregaValor(string variavel, int forno)
         {
-            double valorVariavel = SelecionarConsultaAsNoTraking()
+            double valorVariavel = SelecionarConsultaAsNoTracking()
                 .Where(p => p.Variavel == variavel && p.Forno == forno)
                 .Select(p => p.Valor)
                 .FirstOrDefault();

@@ -30,11 +30,7 @@ namespace RalnoTia.Servico.ServicosVariaveis
         #endregion VARIÁVEIS PARA CALCULO DA Tff
         #region VARIÁVEIS CALCULAVEIS
         public const string PERMEABILIDADE = "Permeabilidade";
-        /// <summary>
-        /// The constant name is spelled ENERIA, but the stored code is "EnergiaCinetica"; callers
-        /// must use the constant name as written.
-        /// </summary>
-        public const string ENERIA_CINETICA = "EnergiaCinetica";
+        public const string ENERGIA_CINETICA = "EnergiaCinetica";
         #endregion VARIÁVEIS CALCULAVEIS
 
         #region VARIÁVEIS DE GASES DO TOPO

@@ -14,9 +14,9 @@ namespace RalnoTia.WF.Classes
     {
         public static void Cria()
         {
-            CriaBanco(Program.ConectionStringGateway);
-            Executa(Program.ConectionString, "RalnoTia.WF.Database.ObjetosBanco.sql");
-            Executa(Program.ConectionStringGateway, "RalnoTia.WF.Database.Gateway.sql");
+            CriaBanco(Program.ConnectionStringGateway);
+            Executa(Program.ConnectionString, "RalnoTia.WF.Database.ObjetosBanco.sql");
+            Executa(Program.ConnectionStringGateway, "RalnoTia.WF.Database.Gateway.sql");
         }
 
         private static void CriaBanco(string conexao)

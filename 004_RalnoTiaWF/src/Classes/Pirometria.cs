@@ -31,7 +31,7 @@ namespace RalnoTia.WF.Classes
         /// Builds a new list on every call, so callers may change it freely without affecting other
         /// callers.
         /// </summary>
-        public static List<Pirometria> RetornaLIstaItensGraficoPirometria()
+        public static List<Pirometria> RetornaListaItensGraficoPirometria()
         {
             List<Pirometria> listaOpcoes = new List<Pirometria>();
 

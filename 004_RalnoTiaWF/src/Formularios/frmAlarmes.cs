@@ -26,7 +26,7 @@ namespace RalnoTia.WF.Formularios
         /// </summary>
         private int[] IDsFornos = { 1, 3 };
 
-        private Point CordenadasMain;
+        private Point CoordenadasMain;
 
         Alarmes listaAlarmes;
         private IEnumerable<Alarmes> listaAlarmeData;
@@ -63,9 +63,9 @@ namespace RalnoTia.WF.Formularios
                 lblSemAlarmes.Visible = false;
                 // The wait form is placed at the fixed point 231,57 instead of being centred.
                 this.splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                CordenadasMain.X = 231;
-                CordenadasMain.Y = 57;
-                splashScreenManager1.SplashFormLocation = CordenadasMain;
+                CoordenadasMain.X = 231;
+                CoordenadasMain.Y = 57;
+                splashScreenManager1.SplashFormLocation = CoordenadasMain;
                 splashScreenManager1.ShowWaitForm();
 
                 PreencheVariaveis();
@@ -457,9 +457,9 @@ namespace RalnoTia.WF.Formularios
             try
             {
                 this.splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                CordenadasMain.X = 231;
-                CordenadasMain.Y = 57;
-                splashScreenManager1.SplashFormLocation = CordenadasMain;
+                CoordenadasMain.X = 231;
+                CoordenadasMain.Y = 57;
+                splashScreenManager1.SplashFormLocation = CoordenadasMain;
                 splashScreenManager1.ShowWaitForm();
 
                 // Dates after the current moment are rejected before any query runs.
@@ -503,9 +503,9 @@ namespace RalnoTia.WF.Formularios
             try
             {
                 this.splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                CordenadasMain.X = 231;
-                CordenadasMain.Y = 57;
-                splashScreenManager1.SplashFormLocation = CordenadasMain;
+                CoordenadasMain.X = 231;
+                CoordenadasMain.Y = 57;
+                splashScreenManager1.SplashFormLocation = CoordenadasMain;
                 splashScreenManager1.ShowWaitForm();
 
                 checkConsulta.Checked = true;
@@ -546,9 +546,9 @@ namespace RalnoTia.WF.Formularios
                 try
                 {
                     this.splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                    CordenadasMain.X = 231;
-                    CordenadasMain.Y = 57;
-                    splashScreenManager1.SplashFormLocation = CordenadasMain;
+                    CoordenadasMain.X = 231;
+                    CoordenadasMain.Y = 57;
+                    splashScreenManager1.SplashFormLocation = CoordenadasMain;
                     splashScreenManager1.ShowWaitForm();
 
                     // label1 still reads "Variável: " here, so TipoBuscaAlm loads today's alarms

@@ -675,7 +675,7 @@ namespace RalnoTia.WF.Formularios
         {
             try
             {
-                var connectionString = Program.ConectionString;
+                var connectionString = Program.ConnectionString;
 
                 var key = "INSERT INTO [LogProcesso] (Descricao,DataHora) VALUES (@Descricao,@DataHora)";
 

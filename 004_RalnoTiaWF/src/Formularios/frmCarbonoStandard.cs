@@ -22,10 +22,10 @@ namespace RalnoTia.WF.Formularios
     public partial class frmCarbonoStandard : Form
     {
         private readonly VariaveisService _serviceVariaveis = new VariaveisService(Sessao.RetornaConexaoBD());
-        private readonly BoletimCorridaService _serviceBoletimCorria = new BoletimCorridaService(Sessao.RetornaConexaoBD());
+        private readonly BoletimCorridaService _serviceBoletimCorrida = new BoletimCorridaService(Sessao.RetornaConexaoBD());
         private readonly VariaveisFactory factory = new VariaveisFactory(DadosUsuario.forno);
         private string unidade;
-        readonly string connMBF = Program.ConectionString;
+        readonly string connMBF = Program.ConnectionString;
         private readonly FornoService _serviceForno = new FornoService(Sessao.RetornaConexaoBD());
         private readonly CarbonoStandardService _serviceCarbonoStandard = new CarbonoStandardService(Sessao.RetornaConexaoBD());
         private BoletimCarregamentoService _serviceBoletimCarregamento = new BoletimCarregamentoService(Sessao.RetornaConexaoBD());
@@ -44,7 +44,7 @@ namespace RalnoTia.WF.Formularios
             txtCarbonoProcesso.KeyDown += TxtCarbonoProcesso_KeyDown;
         }
 
-        Point CordenadasMain;
+        Point CoordenadasMain;
         private void cbForno_EditValueChanged(object sender, EventArgs e)
         {
             if (!this.splashScreenManager1.IsSplashFormVisible)
@@ -52,9 +52,9 @@ namespace RalnoTia.WF.Formularios
                 try
                 {
                     this.splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.CenterScreen;
-                    CordenadasMain.X = 231;
-                    CordenadasMain.Y = 57;
-                    this.splashScreenManager1.SplashFormLocation = CordenadasMain;
+                    CoordenadasMain.X = 231;
+                    CoordenadasMain.Y = 57;
+                    this.splashScreenManager1.SplashFormLocation = CoordenadasMain;
                     this.splashScreenManager1.ShowWaitForm();
                     // History and charts follow the furnace chosen here, while the thermal table
                     // and mode always use the session furnace DadosUsuario.forno.
@@ -116,9 +116,9 @@ namespace RalnoTia.WF.Formularios
             try
             {
                 this.splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.CenterScreen;
-                CordenadasMain.X = 231;
-                CordenadasMain.Y = 57;
-                this.splashScreenManager1.SplashFormLocation = CordenadasMain;
+                CoordenadasMain.X = 231;
+                CoordenadasMain.Y = 57;
+                this.splashScreenManager1.SplashFormLocation = CoordenadasMain;
                 this.splashScreenManager1.ShowWaitForm();
                 bdsCarbono.Clear();
                 List<CarbonoStandard> carbonoHistorico = _serviceCarbonoStandard.SelecionarConsulta().Where(p => p.forno == DadosUsuario.forno).OrderByDescending(p => p.Id).Take(23).ToList();
@@ -405,7 +405,7 @@ namespace RalnoTia.WF.Formularios
                 }
                 else
                 {
-                    string connMBF = Program.ConectionString;
+                    string connMBF = Program.ConnectionString;
 
                     SqlConnection con = new SqlConnection(connMBF);
                     string query = "SELECT TOP (1000) [Variavel], [Forno], [Valor], [TimeStamp], [MinProtecao], [MaxProtecao] FROM [Variaveis] "
@@ -508,7 +508,7 @@ namespace RalnoTia.WF.Formularios
                                 double pesoMee = ((finosCFCarvao * CarvaoPesoSP * ((100 - umidadeCarvao) / 100)) / 100) - CarvaoPesoBase;
                                 try
                                 {
-                                    string connMBFGATEW = Program.ConectionStringGateway;
+                                    string connMBFGATEW = Program.ConnectionStringGateway;
                                     string queryEscritaMee = "";
                                     // Only furnaces 1 and 3 have variable ids here. For any other
                                     // furnace the command text stays empty, ExecuteNonQuery
@@ -800,7 +800,7 @@ namespace RalnoTia.WF.Formularios
                 chartTemperatura.Series.Clear();
                 chartCarbono.Series.Clear();
                 Graficos.geraGraficoCarbono(chartCarbono, inicio, fim, _serviceForno.GetIdByDescricao(cbForno.Text));
-                Graficos.geraGraficoTmperaturaGusa(chartTemperatura, inicio, fim, _serviceForno.GetIdByDescricao(cbForno.Text));
+                Graficos.geraGraficoTemperaturaGusa(chartTemperatura, inicio, fim, _serviceForno.GetIdByDescricao(cbForno.Text));
             }
             else
             {
@@ -971,7 +971,7 @@ namespace RalnoTia.WF.Formularios
             try
             {
 
-                string connMBF = Program.ConectionString;
+                string connMBF = Program.ConnectionString;
                 string insertOleDb = "INSERT INTO [LogProcesso] (Descricao,DataHora) VALUES (@descricao, @dataHora)";
                 using (SqlConnection conMBF = new SqlConnection(connMBF))
                 {

@@ -17,7 +17,7 @@ namespace RalnoTia.WF.Formularios {
 public partial class frmColunaCarga : Form {
     private readonly CarbonoStandardService _carbonoStandardServices;
     private BaseContext _db;
-    private readonly string connMBF = Program.ConectionString;
+    private readonly string connMBF = Program.ConnectionString;
 
     public frmColunaCarga() {
         InitializeComponent();

@@ -30,7 +30,7 @@ namespace RalnoTia.WF.Formularios
         readonly VariaveisService _variaveisService;
         readonly IndicesGALTENEXVariaveisService _indicesGALTENEXVariaveisService;
         readonly IndicesGALTENEXAlarmesService _indicesGALTENEXAlarmesService;
-        string connMBF = Program.ConectionString;
+        string connMBF = Program.ConnectionString;
         private string sonda = "";
         private int sondaAux = 0;
         private int auxCheck = 0;

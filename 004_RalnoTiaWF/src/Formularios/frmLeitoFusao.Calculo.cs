@@ -166,7 +166,7 @@ namespace RalnoTia.WF.Formularios
 
             // The flag stays set while the dialog is open. getParametrosLeito clears it.
             editoParametros = true;
-            var fparametrosLeito = new fmrPopUpParametrosLeito(this, parametros);
+            var fparametrosLeito = new frmPopUpParametrosLeito(this, parametros);
             fparametrosLeito.ShowDialog();
             fparametrosLeito.Dispose();
         }

@@ -370,7 +370,7 @@ namespace RalnoTia.WF.Formularios
             this.advAUX.OptionsView.ShowIndicator = false;
             this.advAUX.ShownEditor += new System.EventHandler(this.AdvBandedGridView1_ShownEditor);
             this.advAUX.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.AdvBandedGridView1_CellValueChanged);
-            this.advAUX.CustomRowFilter += new DevExpress.XtraGrid.Views.Base.RowFilterEventHandler(this.advBandedGridView3_CustomRowFilter);
+            this.advAUX.CustomRowFilter += new DevExpress.XtraGrid.Views.Base.RowFilterEventHandler(this.advAUX_CustomRowFilter);
             // 
             // gridBand72
             // 

@@ -394,7 +394,7 @@ namespace RalnoTia.WF.Formularios {
             this.simpleButton3.Text = "Exibir Receitas";
             this.simpleButton3.ToolTip = "Exibir Receitas Salvas.";
             this.simpleButton3.ToolTipTitle = "Exibir Receitas.";
-            this.simpleButton3.Click += new System.EventHandler(this.SimpleButton2_Click);
+            this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
             this.btSalvaReceita.Appearance.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(0)))));
             this.btSalvaReceita.Appearance.Font = new System.Drawing.Font("Arial", 8.25F);
             this.btSalvaReceita.Appearance.Options.UseBackColor = true;

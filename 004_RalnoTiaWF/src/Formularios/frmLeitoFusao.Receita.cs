@@ -503,7 +503,7 @@ namespace RalnoTia.WF.Formularios
         /// Opens the recipe loader as a modal dialog with this form passed in, and disposes it once
         /// the dialog closes.
         /// </summary>
-        private void SimpleButton2_Click(object sender, EventArgs e)
+        private void simpleButton3_Click(object sender, EventArgs e)
         {
             frmPopUpCarregaReceita frmPopUp = new frmPopUpCarregaReceita(this);
             frmPopUp.ShowDialog();

@@ -370,7 +370,7 @@ namespace RalnoTia.WF.Formularios
             if (obj.ToString() == null) return;
         }
 
-        private void advBandedGridView3_CustomRowFilter(object sender, RowFilterEventArgs e)
+        private void advAUX_CustomRowFilter(object sender, RowFilterEventArgs e)
         {
             var view = advAUX;
             // An empty name becomes a single space, which matches none of the names below, so that

@@ -20,7 +20,7 @@ namespace RalnoTia.WF.Formularios
         /// </summary>
         private List<double> analiseEscoria;
 
-        private Point CordenadasMain;
+        private Point CoordenadasMain;
 
         /// <summary>
         /// Measured values copied from the list. The corrected fields below hold the same oxides
@@ -179,9 +179,9 @@ namespace RalnoTia.WF.Formularios
                     // Manual start position is needed for SplashFormLocation to take effect. The
                     // location comes from half the form's size plus fixed offsets.
                     splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                    CordenadasMain.X = Convert.ToInt32((this.Width / 2) + 120);
-                    CordenadasMain.Y = Convert.ToInt32((this.Height / 2) + 60);
-                    splashScreenManager1.SplashFormLocation = CordenadasMain;
+                    CoordenadasMain.X = Convert.ToInt32((this.Width / 2) + 120);
+                    CoordenadasMain.Y = Convert.ToInt32((this.Height / 2) + 60);
+                    splashScreenManager1.SplashFormLocation = CoordenadasMain;
                     splashScreenManager1.ShowWaitForm();
 
                     #region Al2O3 - 35

@@ -29,7 +29,7 @@ namespace RalnoTia.WF.Formularios
 
         private void EscolheForno()
         {
-            using (var escolha = new frnEscolhaForno())
+            using (var escolha = new frmEscolhaForno())
                 escolha.ShowDialog(this);
 
             var forno = new FornoService(Sessao.RetornaConexaoBD()).SelecionarByID(DadosUsuario.Forno);

@@ -42,7 +42,7 @@ namespace RalnoTia.WF.Formularios
             double horasUmidade = 0;
             double horasVentoEntre40EC70 = 0;
             double horasVentoAcimaDe70 = 0;
-            double horasRetomadaPilhasClientesAutocarretodos = 0;
+            double horasRetomadaPilhasClientesAutocarretados = 0;
             double horasRetomadaPilhasClientesFerroviario = 0;
             double horasRetomadaPilhasInsumos = 0;
             double horasRetomadaPilhasCompostosMinerios = 0;
@@ -413,21 +413,21 @@ namespace RalnoTia.WF.Formularios
                         }
                         horasSobreposicaoAreaSimultaneasPrevia += SobrepoExcessiva * horasDiferenca;
 
-                        double secundoTmpTranspasse = 0;
+                        double segundoTempoTranspasse = 0;
                         var ss = view.GetDataRow(23);
                         if (ss != null)
                         {
                             if (ss[0].ToString() != "-1")
                             {
-                                secundoTmpTranspasse = Convert.ToDouble(view.GetRowCellValue(23, view.Columns[j + 3]));
+                                segundoTempoTranspasse = Convert.ToDouble(view.GetRowCellValue(23, view.Columns[j + 3]));
                                 if (_serviceConfigCarga.isMinerio(Convert.ToInt16(ss[0].ToString())))
                                 {
-                                    lstHorasMinerio.Add(secundoTmpTranspasse);
+                                    lstHorasMinerio.Add(segundoTempoTranspasse);
                                 }
                             }
 
                         }
-                        horasTranspasseFerroviario += secundoTmpTranspasse * horasDiferenca;
+                        horasTranspasseFerroviario += segundoTempoTranspasse * horasDiferenca;
 
                         double U = 0;
                         var daUmidade = view.GetDataRow(24);
@@ -495,7 +495,7 @@ namespace RalnoTia.WF.Formularios
                             }
 
                         }
-                        horasRetomadaPilhasClientesAutocarretodos += RRetomadaClienteAutocarretados * horasDiferenca;
+                        horasRetomadaPilhasClientesAutocarretados += RRetomadaClienteAutocarretados * horasDiferenca;
 
                         /* Retomada de Pilhas Clientes - Ferroviário */
                         double RRMFerroviaria = 0;
@@ -603,7 +603,7 @@ namespace RalnoTia.WF.Formularios
                     view.SetRowCellValue(24, view.Columns[15], string.Format("{0:N0}", horasUmidade));
                     view.SetRowCellValue(25, view.Columns[15], string.Format("{0:N0}", horasVentoEntre40EC70));
                     view.SetRowCellValue(26, view.Columns[15], string.Format("{0:N0}", horasVentoAcimaDe70));
-                    view.SetRowCellValue(28, view.Columns[15], string.Format("{0:N0}", horasRetomadaPilhasClientesAutocarretodos));
+                    view.SetRowCellValue(28, view.Columns[15], string.Format("{0:N0}", horasRetomadaPilhasClientesAutocarretados));
                     view.SetRowCellValue(29, view.Columns[15], string.Format("{0:N0}", horasRetomadaPilhasClientesFerroviario));
                     view.SetRowCellValue(30, view.Columns[15], string.Format("{0:N0}", horasRetomadaPilhasInsumos));
                     view.SetRowCellValue(31, view.Columns[15], string.Format("{0:N0}", horasRetomadaPilhasCompostosMinerios));

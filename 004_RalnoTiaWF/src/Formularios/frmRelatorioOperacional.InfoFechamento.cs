@@ -26,8 +26,8 @@ namespace RalnoTia.WF.Formularios
                 if (!(editouAlteracao && editouCorrida) || editouCarregamento)
                 {
                     splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                    CordenadasMain.X = 231; CordenadasMain.Y = 57;
-                    splashScreenManager1.SplashFormLocation = CordenadasMain;
+                    CoordenadasMain.X = 231; CoordenadasMain.Y = 57;
+                    splashScreenManager1.SplashFormLocation = CoordenadasMain;
                     splashScreenManager1.ShowWaitForm();
                 } 
                 // Each tab index enables only the Excel export button that belongs to it; tabs 2

@@ -793,10 +793,10 @@ namespace RalnoTia.WF.Formularios
                 splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
 
                 // The wait form is shown at a fixed screen position rather than centred.
-                CordenadasMain.X = 231;
-                CordenadasMain.Y = 57;
+                CoordenadasMain.X = 231;
+                CoordenadasMain.Y = 57;
 
-                splashScreenManager1.SplashFormLocation = CordenadasMain;
+                splashScreenManager1.SplashFormLocation = CoordenadasMain;
 
                 splashScreenManager1.ShowWaitForm();
 

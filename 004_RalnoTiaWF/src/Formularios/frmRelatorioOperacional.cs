@@ -28,7 +28,7 @@ namespace RalnoTia.WF.Formularios
         private readonly VariaveisService _serviceVariaveis = new VariaveisService(Sessao.RetornaConexaoBD());
         private readonly ProcessoService _serviceProcesso = new ProcessoService(Sessao.RetornaConexaoBD());
         private readonly MediasService _serviceMedias = new MediasService(Sessao.RetornaConexaoBD());
-        System.Drawing.Point CordenadasMain  = new System.Drawing.Point();
+        System.Drawing.Point CoordenadasMain  = new System.Drawing.Point();
 
         bool editouCorrida, editouCarregamento, editouAlteracao;
         int editaCorrida;
@@ -170,9 +170,9 @@ namespace RalnoTia.WF.Formularios
 
                  // The wait form is placed at a fixed screen position instead of being centred.
                  splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                 CordenadasMain.X = 231;
-                 CordenadasMain.Y = 57;
-                 splashScreenManager1.SplashFormLocation = CordenadasMain;
+                 CoordenadasMain.X = 231;
+                 CoordenadasMain.Y = 57;
+                 splashScreenManager1.SplashFormLocation = CoordenadasMain;
                  splashScreenManager1.ShowWaitForm();
 
                 // Analyses are copied into the tapping records before the table adapter loads

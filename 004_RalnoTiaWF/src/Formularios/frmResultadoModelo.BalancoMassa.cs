@@ -127,7 +127,7 @@ namespace RalnoTia.WF.Formularios
                 gcBalancoMassaFeEntrada.BringToFront();
                 // In the shown code, only the Fe input grid gets this custom cell drawing; the
                 // other grids are styled only by the loops.
-                CustonDrawCell(gcBalancoMassaFeEntrada, advBandedGridView4);
+                CustomDrawCell(gcBalancoMassaFeEntrada, advBandedGridView4);
 
                 // The "as" cast gives null if MainView is not a ColumnView. The loop below reads
                 // view.Columns without a check, so GetBandedGridView must return a column-based

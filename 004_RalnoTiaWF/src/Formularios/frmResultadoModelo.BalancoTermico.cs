@@ -18,7 +18,7 @@ namespace RalnoTia.WF.Formularios
         /// Registers a CustomDrawCell handler on the given view. Each call adds another handler, so
         /// calling it twice on the same view paints every affected cell twice.
         /// </summary>
-        public static void CustonDrawCell(GridControl gridControl, AdvBandedGridView advBandedGridView)
+        public static void CustomDrawCell(GridControl gridControl, AdvBandedGridView advBandedGridView)
         {
             advBandedGridView.CustomDrawCell += (s, e) =>
             {

@@ -198,8 +198,8 @@ namespace RalnoTia.WF.Formularios
             try
             {
                 // Every wait form in this form is placed at this same fixed point.
-                CordenadasMain.X = 231;
-                CordenadasMain.Y = 57;
+                CoordenadasMain.X = 231;
+                CoordenadasMain.Y = 57;
 
                 PreencheGcEntradas();
                 PreencheGcDadosComplementaresDir();
@@ -285,9 +285,9 @@ namespace RalnoTia.WF.Formularios
                     dtResultadoModeloHist.DateTime = DateTime.Now.AddDays(-1);
                     tabResultadoModelo.TabPages.Remove(abaResultadosModelo);
                     splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                    CordenadasMain.X = 231;
-                    CordenadasMain.Y = 57;
-                    splashScreenManager1.SplashFormLocation = CordenadasMain;
+                    CoordenadasMain.X = 231;
+                    CoordenadasMain.Y = 57;
+                    splashScreenManager1.SplashFormLocation = CoordenadasMain;
                     splashScreenManager1.ShowWaitForm();
 
                     dataReferencia = (_matrizDadosGALTENEXService.RetornaData(DadosUsuario.forno));
@@ -326,9 +326,9 @@ namespace RalnoTia.WF.Formularios
                     btnConsultar.Visible = false;
                     btnExecutarModelo.Visible = false;
                     splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                    CordenadasMain.X = 231;
-                    CordenadasMain.Y = 57;
-                    splashScreenManager1.SplashFormLocation = CordenadasMain;
+                    CoordenadasMain.X = 231;
+                    CoordenadasMain.Y = 57;
+                    splashScreenManager1.SplashFormLocation = CoordenadasMain;
                     splashScreenManager1.ShowWaitForm();
                     AtualizaDados();
                 }
@@ -405,9 +405,9 @@ namespace RalnoTia.WF.Formularios
                     try
                     {
                         splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                        CordenadasMain.X = 231;
-                        CordenadasMain.Y = 57;
-                        splashScreenManager1.SplashFormLocation = CordenadasMain;
+                        CoordenadasMain.X = 231;
+                        CoordenadasMain.Y = 57;
+                        splashScreenManager1.SplashFormLocation = CoordenadasMain;
                         splashScreenManager1.ShowWaitForm();
                         PreencheGcBalancoMassa(VerificaPageBalancoMassa(tabBalancoMassa.SelectedTabPage.Name));
                         DesvioFechamento(elemento: "FE");
@@ -469,9 +469,9 @@ namespace RalnoTia.WF.Formularios
                 dtResultadoModeloHist.Visible = true;
                 btnConsultar.Visible = true;
                 splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                CordenadasMain.X = 231;
-                CordenadasMain.Y = 57;
-                splashScreenManager1.SplashFormLocation = CordenadasMain;
+                CoordenadasMain.X = 231;
+                CoordenadasMain.Y = 57;
+                splashScreenManager1.SplashFormLocation = CoordenadasMain;
                 splashScreenManager1.ShowWaitForm();
                 AtualizaDados();
 
@@ -511,9 +511,9 @@ namespace RalnoTia.WF.Formularios
                 if (dtResultadoModeloHist.DateTime > dataMax)
                 {
                     splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                    CordenadasMain.X = 231;
-                    CordenadasMain.Y = 57;
-                    splashScreenManager1.SplashFormLocation = CordenadasMain;
+                    CoordenadasMain.X = 231;
+                    CoordenadasMain.Y = 57;
+                    splashScreenManager1.SplashFormLocation = CoordenadasMain;
                     splashScreenManager1.ShowWaitForm();
                     MessageBox.Show(@"Favor selecionar data menor ou igual a  " + dataMax.ToString("dd/MM/yyyy") + ".", @"GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     dtResultadoModeloHist.DateTime = DateTime.Now.AddDays(-1);
@@ -521,9 +521,9 @@ namespace RalnoTia.WF.Formularios
                 else
                 {
                     splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                    CordenadasMain.X = 231;
-                    CordenadasMain.Y = 57;
-                    splashScreenManager1.SplashFormLocation = CordenadasMain;
+                    CoordenadasMain.X = 231;
+                    CoordenadasMain.Y = 57;
+                    splashScreenManager1.SplashFormLocation = CoordenadasMain;
                     splashScreenManager1.ShowWaitForm();
                     AtualizaDados();
                 }
@@ -555,9 +555,9 @@ namespace RalnoTia.WF.Formularios
             {
                 // Opens the wait form and closes it again in finally on every tab selection.
                 splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                CordenadasMain.X = 231;
-                CordenadasMain.Y = 57;
-                splashScreenManager1.SplashFormLocation = CordenadasMain;
+                CoordenadasMain.X = 231;
+                CoordenadasMain.Y = 57;
+                splashScreenManager1.SplashFormLocation = CoordenadasMain;
                 splashScreenManager1.ShowWaitForm();
             }
 
@@ -611,9 +611,9 @@ namespace RalnoTia.WF.Formularios
                 cbConsultaCarga.Visible = false;
                 btnConsultaCarga.Visible = false;
                 splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
-                CordenadasMain.X = 231;
-                CordenadasMain.Y = 57;
-                splashScreenManager1.SplashFormLocation = CordenadasMain;
+                CoordenadasMain.X = 231;
+                CoordenadasMain.Y = 57;
+                splashScreenManager1.SplashFormLocation = CoordenadasMain;
                 splashScreenManager1.ShowWaitForm();
                 AtualizaDados();
 

@@ -33,7 +33,7 @@ namespace RalnoTia.WF.Formularios
         private readonly IndicesGALTENEXVariaveisService _indicesGALTENEXVariaveisService;
         string[] colunaBanco;
         string[] colunaExibicao;
-        Point CordenadasMain;
+        Point CoordenadasMain;
         string desvioFechamentoLabel;
         string tempComp;
         IEnumerable<MatrizDadosGALTENEX> ListaMatrizDados;

@@ -154,7 +154,7 @@ namespace RalnoTia.WF.Formularios
 
             // There are 26 field names, one more than the 25 band titles. "Matérias Primas" has
             // level 2 and so lines up with both materiaPrima and nomeProduto. Adding or removing a
-            // column here means changing primeiraLinha, levelBand, colunaExibicao and tipoColluna
+            // column here means changing primeiraLinha, levelBand, colunaExibicao and tipoColuna
             // in step.
             colunaBanco = new string[]{"materiaPrima", "nomeProduto", "valoresKg/Carga", "pesoKg/Carga", "consEspeKg/t", "SiO2", "Al2O3", "CaO", "MgO", "Fet", "FeO", "C", "Mn", "Si", "P", "S", "P.P.C.",
                                        "O2","H2","N2", "Zn", "K2O", "Na2O", "H2O", "Peso Esp.Mas./Vol.", "Craque." };
@@ -166,7 +166,7 @@ namespace RalnoTia.WF.Formularios
 
             // All 26 columns are typed as string. The grid therefore shows each value exactly as
             // BuscaEntradas returns it, and the numeric columns sort as text.
-            Type[] tipoColluna = new Type[] { typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String) };
+            Type[] tipoColuna = new Type[] { typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String), typeof(System.String) };
 
             List<string[]> rowsBanco = new List<string[]>();
 
@@ -180,7 +180,7 @@ namespace RalnoTia.WF.Formularios
             bdGridViewEntradas.OptionsView.ShowGroupPanel = false;
             bdGridViewEntradas.OptionsView.ShowGroupExpandCollapseButtons = false;
             bdGridViewEntradas.OptionsView.ShowGroupPanel = false;
-            gcEntradas.DataSource = GetDataTable(colunaBanco, tipoColluna, rowsBanco);
+            gcEntradas.DataSource = GetDataTable(colunaBanco, tipoColuna, rowsBanco);
 
             gcEntradas.BringToFront();
 

@@ -1332,7 +1332,7 @@ namespace RalnoTia.WF.Formularios
             this.checkMedia.TabIndex = 267;
             this.checkMedia.Text = "Média Diária";
             this.checkMedia.UseVisualStyleBackColor = true;
-            this.checkMedia.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkMedia.CheckedChanged += new System.EventHandler(this.checkMedia_CheckedChanged);
             // 
             // pnGrupoHistorico
             // 
@@ -1522,7 +1522,7 @@ namespace RalnoTia.WF.Formularios
             this.Name = "frmResumoIndices";
             this.Text = "frmBalancoTermico";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.frmBalancoTermico_Load);
+            this.Load += new System.EventHandler(this.frmResumoIndices_Load);
             ((System.ComponentModel.ISupportInitialize)(this.controleBalancoTermicoBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.resultadoModelo)).EndInit();
             this.resultadoModelo.ResumeLayout(false);

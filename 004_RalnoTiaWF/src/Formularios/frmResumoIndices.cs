@@ -28,8 +28,8 @@ namespace RalnoTia.WF.Formularios
             _indicesGALTENEXService = new IndicesGALTENEXService(_db);
             _indicesGALTENEXVariaveisService = new IndicesGALTENEXVariaveisService(_db);
             _dadosComplementaresGALTENEXService = new DadosComplementaresGALTENEXService(_db);
-            _listaItensPirometria = Pirometria.RetornaLIstaItensGraficoPirometria();
-            // The chart pages start hidden. ExibiCartaControle shows the page that fits the chosen
+            _listaItensPirometria = Pirometria.RetornaListaItensGraficoPirometria();
+            // The chart pages start hidden. ExibeCartaControle shows the page that fits the chosen
             // index.
             tabGrafico.PageVisible = false;
             tabControle.PageVisible = false;
@@ -37,7 +37,7 @@ namespace RalnoTia.WF.Formularios
             btnExpXLS.Visible = false;
         }
 
-        private void frmBalancoTermico_Load(object sender, EventArgs e)
+        private void frmResumoIndices_Load(object sender, EventArgs e)
         {
             DateTime zero = DateTime.Now;
             // The range runs from 00:00:00 eight days ago to 11:59:59 yesterday. For example, if
@@ -243,7 +243,7 @@ namespace RalnoTia.WF.Formularios
         {
             // The node is passed as is, so choosing a group header here also tries to draw it.
             if (mnuRMGrafico.SelectedNode != null)
-                ExibiCartaControle(mnuRMGrafico.SelectedNode.Text, Retornatipo(mnuRMGrafico.SelectedNode.Text));
+                ExibeCartaControle(mnuRMGrafico.SelectedNode.Text, RetornaTipo(mnuRMGrafico.SelectedNode.Text));
             else
                 MessageBox.Show("Favor selecionar um índice.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -253,7 +253,7 @@ namespace RalnoTia.WF.Formularios
             // Group headers have no parent and only expand. Only leaf nodes draw a chart.
             if (e.Node.Parent != null)
             {
-                ExibiCartaControle(e.Node.Text, Retornatipo(e.Node.Text));
+                ExibeCartaControle(e.Node.Text, RetornaTipo(e.Node.Text));
             }
         }
         /// <summary>
@@ -261,7 +261,7 @@ namespace RalnoTia.WF.Formularios
         /// including the short tree captions, returns "". The slag oxide entries return their own
         /// "matriz" kinds.
         /// </summary>
-        private string Retornatipo(string no)
+        private string RetornaTipo(string no)
         {
             string tipo = "";
             string test = no;
@@ -365,7 +365,7 @@ namespace RalnoTia.WF.Formularios
             return tipo;
         }
 
-        private void ExibiCartaControle(string variavel, string tipo)
+        private void ExibeCartaControle(string variavel, string tipo)
         {
             // The tree node text uses "ω", and the stored name uses "W".
             if (variavel == "Desvio de Idealidade - Fator ω")
@@ -383,7 +383,7 @@ namespace RalnoTia.WF.Formularios
             }
             else
             {
-                // Any type other than "grafico", including "" from Retornatipo, is forced to
+                // Any type other than "grafico", including "" from RetornaTipo, is forced to
                 // "indice" and shown on the control tab.
                 tipo = "indice";
                 tabGrafico.PageVisible = false;
@@ -394,7 +394,7 @@ namespace RalnoTia.WF.Formularios
             }
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkMedia_CheckedChanged(object sender, EventArgs e)
         {
             // Ticking daily average replaces the dates with the last 7 days. Unticking replaces
             // them with the last 8 hours. Any dates the user typed are overwritten before the
@@ -408,7 +408,7 @@ namespace RalnoTia.WF.Formularios
 
                 
                 if (mnuRMGrafico.SelectedNode != null)
-                    ExibiCartaControle(mnuRMGrafico.SelectedNode.Text, Retornatipo(mnuRMGrafico.SelectedNode.Text));
+                    ExibeCartaControle(mnuRMGrafico.SelectedNode.Text, RetornaTipo(mnuRMGrafico.SelectedNode.Text));
                 else
                     MessageBox.Show("Favor selecionar um índice.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -421,7 +421,7 @@ namespace RalnoTia.WF.Formularios
                 editDataFinal.DateTime = DateTime.Now;
 
                 if (mnuRMGrafico.SelectedNode != null)
-                    ExibiCartaControle(mnuRMGrafico.SelectedNode.Text, Retornatipo(mnuRMGrafico.SelectedNode.Text));
+                    ExibeCartaControle(mnuRMGrafico.SelectedNode.Text, RetornaTipo(mnuRMGrafico.SelectedNode.Text));
                 else
                     MessageBox.Show("Favor selecionar um índice.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

@@ -20,8 +20,8 @@ namespace RalnoTia.WF.Formularios
 
         private void btnIniciar_Click(object sender, EventArgs e)
         {
-            Program.ConectionString = ConfigurationManager.ConnectionStrings["MBFBanco"].ConnectionString;
-            Program.ConectionStringGateway = ConfigurationManager.ConnectionStrings["Gateway"].ConnectionString;
+            Program.ConnectionString = ConfigurationManager.ConnectionStrings["MBFBanco"].ConnectionString;
+            Program.ConnectionStringGateway = ConfigurationManager.ConnectionStrings["Gateway"].ConnectionString;
             Program.VersaoAtual = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             Program.auxSelecBD = rbRedeTA.Checked ? "TA" : "TI";
 

@@ -60,9 +60,9 @@ namespace RalnoTia.Resources
                     table.Columns.Add("variavel", typeof(double), "[" + var + "] / 100");
                 table.Columns.Add("Hora", typeof(string));
 
-                IEnumerable<Variaveis> variaves = _variaveisService.SelecionaVariavelBalanco(DadosUsuario.Forno);
+                IEnumerable<Variaveis> variaveis = _variaveisService.SelecionaVariavelBalanco(DadosUsuario.Forno);
 
-                foreach (Variaveis variable in variaves)
+                foreach (Variaveis variable in variaveis)
                 {
                     if (var == variable.Variavel)
                     {
@@ -118,9 +118,9 @@ namespace RalnoTia.Resources
                     table.Load(reader);
                 }
 
-                IEnumerable<Variaveis> variaves = _variaveisService.SelecionaVariavelBalanco(DadosUsuario.Forno);
+                IEnumerable<Variaveis> variaveis = _variaveisService.SelecionaVariavelBalanco(DadosUsuario.Forno);
 
-                foreach (Variaveis variable in variaves)
+                foreach (Variaveis variable in variaveis)
                 {
                     if (var == variable.Variavel)
                     {
@@ -302,8 +302,8 @@ namespace RalnoTia.Resources
 
             diagram.AxisY.Title.Visible = true;
 
-            string[] Csvs = desc.Split(' ', ',', '.', ':', '\t');
-            string last = Csvs.Last();
+            string[] palavras = desc.Split(' ', ',', '.', ':', '\t');
+            string last = palavras.Last();
             diagram.AxisY.Title.Text = last;
             diagram.AxisX.Alignment = AxisAlignment.Near;
             diagram.AxisY.Alignment = AxisAlignment.Near;
@@ -475,7 +475,7 @@ namespace RalnoTia.Resources
 
         public static string ultimaAlteracaoCarga()
         {
-            string conexao = Program.ConectionString;
+            string conexao = Program.ConnectionString;
             SqlConnection strCon = new SqlConnection(conexao);
             string query = "select top 1 datahora from MatrizDadosGALTENEX order by datahora desc";
             strCon.Open();
@@ -516,7 +516,7 @@ namespace RalnoTia.Resources
 
             try
             {
-                string conexao = Program.ConectionString;
+                string conexao = Program.ConnectionString;
                 string query = " ";
 
                 switch (tipo)
@@ -606,7 +606,7 @@ namespace RalnoTia.Resources
             try
             {
                 string decimais = "";
-                string conexao = Program.ConectionString;
+                string conexao = Program.ConnectionString;
                 string query = " ";
 
                 if (DataInicial < DateTime.Now.AddDays(-5))
@@ -630,9 +630,9 @@ namespace RalnoTia.Resources
 
 
                 int numRows = table.Rows.Count;
-                IEnumerable<Variaveis> variaves = _variaveisService.SelecionaVariavelBalanco(DadosUsuario.Forno);
+                IEnumerable<Variaveis> variaveis = _variaveisService.SelecionaVariavelBalanco(DadosUsuario.Forno);
 
-                foreach (Variaveis variable in variaves)
+                foreach (Variaveis variable in variaveis)
                 {
                     if (variavel == variable.Variavel)
                     {
@@ -872,7 +872,7 @@ namespace RalnoTia.Resources
 
         }
         [Obsolete]
-        public static void geraGraficoTmperaturaGusa(ChartControl chart, DateTime inicio, DateTime fim, int forno)
+        public static void geraGraficoTemperaturaGusa(ChartControl chart, DateTime inicio, DateTime fim, int forno)
         {
             _db = Sessao.RetornaConexaoBD();
             _serviceNivelTermico = new NivelTermicoService(_db);
@@ -1045,7 +1045,7 @@ namespace RalnoTia.Resources
         {
 
             string decimais = "";
-            string conexao = Program.ConectionString;
+            string conexao = Program.ConnectionString;
             string query = "SELECT AVG([" + variavel.Replace("]", "]]") + "]) as [" + variavel.Replace("]", "]]") + "], CAST(" + tot + " as DateTime) as [dt] FROM [MBFBanco].[dbo].[getPesos] WHERE Forno ='" + DadosUsuario.Forno.ToString() + "'" +
                 " AND DataHora BETWEEN '" + DataInicial.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture)
                 + "' AND '" + DataFInal.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "' Group By " + tot + " order by " + tot;
@@ -1062,9 +1062,9 @@ namespace RalnoTia.Resources
 
 
             int numRows = table.Rows.Count;
-            IEnumerable<Variaveis> variaves = _variaveisService.SelecionaVariavelBalanco(DadosUsuario.Forno);
+            IEnumerable<Variaveis> variaveis = _variaveisService.SelecionaVariavelBalanco(DadosUsuario.Forno);
 
-            foreach (Variaveis variable in variaves)
+            foreach (Variaveis variable in variaveis)
             {
                 if (variavel == variable.Variavel)
                 {

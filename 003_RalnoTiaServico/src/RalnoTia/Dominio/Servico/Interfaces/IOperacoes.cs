@@ -27,7 +27,7 @@ namespace RalnoTia.Dominio.Servico.Interfaces
         /// Same query as SelecionarConsulta, but results are not tracked, so changes to them are
         /// not saved.
         /// </summary>
-        IQueryable<T>SelecionarConsultaAsNoTraking();
+        IQueryable<T>SelecionarConsultaAsNoTracking();
         
     }
 

@@ -11,7 +11,7 @@ namespace RalnoTia.WF.Formularios.PopUp
     /// yields and the desulfurization factor), then the specific consumptions of the residues and
     /// fuels. Applying hands them back to the form, which recalculates the bed.
     /// </summary>
-    public partial class fmrPopUpParametrosLeito : Form
+    public partial class frmPopUpParametrosLeito : Form
     {
         private static readonly string[] nomesParametros =
         {
@@ -28,7 +28,7 @@ namespace RalnoTia.WF.Formularios.PopUp
         private readonly frmLeitoFusao frmLeito;
         private readonly DataTable tabelaParametros = new DataTable();
 
-        public fmrPopUpParametrosLeito(frmLeitoFusao form, List<double> parametros)
+        public frmPopUpParametrosLeito(frmLeitoFusao form, List<double> parametros)
         {
             InitializeComponent();
             frmLeito = form;
@@ -40,7 +40,7 @@ namespace RalnoTia.WF.Formularios.PopUp
                 tabelaParametros.Rows.Add(nomesParametros[i], parametros[i], unidadesParametros[i]);
         }
 
-        private void fmrPopUpParametrosLeito_Load(object sender, EventArgs e)
+        private void frmPopUpParametrosLeito_Load(object sender, EventArgs e)
         {
             gcParametros.DataSource = tabelaParametros;
         }

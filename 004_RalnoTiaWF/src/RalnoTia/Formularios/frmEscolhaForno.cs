@@ -11,13 +11,13 @@ namespace RalnoTia.Formularios
     /// <summary>
     /// The furnace choice: lists the furnaces and sets DadosUsuario.Forno to the one chosen.
     /// </summary>
-    public class frnEscolhaForno : Form
+    public class frmEscolhaForno : Form
     {
         private IContainer components = null;
         private LookUpEdit lstForno;
         private SimpleButton btnConfirmar;
 
-        public frnEscolhaForno()
+        public frmEscolhaForno()
         {
             InitializeComponent();
             lstForno.Properties.DataSource = new FornoService(Sessao.RetornaConexaoBD()).Selecionar(1000);

@@ -1,6 +1,6 @@
 namespace RalnoTia.WF.Formularios.PopUp
 {
-    partial class fmrPopUpParametrosLeito
+    partial class frmPopUpParametrosLeito
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -95,7 +95,7 @@ namespace RalnoTia.WF.Formularios.PopUp
             this.btCancelar.Text = "Cancelar";
             this.btCancelar.Click += new System.EventHandler(this.btCancelar_Click);
             // 
-            // fmrPopUpParametrosLeito
+            // frmPopUpParametrosLeito
             // 
             this.ClientSize = new System.Drawing.Size(384, 446);
             this.Controls.Add(this.gcParametros);
@@ -104,10 +104,10 @@ namespace RalnoTia.WF.Formularios.PopUp
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "fmrPopUpParametrosLeito";
+            this.Name = "frmPopUpParametrosLeito";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Parâmetros do Leito";
-            this.Load += new System.EventHandler(this.fmrPopUpParametrosLeito_Load);
+            this.Load += new System.EventHandler(this.frmPopUpParametrosLeito_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gcParametros)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvParametros)).EndInit();
             this.ResumeLayout(false);
