@@ -17,8 +17,7 @@ namespace RalnoTia.Servico.Servicos
         /// </summary>
         public LeitoReceita getLeitoReceitaByNome(string nomeReceita)
         {
-            LeitoReceita _leior = _db.LeitoReceita.Where(p => p.nomeReceita.Equals(nomeReceita)).FirstOrDefault();
-            return _leior;
+            return _db.LeitoReceita.Where(p => p.nomeReceita.Equals(nomeReceita)).FirstOrDefault();
         }
     }
 }

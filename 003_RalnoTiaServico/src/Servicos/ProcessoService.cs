@@ -98,7 +98,7 @@ namespace RalnoTia.Servico.Servicos
             // column must hold that same text.
             var dat = string.Format("{0:dd/MM/yyyy}", data);
 
-            var consulta = _db.Set<Processo>().Where(p => p.Data == dat.ToString());
+            var consulta = _db.Set<Processo>().Where(p => p.Data == dat);
 
             // Intervalo1 is a string, so this descending order is lexical.
             return consulta.OrderByDescending(p => p.Intervalo1).ToList();

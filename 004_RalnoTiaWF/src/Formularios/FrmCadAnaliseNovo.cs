@@ -167,7 +167,7 @@ namespace RalnoTia.WF.Formularios
 
                     Analise analiseLaboratorio = new Analise();
 
-                    var tabelaAnalise = new DataTable();
+                    DataTable tabelaAnalise;
 
                     #region DataTable Grid1
 
@@ -175,7 +175,7 @@ namespace RalnoTia.WF.Formularios
 
                     #endregion
 
-                    var tabelaGrids = new DataTable();
+                    DataTable tabelaGrids;
                     #region DataTable Grid2
 
                     tabelaGrids = (DataTable)gridControl1.DataSource;
@@ -261,7 +261,7 @@ namespace RalnoTia.WF.Formularios
 
                     analiseResiduos.Forno = _serviceForno.GetIdByDescricao(cbForno.Text);
 
-                    DataTable tabelaAnalise = new DataTable();
+                    DataTable tabelaAnalise;
 
                     #region DataTable Grid1
 
@@ -269,7 +269,7 @@ namespace RalnoTia.WF.Formularios
 
                     #endregion
 
-                    DataTable tabelaGrids = new DataTable();
+                    DataTable tabelaGrids;
                     #region DataTable Grid2
 
                     tabelaGrids = (DataTable)gridControl1.DataSource;
@@ -337,7 +337,7 @@ namespace RalnoTia.WF.Formularios
                             Convert.ToDouble(txtPercent_14.Text) + Convert.ToDouble(txtPercent_18.Text) +
                             Convert.ToDouble(txtPercent_516.Text) + Convert.ToDouble(txtPercent_38.Text) +
                             Convert.ToDouble(txtPercent_58.Text) + Convert.ToDouble(txtPercent_Fundo.Text)).ToString();
-            txtPercent_Total.Text = Convert.ToString(total);
+            txtPercent_Total.Text = total;
         }
 
         private void txtPercent_Media_Enter(object sender, EventArgs e)
@@ -349,7 +349,7 @@ namespace RalnoTia.WF.Formularios
                   Convert.ToDouble(txtPercent_14.Text) + Convert.ToDouble(txtPercent_18.Text) +
                   Convert.ToDouble(txtPercent_516.Text) + Convert.ToDouble(txtPercent_38.Text) +
                   Convert.ToDouble(txtPercent_58.Text) + Convert.ToDouble(txtPercent_Fundo.Text)) / 8).ToString();
-            txtPercent_Media.Text = Convert.ToString(media);
+            txtPercent_Media.Text = media;
 
         }
 

@@ -281,8 +281,7 @@ namespace RalnoTia.WF.Formularios
                     gridControl1.DataSource = TabelaResiduo;
                 else
                 {
-                    DataTable TabelaResiduoPivotada = new DataTable();
-                    TabelaResiduoPivotada = GenerateTransposedTable(TabelaResiduo);
+                    DataTable TabelaResiduoPivotada = GenerateTransposedTable(TabelaResiduo);
 
                     //Remove linhas das análises Externas
                     if (rbExternas.Checked)

@@ -78,7 +78,7 @@ namespace RalnoTia.WF.Formularios
                             if (linha[i - 2] != "-" && linha[i - 1] != "-")
                             {
                                 double diAux = Convert.ToDouble(linha[i - 2]) - Convert.ToDouble(linha[i - 1]);
-                                double difPoc = ((diAux * Convert.ToDouble(100)) / Convert.ToDouble(linha[i - 1]));
+                                double difPoc = ((diAux * 100) / Convert.ToDouble(linha[i - 1]));
                                 linha.Add(String.Format("{0:0.00 }", difPoc) + "%");
                             }
                             else

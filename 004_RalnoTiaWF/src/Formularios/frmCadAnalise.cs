@@ -299,7 +299,7 @@ namespace RalnoTia.WF.Formularios
         private void txtPercent_Total_Enter(object sender, EventArgs e)
         {
             string str = (Convert.ToDouble(this.txtPercent_1.Text) + Convert.ToDouble(this.txtPercent_12.Text) + Convert.ToDouble(this.txtPercent_14.Text) + Convert.ToDouble(this.txtPercent_18.Text) + Convert.ToDouble(this.txtPercent_516.Text) + Convert.ToDouble(this.txtPercent_38.Text) + Convert.ToDouble(this.txtPercent_58.Text) + Convert.ToDouble(this.txtPercent_Fundo.Text)).ToString();
-            this.txtPercent_Total.Text = Convert.ToString(str);
+            this.txtPercent_Total.Text = str;
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace RalnoTia.WF.Formularios
         private void txtPercent_Media_Enter(object sender, EventArgs e)
         {
             string str = ((Convert.ToDouble(this.txtPercent_1.Text) + Convert.ToDouble(this.txtPercent_12.Text) + Convert.ToDouble(this.txtPercent_14.Text) + Convert.ToDouble(this.txtPercent_18.Text) + Convert.ToDouble(this.txtPercent_516.Text) + Convert.ToDouble(this.txtPercent_38.Text) + Convert.ToDouble(this.txtPercent_58.Text) + Convert.ToDouble(this.txtPercent_Fundo.Text)) / 8.0).ToString();
-            this.txtPercent_Media.Text = Convert.ToString(str);
+            this.txtPercent_Media.Text = str;
         }
 
         private void frmCadAnalise_Load(object sender, EventArgs e)

@@ -436,12 +436,9 @@ namespace RalnoTia.WF.Formularios
         {
             AnaliseCorrida analise = new AnaliseCorrida();
             AnaliseCorridaEscoria analiseEscoria = new AnaliseCorridaEscoria();
-            DataTable transposedtable = new DataTable();
-            // The "new DataTable()" above is replaced right away. What counts is the grid's
-            // DataSource, which GeraTabelaCorrida built.
-            transposedtable = (DataTable)gridGusa.DataSource;
-            DataTable transposedtableEscoria = new DataTable();
-            transposedtableEscoria = (DataTable)gridEscoria.DataSource;
+            // What counts is the grid's DataSource, which GeraTabelaCorrida built.
+            DataTable transposedtable = (DataTable)gridGusa.DataSource;
+            DataTable transposedtableEscoria = (DataTable)gridEscoria.DataSource;
             // dtDe is a control field, so it is rarely null. The real checks are on the tap number
             // and furnace text. Convert.ToInt32 on a tap number that is not numeric throws outside
             // the try below.

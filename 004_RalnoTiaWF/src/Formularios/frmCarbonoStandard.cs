@@ -250,7 +250,7 @@ namespace RalnoTia.WF.Formularios
                                 // The day's BoletimCarregamento list is indexed by the current
                                 // hour. This assumes one row per hour starting at hour 0. A
                                 // shorter list throws, and that is only logged.
-                                IEnumerable<BoletimCarregamento> get_boleta = _serviceBoletimCarregamento.getBoletim(Convert.ToDateTime(DateTime.Now).Date.ToShortDateString(), _serviceForno.GetIdByDescricao(cbForno.Text));
+                                IEnumerable<BoletimCarregamento> get_boleta = _serviceBoletimCarregamento.getBoletim(DateTime.Now.Date.ToShortDateString(), _serviceForno.GetIdByDescricao(cbForno.Text));
                                 var boletabanco = get_boleta.ToList();
                                 int hora_Atual = DateTime.Now.Hour;
                                 if (boletabanco.Count != 0)

@@ -623,8 +623,7 @@ namespace RalnoTia.WF.Formularios
             intColart = listaValoresEsc[12];
 
 
-            List<double> valoresGusa = new List<double>();
-            valoresGusa = CalculaValoresGusa(matrizLeitoTotalMN, rendimentoMN,
+            List<double> valoresGusa = CalculaValoresGusa(matrizLeitoTotalMN, rendimentoMN,
                                              matrizLeitoTotalP, rendimentoP,
                                              matrizLeitoTotalS, rendimentoS,
                                              gusaCargaTotal);
@@ -693,8 +692,7 @@ namespace RalnoTia.WF.Formularios
                 basicidade3 = listaValoresEsc[11];
                 intColart = listaValoresEsc[12];
 
-                List<double> listaValoresGusa = new List<double>();
-                listaValoresGusa = CalculaValoresGusa(matrizLeitoTotalMN, rendimentoMN,
+                List<double> listaValoresGusa = CalculaValoresGusa(matrizLeitoTotalMN, rendimentoMN,
                                                  matrizLeitoTotalP, rendimentoP,
                                                  matrizLeitoTotalS, rendimentoS,
                                                  gusaCargaTotal);

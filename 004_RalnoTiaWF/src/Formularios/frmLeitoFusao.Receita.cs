@@ -393,10 +393,8 @@ namespace RalnoTia.WF.Formularios
                         // the saved values.
                         foreach (var item in matrizLeito)
                         {
-                            MatrizLeito insert_matriz = new MatrizLeito();
-
                             //novo
-                            insert_matriz = item;
+                            MatrizLeito insert_matriz = item;
                             insert_matriz.codigoLeito = idMax;
                             insert_matriz.dataHora = DateTime.Now;
                             insert_matriz.data = DateTime.Now.Date.ToShortDateString();

@@ -104,10 +104,9 @@ namespace RalnoTia.WF.Formularios
 
         private void btSalvarEdicaoAnalises_Click(object sender, EventArgs e)
         {
-            DataTable dtlinha = new DataTable();
             // The grid is bound to the table built in GetAnalise, so edits made in the grid are
             // already in this table.
-            dtlinha = (DataTable)gridControl1.DataSource;
+            DataTable dtlinha = (DataTable)gridControl1.DataSource;
 
             for (int i = 5; i <= (granu ? 14 : 27); i++)
             {

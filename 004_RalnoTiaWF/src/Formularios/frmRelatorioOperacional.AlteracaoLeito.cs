@@ -325,9 +325,7 @@ namespace RalnoTia.WF.Formularios
                     {
                         item.data = DateTime.Now.ToShortDateString();
                         item.datahora = DateTime.Now;
-                        BoletimLeito boletimLeito = new BoletimLeito();
-                        boletimLeito = item;
-                        _serviceBoletimLeito.Incluir(boletimLeito);
+                        _serviceBoletimLeito.Incluir(item);
                     }
                 }
             }

@@ -264,8 +264,7 @@ namespace RalnoTia.WF.Formularios
         private string RetornaTipo(string no)
         {
             string tipo = "";
-            string test = no;
-            switch (test)
+            switch (no)
             {
                 case "Teor de CO do Gás de Ventaneiras":
                     tipo = "indice";

@@ -343,9 +343,7 @@ namespace RalnoTia.Resources
             chart.Titles.Clear();
             chart.Titles.Add(title);
 
-            DataTable table = null;
-
-            table = fillDataTableResumoIndice(DadosUsuario.forno, dataInicial, DataFinal, variavel, tipo, medias);
+            DataTable table = fillDataTableResumoIndice(DadosUsuario.forno, dataInicial, DataFinal, variavel, tipo, medias);
 
             series.DataSource = table;
 
@@ -381,8 +379,8 @@ namespace RalnoTia.Resources
                     double maximo = table.AsEnumerable().Select(al => al.Field<double>(topo)).Distinct().ToList().Max();
                     double minimo = table.AsEnumerable().Select(al => al.Field<double>(topo)).Distinct().ToList().Min();
 
-                    max = Convert.ToDouble(maximo * 1.07);
-                    min = Convert.ToDouble(minimo * 0.93);
+                    max = maximo * 1.07;
+                    min = minimo * 0.93;
 
 
                     diagram.AxisY.WholeRange.MinValue = min;
@@ -508,7 +506,7 @@ namespace RalnoTia.Resources
             constantLine1.LineStyle.Thickness = 2;
             constantLine1.ShowBehind = true;
 
-            return Convert.ToDouble(lsc);
+            return lsc;
         }
 
         public static DataTable fillDataTableResumoIndice(int forno, DateTime DataInicial, DateTime DataFinal, string variavel, string tipo, bool media)
