@@ -12,5 +12,5 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
 fi
 # The forms name Tahoma: fonts.conf adds the Tahoma of Debian's fonts-wine to the system's fonts
 export LANG=pt_BR.UTF-8 MONO_IOMAP=all FONTCONFIG_FILE="$PWD/fonts.conf"
-cd 004_RalnoTiaWF/bin/Debug/net48
+cd RalnoTia.WF/bin/Debug/net48
 if [ -n "$DISPLAY" ]; then exec mono RalnoTia.WF.exe; else exec xvfb-run -a mono RalnoTia.WF.exe; fi
