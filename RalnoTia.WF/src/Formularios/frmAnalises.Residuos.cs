@@ -823,9 +823,9 @@ namespace RalnoTia.WF.Formularios
                         MessageBox.Show("Número de Análise inválido.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    int idAux = listaId[(Convert.ToInt16(numeroAnaliseEditar) - 1)];
+                    int idAux = listaId[numeroAnalise - 1];
 
-                    frmPopUpEditaAnalise frm = new frmPopUpEditaAnalise((DataTable)gridControl1.DataSource, Convert.ToInt16(numeroAnaliseEditar), idAux, this, rbAnaliseGran.Checked);
+                    frmPopUpEditaAnalise frm = new frmPopUpEditaAnalise((DataTable)gridControl1.DataSource, numeroAnalise, idAux, this, rbAnaliseGran.Checked);
                     frm.ShowDialog();
                     frm.Dispose();
                 }
@@ -846,11 +846,11 @@ namespace RalnoTia.WF.Formularios
                     MessageBox.Show("Número de Análise inválido.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                int idAux = listaId[(Convert.ToInt16(numeroAnaliseEditar) - 1)];
+                int idAux = listaId[numeroAnalise - 1];
 
                 // Also passes produto, which selects hot metal (1) or slag (2) in the same way as
                 // the delete handler.
-                frmPopUpEditaAnalisesCorrida frm = new frmPopUpEditaAnalisesCorrida((DataTable)gridControl1.DataSource, Convert.ToInt16(numeroAnaliseEditar), idAux, this, produto);
+                frmPopUpEditaAnalisesCorrida frm = new frmPopUpEditaAnalisesCorrida((DataTable)gridControl1.DataSource, numeroAnalise, idAux, this, produto);
                 frm.ShowDialog();
                 frm.Dispose();
             }

@@ -36,7 +36,8 @@ namespace RalnoTia.WF.Formularios
 
                 // The writes below raise CellValueChanged again for the ETACO, N2 and COCO2
                 // columns. This guard stops those writes from starting another pass.
-                if (e.Column.Name != "gasETACO" && e.Column.Name != "gasN2" && e.Column.Name != "gasCOCO2")
+                bool edicaoDoUsuario = e.Column.Name != "gasETACO" && e.Column.Name != "gasN2" && e.Column.Name != "gasCOCO2";
+                if (edicaoDoUsuario)
                 {
                     // Every row is recomputed, not only the edited one.
                     for (int i = 0; i < View.RowCount; i++)
@@ -101,7 +102,7 @@ namespace RalnoTia.WF.Formularios
                     + "]");
                     // The derived-column writes above run this handler again; only the user's own
                     // edit reports the failure.
-                    if (e.Column.Name != "gasETACO" && e.Column.Name != "gasN2" && e.Column.Name != "gasCOCO2")
+                    if (edicaoDoUsuario)
                         MessageBox.Show("Erro ao atualizar as análises do Gás de Topo. As alterações não foram salvas.", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
