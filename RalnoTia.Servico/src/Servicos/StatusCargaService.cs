@@ -26,7 +26,7 @@ namespace RalnoTia.Servico.Servicos
 
         public StatusCarga GetNumeroCargaAnterior(string data, int forno)
         {
-            StatusCarga obj = _db.Set<StatusCarga>().Where(p => p.Data.Equals(data) && p.forno.Equals(forno)).OrderByDescending(p => p.Id).Take(2).OrderBy(p => p.Id).FirstOrDefault();
+            StatusCarga obj = _db.Set<StatusCarga>().Where(p => p.Data.Equals(data) && p.forno.Equals(forno)).OrderByDescending(p => p.Id).Skip(1).Take(1).FirstOrDefault();
             return obj;
         }
     }
