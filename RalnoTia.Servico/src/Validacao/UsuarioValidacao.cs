@@ -34,6 +34,11 @@ namespace RalnoTia.Servico.Validacao
 
         public bool ValidaAlteracao(Usuario entidade)
         {
+            int existe = _db.Usuarios.Where(q => q.Login == entidade.Login && q.Id != entidade.Id).Select(q => q.Id).Count();
+
+            if (existe > 0)
+                throw new CampoInvalidoException("Login");
+
             return true;
         }
 
