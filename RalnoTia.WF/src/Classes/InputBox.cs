@@ -54,9 +54,10 @@ namespace RalnoTia.WF.Classes
             form.AcceptButton = buttonOk;
             form.CancelButton = buttonCancel;
 
-            // The form is never disposed after the dialog closes.
+            // The form and its controls are disposed once the text has been read.
             DialogResult dialogResult = form.ShowDialog();
             value = textBox.Text;
+            form.Dispose();
             return dialogResult;
         }
     }
