@@ -146,6 +146,18 @@ namespace RalnoTia.Tests
                 Assert.Contains("Dados Salvos com Sucesso!", Texto(() => Tela.Clicar(tela, "btSalvarCargas"), DialogResult.Yes));
             }
             Assert.Equal("Dolomita", Sql(Program.ConnectionString, "SELECT Tipo FROM auxFornecedorCPG WHERE Codigo_Fornecedor = @p0", codigo));
+
+            // A load row that fails (no 'habilitado') is reported, and the save is not called a success.
+            var semHabilitado = Inclui(new ConfigCarga { nomeTipo = "Fundentes", nomeMateriaPrima = "Calcário " + _sufixo, idTipo = 9 });
+            try
+            {
+                using (var tela = Tela.Abrir(new frmConfigConstantes()))
+                    Assert.DoesNotContain("Dados Salvos com Sucesso!", Texto(() => Tela.Clicar(tela, "btSalvarCargas"), DialogResult.Yes));
+            }
+            finally
+            {
+                Sql(Program.ConnectionString, "DELETE FROM ConfigCarga WHERE Id = @p0", semHabilitado.Id);
+            }
         }
 
         /// <summary>The minute check as the main window runs it (frmAlarmes.timerAlarme); the value

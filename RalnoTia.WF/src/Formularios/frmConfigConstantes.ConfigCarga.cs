@@ -40,6 +40,7 @@ namespace RalnoTia.WF.Formularios
 
                     // Each grid row has its own try block. If one row fails, its message is shown
                     // and the loop goes on, and rows already saved stay saved.
+                    bool falhaLinha = false;
                     for (int i = 0; i < viewConfigCarga.RowCount; i++)
                     {
                         MatrizLeito registro = new MatrizLeito();
@@ -121,6 +122,7 @@ namespace RalnoTia.WF.Formularios
                         }
                         catch (Exception exc)
                         {
+                            falhaLinha = true;
                             MessageBox.Show(exc.Message);
                         }
                     }
@@ -129,8 +131,11 @@ namespace RalnoTia.WF.Formularios
                     // failed.
                     SalvaDadosConfigCarga();
 
-                    MessageBox.Show("Dados Salvos com Sucesso!", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    Sessao.gravaLogSistema("- [Config. Constantes] - [Sucesso ao configurar nova Matriz do Leito] - [Data: " + DateTime.Now.ToShortDateString() + "] - [Usuário: " + DadosUsuario.Nome + "]");
+                    if (!falhaLinha)
+                    {
+                        MessageBox.Show("Dados Salvos com Sucesso!", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        Sessao.gravaLogSistema("- [Config. Constantes] - [Sucesso ao configurar nova Matriz do Leito] - [Data: " + DateTime.Now.ToShortDateString() + "] - [Usuário: " + DadosUsuario.Nome + "]");
+                    }
                 }
             }
             else
@@ -226,6 +231,7 @@ namespace RalnoTia.WF.Formularios
 
         private void BtnSalvarAlarmes_Click(object sender, EventArgs e)
         {
+            bool falhaAlarme = false;
             try
             {
                 foreach (Variaveis item in bdsConfigAlarmeInst.List)
@@ -235,6 +241,7 @@ namespace RalnoTia.WF.Formularios
             }
             catch (Exception exxx)
             {
+                falhaAlarme = true;
                 MessageBox.Show(exxx.Message);
             }
 
@@ -250,10 +257,12 @@ namespace RalnoTia.WF.Formularios
             }
             catch (Exception exxx)
             {
+                falhaAlarme = true;
                 MessageBox.Show(exxx.Message);
             }
 
-            MessageBox.Show("Salvo com Sucesso!", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            if (!falhaAlarme)
+                MessageBox.Show("Salvo com Sucesso!", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
         }
 
