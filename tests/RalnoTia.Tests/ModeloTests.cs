@@ -102,6 +102,8 @@ namespace RalnoTia.Tests
 
             using (var tela = Tela.Abrir(new frmResumoIndices()))
             {
+                // The range that the form opens with ends at the last second of yesterday.
+                Assert.Equal(hoje.AddSeconds(-1), Tela.Campo<DateEdit>(tela, "editDataFinal").DateTime);
                 var arvore = Tela.Campo<TreeView>(tela, "mnuRMGrafico");
                 arvore.SelectedNode = arvore.Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => n.Text == "Temp. Adiabática de Chama");
                 Tela.Campo<DateEdit>(tela, "editDataInicial").DateTime = hoje.AddDays(-3);

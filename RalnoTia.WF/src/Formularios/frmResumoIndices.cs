@@ -40,11 +40,11 @@ namespace RalnoTia.WF.Formularios
         private void frmResumoIndices_Load(object sender, EventArgs e)
         {
             DateTime zero = DateTime.Now;
-            // The range runs from 00:00:00 eight days ago to 11:59:59 yesterday. For example, if
-            // today is the 10th, it runs from the 2nd 00:00:00 to the 9th 11:59:59.
+            // The range runs from 00:00:00 eight days ago to 23:59:59 yesterday. For example, if
+            // today is the 10th, it runs from the 2nd 00:00:00 to the 9th 23:59:59.
             DateTime de_ate_7_inicial = new DateTime(zero.Year, zero.Month, zero.Day, 0, 0,0);
 
-            DateTime de_ate_7_final = new DateTime(zero.Year, zero.Month, zero.Day, 11, 59, 59);
+            DateTime de_ate_7_final = new DateTime(zero.Year, zero.Month, zero.Day, 23, 59, 59);
 
             editDataInicial.DateTime = de_ate_7_inicial.AddDays(-8);
             editDataFinal.DateTime = de_ate_7_final.AddDays(-1);
