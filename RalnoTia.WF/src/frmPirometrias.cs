@@ -541,6 +541,7 @@ namespace RalnoTia.WF
                 frmPopUpAlterarClydes FrmClydes = new frmPopUpAlterarClydes(Clydes, "Alto Forno 0" + DadosUsuario.Forno.ToString());
                 // The dialog is modal, so this handler waits until the pop-up closes.
                 FrmClydes.ShowDialog();
+                FrmClydes.Dispose();
             }
             else
             {
