@@ -378,6 +378,7 @@ namespace RalnoTia.WF.Formularios
             if (Program.auxSelecBD == "TA" || DadosUsuario.perfil == "Administrador Sistema")
             {
                 int count = 0;
+                bool falhaLinha = false;
                 while (count < gridView2.RowCount)
                 {
                     try
@@ -387,11 +388,13 @@ namespace RalnoTia.WF.Formularios
                     }
                     catch (Exception ex)
                     {
+                        falhaLinha = true;
                         MessageBox.Show(ex.Message);
                     }
                     count++;
                 }
-                MessageBox.Show("Salvo com Sucesso!", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                if (!falhaLinha)
+                    MessageBox.Show("Salvo com Sucesso!", "GALTENEX", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             }
             else
