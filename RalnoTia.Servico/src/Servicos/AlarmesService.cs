@@ -28,22 +28,19 @@ namespace RalnoTia.Servico.Servicos
         {
             // Deferred query: it runs when the caller enumerates it, so the context must still be
             // alive then.
-            var alarme = _db.Alarmes.Where(p => p.Local == local && p.forno == forno).AsNoTracking().OrderByDescending(p => p.Id).Take(30);
-            return alarme;
+            return _db.Alarmes.Where(p => p.Local == local && p.forno == forno).AsNoTracking().OrderByDescending(p => p.Id).Take(30);
         }
         public IEnumerable<Alarmes> RetornaAlarmeLocalData(string local, int forno, DateTime data)
         {
             // Only alarms that started at or after the given moment, newest 30 by Id.
-            var alarme = _db.Alarmes.Where(p => p.Local == local && p.forno == forno && p.Data_Inicio >= data).AsNoTracking().OrderByDescending(p => p.Id).Take(30);
-            return alarme;
+            return _db.Alarmes.Where(p => p.Local == local && p.forno == forno && p.Data_Inicio >= data).AsNoTracking().OrderByDescending(p => p.Id).Take(30);
         }
         //Retornar Alarmes do dia da data informada do forno escolhido
         public IEnumerable<Alarmes> RetornaAlarmeDataForno(DateTime data, int forno)
         {
             // Compares day, month and year separately so any time of day on that date matches;
             // ordered by start time, not Id.
-            var alarme = _db.Alarmes.Where(p => p.forno == forno && p.Data_Inicio.Day == data.Day && p.Data_Inicio.Month == data.Month && p.Data_Inicio.Year == data.Year).AsNoTracking().OrderByDescending(p => p.Data_Inicio).Take(20);
-            return alarme;
+            return _db.Alarmes.Where(p => p.forno == forno && p.Data_Inicio.Day == data.Day && p.Data_Inicio.Month == data.Month && p.Data_Inicio.Year == data.Year).AsNoTracking().OrderByDescending(p => p.Data_Inicio).Take(20);
         }
         public Alarmes SelecionarAlarmeForno(string local, int forno)
         {

@@ -18,8 +18,7 @@ namespace RalnoTia.Servico.Servicos
         /// </summary>
         public IEnumerable<BalancoMassaGALTENEX> RetornaDadosBalancoMassa(int forno, string data)
         {
-            var ret = _db.BalancaoMassaGALTENEX.Include("variavel").Where(p => p.data == data && p.forno == forno);
-            return ret;
+            return _db.BalancaoMassaGALTENEX.Include("variavel").Where(p => p.data == data && p.forno == forno);
         }
         /// <summary>
         /// Matches one exact snapshot down to the second; fractions of a second are ignored. Rows

@@ -22,8 +22,7 @@ namespace RalnoTia.Servico.Servicos
         {
             // The furnace filter and ordering by Id are applied before Take(top), so the newest
             // row of the furnace is returned.
-            var retorno = _db.Set<BoletimLeito>().Where(p => p.forno == forno).OrderByDescending(p => p.Id).Take(top).FirstOrDefault();
-            return retorno;
+            return _db.Set<BoletimLeito>().Where(p => p.forno == forno).OrderByDescending(p => p.Id).Take(top).FirstOrDefault();
         }
 
     }

@@ -13,8 +13,7 @@ namespace RalnoTia.Servico.Servicos
         public IEnumerable<CarbonoStandard> ListaCarbonoStdByForno(int forno, int top)
         {
             // The latest top entries by datahora. A non-positive top returns nothing.
-            var retorno = _db.Set<CarbonoStandard>().Where(p => p.forno == forno).OrderByDescending(p => p.datahora).Take(top);
-            return retorno;
+            return _db.Set<CarbonoStandard>().Where(p => p.forno == forno).OrderByDescending(p => p.datahora).Take(top);
         }
     }
 }

@@ -84,8 +84,7 @@ namespace RalnoTia.Servico.Servicos
             string dataString = data.ToString("dd/MM/yyyy");
 
             // Only variable Id 31 is returned, and the variable navigation is not included.
-            var cargas = _db.DadosComplementaresGALTENEX.Where(p => p.data == dataString && p.forno == forno && p.variavel.Id == 31);
-            return cargas;
+            return _db.DadosComplementaresGALTENEX.Where(p => p.data == dataString && p.forno == forno && p.variavel.Id == 31);
         }
         public IEnumerable<DadosComplementaresGALTENEX> RetornaDadosComplementaresHistorico(int forno, DateTime data, bool resumo)
         {

@@ -16,8 +16,7 @@ namespace RalnoTia.Servico.Servicos
         /// </summary>
         public LeitoAtivo carregaLeitoAtivo()
         {
-            LeitoAtivo leitoAtivo = _db.LeitoAtivo.Include("receita").FirstOrDefault();
-            return leitoAtivo;
+            return _db.LeitoAtivo.Include("receita").FirstOrDefault();
         }
     }
 }

@@ -57,15 +57,13 @@ namespace RalnoTia.Servico.Servicos
         public IEnumerable<MatrizDadosGALTENEX> RetornaMatriz(int forno, DateTime data)
         {
             // Matches one exact snapshot to the second. Rows with a null dataHora cannot match.
-            var obj = _db.MatrizDadosGALTENEX.Include("materiaPrima").Where(p => p.dataHora.Value.Day == data.Day && p.dataHora.Value.Month == data.Month && p.dataHora.Value.Year == data.Year && p.dataHora.Value.Hour == data.Hour && p.dataHora.Value.Minute == data.Minute && p.dataHora.Value.Second == data.Second && p.forno == forno).OrderBy(p => p.materiaPrima.materiaPrimaID);
-            return obj;
+            return _db.MatrizDadosGALTENEX.Include("materiaPrima").Where(p => p.dataHora.Value.Day == data.Day && p.dataHora.Value.Month == data.Month && p.dataHora.Value.Year == data.Year && p.dataHora.Value.Hour == data.Hour && p.dataHora.Value.Minute == data.Minute && p.dataHora.Value.Second == data.Second && p.forno == forno).OrderBy(p => p.materiaPrima.materiaPrimaID);
         }
         public IEnumerable<MatrizDadosGALTENEX> RetornaMatrizHistorico(int forno, DateTime data)
         {
             var aux = data.ToShortDateString();
             // Returns every snapshot for the day, ordered by material; the query is deferred.
-            var obj = _db.MatrizDadosGALTENEX.Include("materiaPrima").Where(p => p.data.Equals(aux)  && p.forno == forno).OrderBy(p => p.materiaPrima.materiaPrimaID);
-            return obj;
+            return _db.MatrizDadosGALTENEX.Include("materiaPrima").Where(p => p.data.Equals(aux)  && p.forno == forno).OrderBy(p => p.materiaPrima.materiaPrimaID);
         }
         public MatrizDadosGALTENEX GetDadoMatriz(int idMaterial)
         {

@@ -20,14 +20,12 @@ namespace RalnoTia.Servico.Servicos
 
         public StatusCarga GetNumeroCarga(string data, int forno)
         {
-            StatusCarga obj = _db.Set<StatusCarga>().Where(p => p.Data.Equals(data) && p.forno.Equals(forno)).OrderByDescending(p => p.Id).Take(1).FirstOrDefault();
-            return obj;
+            return _db.Set<StatusCarga>().Where(p => p.Data.Equals(data) && p.forno.Equals(forno)).OrderByDescending(p => p.Id).Take(1).FirstOrDefault();
         }
 
         public StatusCarga GetNumeroCargaAnterior(string data, int forno)
         {
-            StatusCarga obj = _db.Set<StatusCarga>().Where(p => p.Data.Equals(data) && p.forno.Equals(forno)).OrderByDescending(p => p.Id).Skip(1).Take(1).FirstOrDefault();
-            return obj;
+            return _db.Set<StatusCarga>().Where(p => p.Data.Equals(data) && p.forno.Equals(forno)).OrderByDescending(p => p.Id).Skip(1).Take(1).FirstOrDefault();
         }
     }
 }
