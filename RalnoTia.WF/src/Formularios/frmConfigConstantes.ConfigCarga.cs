@@ -183,9 +183,9 @@ namespace RalnoTia.WF.Formularios
                 }
 
             }
-            catch (Exception exxx)
+            catch (Exception ex)
             {
-                MessageBox.Show(exxx.ToString());
+                MessageBox.Show(ex.ToString());
             }
             finally
             {
@@ -239,10 +239,10 @@ namespace RalnoTia.WF.Formularios
                     _variaveisService.Alterar(item);
                 }
             }
-            catch (Exception exxx)
+            catch (Exception ex)
             {
                 falhaAlarme = true;
-                MessageBox.Show(exxx.Message);
+                MessageBox.Show(ex.Message);
             }
 
 
@@ -255,10 +255,10 @@ namespace RalnoTia.WF.Formularios
                     _indicesGALTENEXAlarmesService.Alterar(item);
                 }
             }
-            catch (Exception exxx)
+            catch (Exception ex)
             {
                 falhaAlarme = true;
-                MessageBox.Show(exxx.Message);
+                MessageBox.Show(ex.Message);
             }
 
             if (!falhaAlarme)
