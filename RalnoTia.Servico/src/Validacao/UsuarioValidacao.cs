@@ -22,24 +22,23 @@ namespace RalnoTia.Servico.Validacao
         public bool ValidaInclusao(Usuario entidade)
         {
             entidade.Validar();
-
-            // Excluding the record's own Id keeps it from counting as its own duplicate.
-            int existe = _db.Usuarios.Where(q => q.Login == entidade.Login && q.Id != entidade.Id).Select(q => q.Id).Count();
-
-            if (existe > 0)
-                throw new CampoInvalidoException("Login");
-
+            VerificaLoginRepetido(entidade);
             return true;
         }
 
         public bool ValidaAlteracao(Usuario entidade)
         {
+            VerificaLoginRepetido(entidade);
+            return true;
+        }
+
+        private void VerificaLoginRepetido(Usuario entidade)
+        {
+            // Excluding the record's own Id keeps it from counting as its own duplicate.
             int existe = _db.Usuarios.Where(q => q.Login == entidade.Login && q.Id != entidade.Id).Select(q => q.Id).Count();
 
             if (existe > 0)
                 throw new CampoInvalidoException("Login");
-
-            return true;
         }
 
         public bool ValidaExclusao(Usuario entidade)
