@@ -111,7 +111,8 @@ namespace RalnoTia.Tests
                 var quimica = Tela.Campo<GridView>(tela, "gvGrade");
                 quimica.SetRowCellValue(2, "Valor", "5,25");
                 quimica.SetRowCellValue(6, "Valor", "64,3");
-                quimica.SetRowCellValue(22, "Valor", "1,5");
+                quimica.SetRowCellValue(14, "Valor", "0,8");
+                quimica.SetRowCellValue(21, "Valor", "1,5");
                 quimica.SetRowCellValue(23, "Valor", "2,5");
                 Tela.Campo<GridView>(tela, "gridView1").SetRowCellValue(0, "Valor", "12,5");
                 Assert.Contains("Análise salva com sucesso", Clica(tela, "btnSalvar"));
@@ -126,6 +127,8 @@ namespace RalnoTia.Tests
                 Assert.Equal("5,25", linhas.First(l => (string)l["-"] == "SiO2")["Análise - 1"]);
                 Assert.Equal("64,30", linhas.First(l => (string)l["-"] == "Fet")["Análise - 1"]);
                 Assert.Equal("Interna", linhas.First(l => (string)l["-"] == "Origem")["Análise - 1"]);
+                Assert.Equal("0,80", linhas.First(l => (string)l["-"] == "O2")["Análise - 1"]);
+                Assert.Equal("1,50", linhas.First(l => (string)l["-"] == "PE")["Análise - 1"]);
 
                 // Editar, as btEditaAnalise opens it for analysis number 1: SiO2 changed, Cu kept.
                 int id = Tela.Campo<List<int>>(tela, "listaId")[0];

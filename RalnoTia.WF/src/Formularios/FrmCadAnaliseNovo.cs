@@ -213,10 +213,10 @@ namespace RalnoTia.WF.Formularios
                     analiseLaboratorio.AnaliseK2O = Convert.ToDouble(tabelaAnalise.Rows[18][1].ToString());
                     analiseLaboratorio.AnaliseNa2O = Convert.ToDouble(tabelaAnalise.Rows[19][1].ToString());
                     analiseLaboratorio.AnaliseH2O = Convert.ToDouble(tabelaAnalise.Rows[20][1].ToString());
-                    // AnaliseMnO is assigned from both row 14 and row 21, so the value kept is the
-                    // one in row 21.
-                    analiseLaboratorio.AnaliseMnO = Convert.ToDouble(tabelaAnalise.Rows[21][1].ToString());
-                    analiseLaboratorio.AnaliseCU = Convert.ToDouble(tabelaAnalise.Rows[22][1].ToString());
+                    // P.E, Temp. and Entalp. go where frmAnalises lists them: AnaliseCU, then
+                    // AnaliseBaO for the last two, so Entalp. is the value kept.
+                    analiseLaboratorio.AnaliseCU = Convert.ToDouble(tabelaAnalise.Rows[21][1].ToString());
+                    analiseLaboratorio.AnaliseBaO = Convert.ToDouble(tabelaAnalise.Rows[22][1].ToString());
                     analiseLaboratorio.AnaliseBaO = Convert.ToDouble(tabelaAnalise.Rows[23][1].ToString());
                     // Sieve rows are also positional: 0 to 7 are the eight fractions, 8 is the
                     // total and 9 the average, matching the order the totals are built from the
@@ -302,8 +302,8 @@ namespace RalnoTia.WF.Formularios
                     analiseResiduos.AnaliseK2O = Convert.ToDouble(tabelaAnalise.Rows[18][1].ToString());
                     analiseResiduos.AnaliseNa2O = Convert.ToDouble(tabelaAnalise.Rows[19][1].ToString());
                     analiseResiduos.AnaliseH2O = Convert.ToDouble(tabelaAnalise.Rows[20][1].ToString());
-                    analiseResiduos.AnaliseMnO = Convert.ToDouble(tabelaAnalise.Rows[21][1].ToString());
-                    analiseResiduos.AnaliseCU = Convert.ToDouble(tabelaAnalise.Rows[22][1].ToString());
+                    analiseResiduos.AnaliseCU = Convert.ToDouble(tabelaAnalise.Rows[21][1].ToString());
+                    analiseResiduos.AnaliseBaO = Convert.ToDouble(tabelaAnalise.Rows[22][1].ToString());
                     analiseResiduos.AnaliseBaO = Convert.ToDouble(tabelaAnalise.Rows[23][1].ToString());
 
                     // Id is never set on this new object, so this branch also always includes.
