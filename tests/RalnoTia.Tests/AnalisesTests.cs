@@ -161,9 +161,11 @@ namespace RalnoTia.Tests
                 Assert.Contains("Favor inserir informações de Data, Corrida e Forno.", Clica(tela, "btnSalvarCorrida"));
 
                 Tela.Campo<DateEdit>(tela, "dtDe").EditValue = dia;
-                Tela.Campo<TextEdit>(tela, "txtNumCorridaDia").Text = "7";
+                Tela.Campo<TextEdit>(tela, "txtNumCorridaDia").Text = "7a";
                 Tela.Campo<LookUpEdit>(tela, "cbForno").Text = forno.Descricao;
                 Tela.Campo<ComboBoxEdit>(tela, "cbOrigemGusa").Text = "Canal de Corrida";
+                Assert.Contains("Favor inserir informações de Data, Corrida e Forno.", Clica(tela, "btnSalvarCorrida"));
+                Tela.Campo<TextEdit>(tela, "txtNumCorridaDia").Text = "7";
                 var gusa = Tela.Campo<GridView>(tela, "gridView2");
                 gusa.SetRowCellValue(0, "Valor", "0,45");
                 gusa.SetRowCellValue(4, "Valor", "4,35");

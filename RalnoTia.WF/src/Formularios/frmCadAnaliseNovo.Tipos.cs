@@ -439,10 +439,9 @@ namespace RalnoTia.WF.Formularios
             // What counts is the grid's DataSource, which GeraTabelaCorrida built.
             DataTable transposedtable = (DataTable)gridGusa.DataSource;
             DataTable transposedtableEscoria = (DataTable)gridEscoria.DataSource;
-            // dtDe is a control field, so it is rarely null. The real checks are on the tap number
-            // and furnace text. Convert.ToInt32 on a tap number that is not numeric throws outside
-            // the try below.
-            if (dtDe != null && txtNumCorridaDia.Text != "" && cbForno.Text != "")
+            // dtDe is a control field, so it is rarely null. The real checks are on the tap number,
+            // which must be a whole number, and the furnace text.
+            if (dtDe != null && int.TryParse(txtNumCorridaDia.Text, out _) && cbForno.Text != "")
             {
                 if (gbGusa.Visible == true)
                 {
