@@ -49,14 +49,13 @@ namespace RalnoTia.Servico.Servicos
             return ret;
         }
         /// <summary>
-        /// Takes the most recent value across all furnaces. With no matching row, FirstOrDefault
-        /// returns null and reading valor throws.
+        /// Takes the most recent value across all furnaces. With no matching row it returns 0.
         /// </summary>
         public double GetValorBalanco(string variavel, string balanco)
         {
             var ret = _db.BalancaoMassaGALTENEX.Include("variavel").Where(p => p.variavel.variavel == variavel && p.variavel.tipoBalanco.Equals(balanco))
                                                               .OrderByDescending(p => p.dataHora)
-                                                              .FirstOrDefault().valor;
+                                                              .Select(p => p.valor).FirstOrDefault();
             return ret;
         }
         /// <summary>
