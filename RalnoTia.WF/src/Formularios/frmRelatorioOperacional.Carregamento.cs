@@ -303,10 +303,9 @@ namespace RalnoTia.WF.Formularios
                                 double reservaPositivoValor = 0;
 
                                 // A zero charge makes reservaTotal zero, so the divisions below
-                                // only run with a nonzero charge. An exactly zero reserve with
-                                // nonzero standard or charge matches no branch and leaves the cell
-                                // as it was.
-                                if (reservaTotalValor == 0 && carbonoStandartValor == 0 && CargaChM3Valor == 0)
+                                // only run with a nonzero charge. A zero reserve puts 0 on both
+                                // sides.
+                                if (reservaTotalValor == 0)
                                 {
                                     gridView1.SetRowCellValue(rows, reservaPositivo, 0);
                                 }
@@ -325,7 +324,7 @@ namespace RalnoTia.WF.Formularios
                                 double reservaNegativaValor = 0;
                                 // This applies the same rule as the positive side. Only a negative
                                 // reserve is divided back per charge. Example: −50 / 10 = −5.
-                                if (reservaTotalValor == 0 && carbonoStandartValor == 0 && CargaChM3Valor == 0)
+                                if (reservaTotalValor == 0)
                                 {
                                     gridView1.SetRowCellValue(rows, reservaNegativo, 0);
                                 }
