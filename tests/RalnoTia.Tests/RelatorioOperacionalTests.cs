@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
@@ -119,6 +120,17 @@ namespace RalnoTia.Tests
                 Assert.Equal(11d, Convert.ToDouble(carregamento.GetRowCellValue(1, "cargaMedia")), 6);
                 Assert.Equal(5000d / 12, Convert.ToDouble(carregamento.GetRowCellValue(0, "carvaoPeso")), 6);
                 Assert.Equal(1000 * 0.95 * 0.63 / 1000, Convert.ToDouble(carregamento.GetRowCellValue(0, "gusaCarga")), 6);
+
+                // An hour without charges has no reserve on either side.
+                Assert.NotEqual(0d, Convert.ToDouble(carregamento.GetRowCellValue(2, "reservaPositivo")) + Convert.ToDouble(carregamento.GetRowCellValue(2, "reservaNegativo")));
+                carregamento.SetRowCellValue(2, "cargaCargaHora", 0);
+                Assert.Equal(0d, Convert.ToDouble(carregamento.GetRowCellValue(2, "reservaPositivo")) + Convert.ToDouble(carregamento.GetRowCellValue(2, "reservaNegativo")));
+
+                // The mouse entering the log with the first hour's charge emptied leaves it empty.
+                carregamento.SetRowCellValue(0, "cargaCargaHora", DBNull.Value);
+                typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tela.Campo<GridControl>(form, "c"), new object[] { EventArgs.Empty });
+                Assert.Equal(DBNull.Value, carregamento.GetRowCellValue(0, "cargaCargaHora"));
+                carregamento.SetRowCellValue(0, "cargaCargaHora", 12);
 
                 Mensagens.Capturar(() => Tela.Clicar(form, "btSalvarBoletimCarregamento"));
             }

@@ -474,9 +474,11 @@ namespace RalnoTia.WF.Formularios
 
             DevExpress.XtraGrid.Columns.GridColumn CargaChM3 = gridView1.Columns.ColumnByFieldName("cargaCargaHora");
 
-            // Convert.ToInt16 rounds to the nearest even integer and throws outside −32768..32767.
-            // A fractional charge is written back rounded.
-            Int16 CargaChM3AntigoValor = Convert.ToInt16(advBandedGridView2.GetRowCellValue(0, CargaChM3));
+            // The old charge is written back as it is stored. An empty charge, which the log cannot
+            // be recalculated with, is left as it is.
+            object CargaChM3AntigoValor = advBandedGridView2.GetRowCellValue(0, CargaChM3);
+            if (CargaChM3AntigoValor == DBNull.Value)
+                return;
 
             // Writing a different value and then the old one raises CellValueChanged on
             // cargaCargaHora. That recalculates the whole log and marks it as edited, so leaving
