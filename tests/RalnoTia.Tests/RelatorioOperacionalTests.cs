@@ -266,6 +266,31 @@ namespace RalnoTia.Tests
         }
 
         [Fact]
+        public void AlteracaoDoLeitoQueNaoSeSalvaFechaAEspera()
+        {
+            SemeiaDia(37);
+            try
+            {
+                using (var form = AbreDia(37))
+                {
+                    Aba(form, 2);
+                    var leito = Vista(form, "gcAlteracaoLeito");
+                    leito.SetRowCellValue(8, leito.Columns[3], "3200");
+                    // The change is gone from the database meanwhile, so saving it fails and it stays pending.
+                    using (var db = new ConnectionFactory(eTipoConexao.SqlServer).CriaContexto())
+                        db.Database.ExecuteSqlCommand("DELETE FROM BoletimLeito WHERE forno = 37");
+                    Assert.Contains(Aba(form, 0, DialogResult.Yes), m => m.Contains("Erro ao salvar Alteração do Leito"));
+                    Assert.False(Tela.Campo<DevExpress.XtraSplashScreen.SplashScreenManager>(form, "splashScreenManager1").IsSplashFormVisible);
+                }
+            }
+            finally
+            {
+                foreach (var registro in Sessao.RetornaConexaoBD().ChangeTracker.Entries<BoletimLeito>().ToList())
+                    registro.State = System.Data.Entity.EntityState.Detached;
+            }
+        }
+
+        [Fact]
         public void AlteracaoDoLeitoAceitaSomenteNumeros()
         {
             SemeiaDia(36);

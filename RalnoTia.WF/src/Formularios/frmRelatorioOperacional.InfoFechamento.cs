@@ -21,8 +21,7 @@ namespace RalnoTia.WF.Formularios
             try
             {
                 // Shows the wait form unless both the burden-change and tapping edits are pending
-                // with no charging edit; the finally block closes it only when no burden-change
-                // edit is pending.
+                // with no charging edit; the finally block closes it.
                 if (!(editouAlteracao && editouCorrida) || editouCarregamento)
                 {
                     splashScreenManager1.SplashFormStartPosition = DevExpress.XtraSplashScreen.SplashFormStartPosition.Manual;
@@ -108,13 +107,8 @@ namespace RalnoTia.WF.Formularios
             }
             finally
             {
-                // When a burden-change edit is still pending after the prompt, the wait form is
-                // left open here.
-                if (!editouAlteracao)
-                {
-                    if (splashScreenManager1.IsSplashFormVisible)
-                        splashScreenManager1.CloseWaitForm();
-                }
+                if (splashScreenManager1.IsSplashFormVisible)
+                    splashScreenManager1.CloseWaitForm();
             }
         }
         
