@@ -148,6 +148,29 @@ namespace RalnoTia.Tests
         }
 
         [Fact]
+        public void AnaliseDeResiduoLancadaComCadaValorNoSeuCampo()
+        {
+            var forno = NovoForno();
+            using (var tela = Tela.Abrir(new frmCadAnaliseNovo()))
+            {
+                Seleciona(tela, "Lama");
+                Tela.Campo<DateEdit>(tela, "dtDe").EditValue = DateTime.Today;
+                Tela.Campo<LookUpEdit>(tela, "cbForno").Text = forno.Descricao;
+                Tela.Campo<ComboBoxEdit>(tela, "cbOrigemResiduo").Text = "Interna";
+                var quimica = Tela.Campo<GridView>(tela, "gvGrade");
+                quimica.SetRowCellValue(14, "Valor", "0,8");
+                quimica.SetRowCellValue(21, "Valor", "1,5");
+                quimica.SetRowCellValue(23, "Valor", "2,5");
+                Assert.Contains("Análise salva com sucesso", Clica(tela, "btnSalvar"));
+            }
+            using (var c = Novo())
+            {
+                var salva = c.Db.Set<AnaliseResiduos>().Single(p => p.Forno == forno.Id);
+                Assert.Equal(new[] { 0.8, 1.5, 2.5 }, new[] { salva.AnaliseMnO, salva.AnaliseCU, salva.AnaliseBaO });
+            }
+        }
+
+        [Fact]
         public void AnaliseDeGusaRecusadaSemCorridaLancadaEListadaPorIntervalo()
         {
             var forno = NovoForno();
